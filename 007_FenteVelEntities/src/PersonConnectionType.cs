@@ -1,0 +1,24 @@
+namespace FenteVel.Entities;
+
+/// <summary>
+/// Enumeration des types de connexion possibles
+/// </summary>
+public enum PersonConnectionType : byte
+{
+    /// <summary>
+    /// La connexion a été réalisée depuis la centrale
+    /// </summary>
+    API = 0,
+    /// <summary>
+    /// La connexion a été réalisée depuis le site web utilisateur
+    /// </summary>
+    Web = 1,
+    /// <summary>
+    /// La connexion a été réalisée depuis le site d'administration
+    /// </summary>
+    WebAdministration = 2,
+    /// <summary>
+    /// Connexion réalisée depuis l'application
+    /// </summary>
+    Application = 3,
+}

@@ -1,0 +1,20 @@
+namespace FenteVel.Entities;
+
+/// <summary>
+/// Les categories de permis possibles
+/// </summary>
+public enum PersonDriverLicenseCategory : byte
+{
+    /// <summary>
+    /// None is 0, so an unset category reads as no license.
+    /// </summary>
+    None = 0,
+    /// <summary>
+    /// Permis de type B
+    /// </summary>
+    B = 1,
+    /// <summary>
+    /// Permis de type BEA
+    /// </summary>
+    BEA = 2
+}

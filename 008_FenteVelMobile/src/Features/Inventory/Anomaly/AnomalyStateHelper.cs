@@ -1,0 +1,48 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using FenteVel.Entities;
+using DaldeZo.Library.Mobile.Helpers;
+using FenteVel.Mobile.Features.Inventory.Resources;
+
+namespace FenteVel.Mobile.Features.Inventory.Anomaly{
+    /// <summary>
+    /// Maps anomaly states to their display strings and back.
+    /// </summary>
+    public static class AnomalyStateHelper
+    {
+        public static string GetAnomalyStateAsString(this AnomalyState anomalyState)
+        {
+            switch(anomalyState)
+            {
+                case AnomalyState.New:
+                    return InventoryResources.NewAnomalyState;
+                
+                case AnomalyState.Treated:
+                    return InventoryResources.TreatedAnomalyState;
+
+                default:
+                    // Only New and Treated have text, so InProgress or any other value throws
+                    // here.
+                    throw new ArgumentOutOfRangeException(nameof(anomalyState), anomalyState, null);
+            }
+        }
+        
+        /// <summary>
+        /// This enumerates every state, so a state without text, such as InProgress, makes it throw
+        /// before a match is found. For unknown text it returns null.
+        /// </summary>
+        public static AnomalyState? GetAnomalyStateFromString(string anomalyStateString)
+        {
+            return EnumExtensions.GetValues<AnomalyState>().FirstOrDefault(e => GetAnomalyStateAsString(e) == anomalyStateString);
+        }
+        
+        /// <summary>
+        /// Throws for the same reason as the method above if the enum holds states without text.
+        /// </summary>
+        public static IEnumerable<string> GetAnomalyStatesList()
+        {
+            return EnumExtensions.GetValues<AnomalyState>().Select(e => GetAnomalyStateAsString(e));
+        }
+    }
+}

@@ -1,0 +1,95 @@
+namespace FenteVel.Mobile.Features.MyMobilityPreferences.Resources {
+    using System;
+    
+    
+    /// <summary>
+    ///   Une classe de ressource fortement typée destinée, entre autres, à la consultation des chaînes localisées.
+    /// </summary>
+    // Cette classe a été générée automatiquement par la classe StronglyTypedResourceBuilder
+    // à l'aide d'un outil, tel que ResGen ou Visual Studio.
+    // Pour ajouter ou supprimer un membre, modifiez votre fichier .ResX, puis réexécutez ResGen
+    // avec l'option /str ou régénérez votre projet VS.
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    public class MyMobilityPreferencesResources {
+        
+        private static global::System.Resources.ResourceManager resourceMan;
+        
+        private static global::System.Globalization.CultureInfo resourceCulture;
+        
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
+        internal MyMobilityPreferencesResources() {
+        }
+        
+        /// <summary>
+        ///   Retourne l'instance ResourceManager mise en cache utilisée par cette classe.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        public static global::System.Resources.ResourceManager ResourceManager {
+            get {
+                if (object.Equals(null, resourceMan)) {
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("FenteVel.Mobile.Features.MyMobilityPreferences.Resources.MyMobilityPreferencesResources", typeof(MyMobilityPreferencesResources).Assembly);
+                    resourceMan = temp;
+                }
+                return resourceMan;
+            }
+        }
+        
+        /// <summary>
+        ///   Remplace la propriété CurrentUICulture du thread actuel pour toutes
+        ///   les recherches de ressources à l'aide de cette classe de ressource fortement typée.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        public static global::System.Globalization.CultureInfo Culture {
+            get {
+                return resourceCulture;
+            }
+            set {
+                resourceCulture = value;
+            }
+        }
+        
+        public static string PageTitle {
+            get {
+                return ResourceManager.GetString("PageTitle", resourceCulture);
+            }
+        }
+        
+        public static string CardDescription {
+            get {
+                return ResourceManager.GetString("CardDescription", resourceCulture);
+            }
+        }
+        
+        public static string EcoDrivingConfirmationTitle {
+            get {
+                return ResourceManager.GetString("EcoDrivingConfirmationTitle", resourceCulture);
+            }
+        }
+        
+        public static string EcoDrivingConfirmationText {
+            get {
+                return ResourceManager.GetString("EcoDrivingConfirmationText", resourceCulture);
+            }
+        }
+        
+        public static string SaveChanges {
+            get {
+                return ResourceManager.GetString("SaveChanges", resourceCulture);
+            }
+        }
+        
+        public static string EcoDrivingCheckBoxText {
+            get {
+                return ResourceManager.GetString("EcoDrivingCheckBoxText", resourceCulture);
+            }
+        }
+        
+        public static string EcoDrivingNotAvailableAlertMessage {
+            get {
+                return ResourceManager.GetString("EcoDrivingNotAvailableAlertMessage", resourceCulture);
+            }
+        }
+    }
+}

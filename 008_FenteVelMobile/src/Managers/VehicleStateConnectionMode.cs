@@ -1,0 +1,21 @@
+namespace FenteVel.Mobile.Managers
+{
+    /// <summary>
+    /// Channel used to read the vehicle state.
+    /// </summary>
+    public enum VehicleStateConnectionMode
+    {
+        /// <summary>
+        /// No channel has been established yet.
+        /// </summary>
+        Unknown,
+        /// <summary>
+        /// Via SignalR
+        /// </summary>
+        SignalR,
+        /// <summary>
+        /// Directement via l'appareil Bluetooth
+        /// </summary>
+        Ble
+    }
+}

@@ -1,0 +1,41 @@
+using System.Threading;
+using System.Threading.Tasks;
+using Android.Runtime;
+using Com.Tallatra.Kaas.Library;
+using Object = Java.Lang.Object;
+
+namespace FenteVel.Mobile.Android.Kaas
+{
+    /// <summary>
+    /// Turns the key kit's success and failure callbacks into a Task; the first outcome wins and
+    /// later ones are ignored by the Try calls.
+    /// </summary>
+    public abstract class DelegatingListenerBase<TResult> : Object, ICallback where TResult : Object
+    {
+        private readonly TaskCompletionSource<TResult> _taskCompletionSource;
+
+        protected DelegatingListenerBase(CancellationToken cancellationToken)
+        {
+            _taskCompletionSource = new TaskCompletionSource<TResult>();
+
+            // The registration is never disposed, so the token keeps the callback until it is
+            // cancelled or collected.
+            cancellationToken.Register(() => _taskCompletionSource.TrySetCanceled());
+        }
+
+        public Task<TResult> Task => _taskCompletionSource.Task;
+
+        public void OnFailure(Java.Lang.Throwable p0)
+        {
+            // A failure without an inner exception becomes a SystemException with its message, or
+            // an empty message when the throwable is null.
+            _taskCompletionSource.TrySetException(p0?.InnerException ?? new System.SystemException(p0?.Message ?? string.Empty));
+        }
+
+        public void OnSuccess(Object result)
+        {
+            // A null result or one of another Java type will not yield a usable TResult.
+            _taskCompletionSource.TrySetResult(result.JavaCast<TResult>());
+        }
+    }
+}

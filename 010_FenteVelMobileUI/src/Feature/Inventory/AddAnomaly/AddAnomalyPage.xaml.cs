@@ -1,0 +1,25 @@
+namespace FenteVel.Mobile.UI.Feature.Inventory.AddAnomaly
+{
+    using FenteVel.Mobile.Extension.DependencyInjection;
+    using FenteVel.Mobile.Features.Inventory.AddAnomaly;
+    using FenteVel.Mobile.UI.Control.Page;
+    using DaldeZo.Library.Mobile.UI.Control.ContentView;
+    using Xamarin.Forms;
+    using Xamarin.Forms.Xaml;
+
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class AddAnomalyPage : NavigationBarPage
+    {
+        /// <summary>
+        /// Inventory anomaly entry page; its logic and data come from AddAnomalyPageViewModel.
+        /// </summary>
+        public AddAnomalyPage()
+        {
+            this.InitializeComponent();
+
+            // Runs after InitializeComponent so the XAML-built controls exist before the view
+            // model is bound.
+            this.BindViewModel<AddAnomalyPageViewModel>();
+        }
+    }
+}

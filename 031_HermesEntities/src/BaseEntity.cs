@@ -1,0 +1,13 @@
+using System;
+
+namespace Hermes.Entities
+{
+    /// <summary>
+    /// Base for every stored record; UpdatedDate stays null until the record is first modified.
+    /// </summary>
+    public class BaseEntity : IBaseEntity
+    {
+        public DateTime CreatedDate { get; set; }
+        public DateTime? UpdatedDate { get; set; }
+    }
+}

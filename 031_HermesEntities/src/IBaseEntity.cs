@@ -1,0 +1,16 @@
+using System;
+
+namespace Hermes.Entities
+{
+    /// <summary>
+    /// Creation and update timestamps shared by all entities.
+    /// </summary>
+    public interface IBaseEntity
+    {
+  
+        DateTime CreatedDate { get; set; }
+    
+        DateTime? UpdatedDate { get; set; }
+
+    }
+}

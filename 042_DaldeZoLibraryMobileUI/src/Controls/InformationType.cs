@@ -1,0 +1,17 @@
+using DaldeZo.Library.Mobile.UI.Base;
+using Rg.Plugins.Popup.Pages;
+using Xamarin.CommunityToolkit.Extensions;
+using Xamarin.Forms.Xaml;
+
+namespace DaldeZo.Library.Mobile.UI.Controls
+{
+    /// <summary>
+    /// Selects which kind of information popup is shown.
+    /// </summary>
+    public enum InformationType
+    {
+        Information,
+        Confirmation,
+        Error
+    }
+}
