@@ -106,7 +106,7 @@ namespace FenteVel.BusinessObject
             // Each assignment is normalised to the unit system of the current culture. A value
             // read back may therefore be in different units than the one given, while the length
             // itself is the same.
-            set => estimatedDistance = this.ToCurrentCultureUnitSystem(value);
+            set => estimatedDistance = this.ToCurrentCultureUnitSystem(nameof(EstimatedDistance), value);
         }
 
         [Display(Name = nameof(BookingResource.CommentManager_Display), ResourceType = typeof(BookingResource))]

@@ -2,11 +2,8 @@ using System;
 
 namespace DaldeZo.Library.Enum
 {
-    public class FileSuffixes
+    namespace FileSuffixes
     {
-        public FileSuffixes()
-        { }
-
         /// <summary>
         /// Byte-backed enum; values run 0 to 3 in declaration order.
         /// </summary>
