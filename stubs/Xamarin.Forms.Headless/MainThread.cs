@@ -1,0 +1,61 @@
+// Stand-in for the phone's UI thread: the thread that runs the headless screen is the main thread,
+// and work posted to it (awaits, BeginInvokeOnMainThread) runs there when the screen pumps.
+using System;
+using System.Collections.Concurrent;
+using System.Threading;
+
+namespace Xamarin.Forms.Headless
+{
+    public sealed class HeadlessMainThread : SynchronizationContext
+    {
+        private readonly BlockingCollection<(SendOrPostCallback, object)> _queue = new BlockingCollection<(SendOrPostCallback, object)>();
+
+        public static HeadlessMainThread Current { get; private set; }
+
+        public Thread Thread { get; private set; }
+
+        public static HeadlessMainThread Install()
+        {
+            Current = new HeadlessMainThread { Thread = Thread.CurrentThread };
+            SetSynchronizationContext(Current);
+            return Current;
+        }
+
+        public bool IsMainThread => Thread.CurrentThread == Thread;
+
+        public override void Post(SendOrPostCallback d, object state) => _queue.Add((d, state));
+
+        public override void Send(SendOrPostCallback d, object state)
+        {
+            if (IsMainThread)
+            {
+                d(state);
+                return;
+            }
+            using (var done = new ManualResetEventSlim())
+            {
+                Exception error = null;
+                Post(_ => { try { d(state); } catch (Exception e) { error = e; } finally { done.Set(); } }, null);
+                done.Wait();
+                if (error != null)
+                {
+                    throw error;
+                }
+            }
+        }
+
+        /// <summary>Runs posted work until none has come for <paramref name="quiet"/>, or <paramref name="max"/> has passed.</summary>
+        public void RunUntilIdle(TimeSpan quiet, TimeSpan max)
+        {
+            var end = DateTime.UtcNow + max;
+            while (DateTime.UtcNow < end)
+            {
+                if (!_queue.TryTake(out var item, quiet))
+                {
+                    return;
+                }
+                item.Item1(item.Item2);
+            }
+        }
+    }
+}
