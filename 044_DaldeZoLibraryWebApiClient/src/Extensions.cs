@@ -13,6 +13,11 @@ namespace DaldeZo.Library.WebApi.Client
             return stringValue.Split(_separator.ToCharArray());
         }
 
+        public static T Deserialize<T>(this string value)
+        {
+            return JsonSerializerExtended.Deserialize<T>(value);
+        }
+
         public static string SerializeArray(this string[] stringValues)
         {
             return String.Join(_separator, stringValues);
