@@ -364,7 +364,7 @@ namespace Wheeler.BusinessObject
                             return 107;
                         case CarFuelType.Diesel:
                             return 109;
-                        case CarFuelType.Gas:
+                        case CarFuelType.LiquefiedPetroleumGas:
                             return 113;
                     }
 

@@ -9,6 +9,9 @@ namespace Wheeler.Entities {
         LiquefiedPetroleumGas,
         NaturalGas,
         Hydrogen,
-        Electric
+        Electric,
+        Biofuel,
+        DualFuel,
+        Petrol85E
     }
 }

@@ -7,6 +7,7 @@ namespace Wheeler.Entities {
         Car,
         Bike,
         Scooter,
-        Motorcycle
+        Motorcycle,
+        Utility
     }
 }

@@ -1,0 +1,8 @@
+namespace DaldeZo.Library.Sort
+{
+    public enum SortDescriptorDirection
+    {
+        Ascending,
+        Descending
+    }
+}

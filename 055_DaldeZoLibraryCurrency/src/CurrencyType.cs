@@ -1,0 +1,11 @@
+namespace DaldeZo.Library.Currency
+{
+    public enum CurrencyType
+    {
+        Euro,
+        UsDollar,
+        PoundStirling,
+        JapaneseYen,
+        SwissFranc
+    }
+}

@@ -1,0 +1,9 @@
+namespace Pantheon.Entities
+{
+    /// <summary>
+    /// Kind of file kept for a customer.
+    /// </summary>
+    public enum CustomerFileType
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Pantheon.Entities
+{
+    /// <summary>
+    /// Kind of web address kept for a customer.
+    /// </summary>
+    public enum CustomerUrlType
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Pantheon.Entities
+{
+    /// <summary>
+    /// Logic applied by a pre-registration import.
+    /// </summary>
+    public enum PreRegistrationImportLogic
+    {
+    }
+}
