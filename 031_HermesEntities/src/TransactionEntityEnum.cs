@@ -16,7 +16,10 @@ namespace Hermes.Entities
         CancelAuthorization = 8,
         RequestDeleteCard = 9,
         AuthorizeWeb = 10,
-        AuthorizePending = 11
+        AuthorizePending = 11,
+        Booking = 12,
+        Cancellation = 13,
+        ChargingSession = 14
     }
     /// <summary>
     /// Pending until the provider answers; Cancel and Error are told apart through ProviderComment.

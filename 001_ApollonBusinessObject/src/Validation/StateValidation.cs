@@ -13,10 +13,8 @@ namespace Apollon.BusinessObject.Validation
         {
             Clear();
             ValidateName(itemToValidate.Name, nameof(itemToValidate.Name), false);
-            // Prefix and ZoneId errors are recorded under the Name key, not under their own
-            // property names.
-            ValidatePrefix(itemToValidate.Prefix, nameof(itemToValidate.Name), false);
-            ValidateZoneId(itemToValidate.ZoneId, nameof(itemToValidate.Name), false);
+            ValidatePrefix(itemToValidate.Prefix, nameof(itemToValidate.Prefix), false);
+            ValidateZoneId(itemToValidate.ZoneId, nameof(itemToValidate.ZoneId), false);
 
             return IsValid;
         }

@@ -1,0 +1,9 @@
+namespace TalraLor.Entities
+{
+    /// <summary>
+    /// HTTP method of a request forwarded to a housing provider. No member is named by the shipped code; values travel as numbers.
+    /// </summary>
+    public enum RequestEntityMethodEnum
+    {
+    }
+}
