@@ -524,7 +524,7 @@ namespace TalraLor.BusinessObject
                 { nameof(Housing) + "." + nameof(IsInstalled), this.IsInstalled },
 
 
-                { nameof(Customer) + "." + nameof(Id), this.PantheonCustomerId }
+                { "Customer" + "." + nameof(Id), this.PantheonCustomerId }
             };
 
             return scopeDictionary;

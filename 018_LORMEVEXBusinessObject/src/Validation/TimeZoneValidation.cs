@@ -43,8 +43,8 @@ namespace LORMEVEX.BusinessObject.Validation
             ClearDictionary(clearDictionary);
             // The longitude bounds are -180 to 180, checked upper first, then lower only if the
             // upper check passes.
-            if (ValidateDecimalUpper(itemToValidate, 180, propertyName, TimeZoneValidationResource.Latitude_Required))
-                ValidateDecimalLower(itemToValidate, -180, propertyName, TimeZoneValidationResource.Latitude_Required);
+            if (ValidateDecimalUpper(itemToValidate, 180, propertyName, TimeZoneValidationResource.Longitude_Required))
+                ValidateDecimalLower(itemToValidate, -180, propertyName, TimeZoneValidationResource.Longitude_Required);
         }
     }
 }

@@ -1,0 +1,14 @@
+using System;
+
+namespace LORMEVEX.Entities
+{
+    /// <summary>
+    /// Base for every stored record; UpdatedDate stays null until the record is first modified.
+    /// </summary>
+    public class BaseEntity : IBaseEntity
+    {
+        public DateTime CreatedDate { get; set; }
+
+        public DateTime? UpdatedDate { get; set; }
+    }
+}

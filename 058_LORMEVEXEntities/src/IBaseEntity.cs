@@ -1,0 +1,14 @@
+using System;
+
+namespace LORMEVEX.Entities
+{
+    /// <summary>
+    /// Creation and update timestamps shared by all entities.
+    /// </summary>
+    public interface IBaseEntity
+    {
+        DateTime CreatedDate { get; set; }
+
+        DateTime? UpdatedDate { get; set; }
+    }
+}
