@@ -204,7 +204,7 @@ namespace FenteVel.BusinessObject
                 VehicleId = vehicleId,
                 PersonId = personId != null && personId != Guid.Empty ? personId : null,
                 InventoryId = inventoryId != null && inventoryId != Guid.Empty ? inventoryId : null,
-                TreatedDate = State == AnomalyState.Started ? (DateTime?)null : DateTime.UtcNow
+                TreatedDate = State == AnomalyState.New ? (DateTime?)null : DateTime.UtcNow
             };
 
             return anomalyEntity;

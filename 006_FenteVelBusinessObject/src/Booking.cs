@@ -447,11 +447,11 @@ namespace FenteVel.BusinessObject
 			get
 			{
 				var passengersOutbound = Passengers?.Where(p => (p.TripType == TripType.RoundTrip || p.TripType == TripType.Outbound)
-				                                                && p.Status == PassengerStatus.Confirmed && !p.IsAbsent)
+				                                                && p.Status == PassengerStatus.Accepted && !p.IsAbsent)
 					.Sum(p => p.NumberPlaces);
 
 				var passengersReturn = Passengers?.Where(p => (p.TripType == TripType.RoundTrip || p.TripType == TripType.Return)
-				                                              && p.Status == PassengerStatus.Confirmed && !p.IsAbsent)
+				                                              && p.Status == PassengerStatus.Accepted && !p.IsAbsent)
 					.Sum(p => p.NumberPlaces);
 				// A null Passengers list counts as zero passengers on each leg, so the driver
 				// carries the full amount.
@@ -479,7 +479,7 @@ namespace FenteVel.BusinessObject
 				// Unlike DriverCarbonDioxide, this count includes absent confirmed passengers. The
 				// two values can therefore disagree about how many shares exist.
 				var passengersOutbound = Passengers?.Where(p => (p.TripType == TripType.RoundTrip || p.TripType == TripType.Outbound)
-				                                                && p.Status == PassengerStatus.Confirmed).Sum(p => p.NumberPlaces) ?? 0;
+				                                                && p.Status == PassengerStatus.Accepted).Sum(p => p.NumberPlaces) ?? 0;
 
 				// It returns null when no distance is known or no confirmed outbound seat exists,
 				// because no passenger share applies.
@@ -497,7 +497,7 @@ namespace FenteVel.BusinessObject
 			get
 			{
 				var passengersReturn = Passengers?.Where(p => (p.TripType == TripType.RoundTrip || p.TripType == TripType.Return)
-				                                              && p.Status == PassengerStatus.Confirmed).Sum(p => p.NumberPlaces) ?? 0;
+				                                              && p.Status == PassengerStatus.Accepted).Sum(p => p.NumberPlaces) ?? 0;
 
 				if (CarbonDioxide == null || passengersReturn <= 0)
 				{
@@ -707,13 +707,13 @@ namespace FenteVel.BusinessObject
 		[Display(Name = nameof(BookingResource.PassengerCountOutbound_Display), ResourceType = typeof(BookingResource))]
 		public int PassengerCountOutbound => Passengers?.Where(p =>
 				(p.TripType == TripType.RoundTrip || p.TripType == TripType.Outbound)
-				&& (p.Status == PassengerStatus.ToConfirm || p.Status == PassengerStatus.Confirmed))
+				&& (p.Status == PassengerStatus.PendingValidation || p.Status == PassengerStatus.Accepted))
 			.Sum(p => p.NumberPlaces) ?? 0;
 
 		[Display(Name = nameof(BookingResource.PassengerCountReturn_Display), ResourceType = typeof(BookingResource))]
 		public int PassengerCountReturn => Passengers?.Where(p =>
 				(p.TripType == TripType.RoundTrip || p.TripType == TripType.Return)
-				&& (p.Status == PassengerStatus.ToConfirm || p.Status == PassengerStatus.Confirmed))
+				&& (p.Status == PassengerStatus.PendingValidation || p.Status == PassengerStatus.Accepted))
 			.Sum(p => p.NumberPlaces) ?? 0;
 
 		public Guid? RecurrenceId { get; set; }

@@ -1,9 +1,7 @@
 using DaldeZo.Library.Notify;
 using FenteVel.Entities;
-using FenteVel.Entities.Interfaces;
 using FenteVel.BusinessObject.Validation;
 using System.ComponentModel.DataAnnotations;
-using FenteVel.BusinessObject.Resources.Accounts;
 using DaldeZo.Library.File;
 
 namespace FenteVel.BusinessObject

@@ -31,9 +31,9 @@ namespace FenteVel.BusinessObject
         {
             switch (currency)
             {
-                case CurrencyType.USDollarType:
+                case CurrencyType.UsDollar:
                     return String.Format("${0:0.00}", price);
-                case CurrencyType.SwissFrancType:
+                case CurrencyType.SwissFranc:
                     return "CHF " + price.ToString("n2", new CultureInfo("it-CH"));
                 default:
                     return String.Format("{0:0.00}€", price);

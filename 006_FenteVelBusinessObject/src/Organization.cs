@@ -3,11 +3,7 @@ using DaldeZo.Library.Notify;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
-using Address = Pantheon.BusinessObject.Address;
-using BusinessHour = Pantheon.BusinessObject.BusinessHour;
-using Carpooling = Wheeler.BusinessObject.Carpooling;
 using CultureUnitSystem = DaldeZo.Library.QuantityUnits.CultureUnitSystem;
-using Destination = Wheeler.BusinessObject.Destination;
 using FenteVel.BusinessObject.Link;
 using DaldeZo.Library.EnumTranslation;
 

@@ -336,7 +336,7 @@ namespace FenteVel.BusinessObject
         private Guid languageId;
         private Language language;
         [Display(Name = "Language_Display", ResourceType = typeof(PersonResource))]
-        [Required(ErrorMessageResourceName = "Language_Required", ErrorMessageResourceType = typeof(Sites.LanguageResource))]
+        [Required(ErrorMessageResourceName = "Language_Required", ErrorMessageResourceType = typeof(Resources.Sites.LanguageResource))]
         [Link]
         public Language Language
         {

@@ -70,10 +70,10 @@ namespace FenteVel.BusinessObject
         /// </summary>
         public bool IsDriverLicenseB
         {
-            get => Type == VehicleModelType.Car && category == PersonDriverLicenseCategory.Class_B;
+            get => Type == VehicleModelType.Car && category == PersonDriverLicenseCategory.B;
             // Reads Type as it is now, so set Type before this flag, or the category is worked out
             // from the old type.
-            set => Category = Type == VehicleModelType.Car && value ? PersonDriverLicenseCategory.Class_B : (Type == VehicleModelType.Car ? PersonDriverLicenseCategory.Other : PersonDriverLicenseCategory.NotApplicable);
+            set => Category = Type == VehicleModelType.Car && value ? PersonDriverLicenseCategory.B : (Type == VehicleModelType.Car ? PersonDriverLicenseCategory.Other : PersonDriverLicenseCategory.None);
         }
 
         [Display(Name = nameof(PersonDriverLicenseResource.Number_Display), ResourceType = typeof(PersonDriverLicenseResource))]

@@ -14,7 +14,7 @@ namespace FenteVel.BusinessObject
         public SupervisorExport() { }
 
         /// <summary>
-        /// The entity must not be null. Only the identity, company and status columns are filled
+        /// The entity must not be null. Only the identity, company, last activity and status columns are filled
         /// here. Role and the permission columns stay null unless the caller sets them.
         /// </summary>
         public SupervisorExport(PersonEntity entity)
@@ -23,7 +23,7 @@ namespace FenteVel.BusinessObject
             LastName = entity.LastName;
             FirstName = entity.FirstName;
             AdminCompany = entity.Company;
-            LastConnectionDate = LastConnectionDate;
+            LastConnectionDate = entity.LastActivityDate?.ToString("d", System.Globalization.CultureInfo.CurrentUICulture);
             // The registration status enum becomes its localized display name through
             // PersonResource, so the column shows a translated label and not the enum name.
             Status = entity.RegistrationStatus.GetDisplayName(typeof(PersonResource));

@@ -2,6 +2,7 @@ using DaldeZo.Library.Notify;
 using FenteVel.BusinessObject.Validation;
 using FenteVel.Entities;
 using Hermes.Entities;
+using TransactionEntity = FenteVel.Entities.TransactionEntity;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

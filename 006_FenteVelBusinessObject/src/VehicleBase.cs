@@ -12,7 +12,9 @@ using Pantheon.Entities;
 using System.ComponentModel.DataAnnotations;
 using Wheeler.BusinessObject;
 using Wheeler.BusinessObject.Resources;
+using VehicleResource = FenteVel.BusinessObject.Resources.Vehicles.VehicleResource;
 using Wheeler.Entities;
+using VehicleEntity = FenteVel.Entities.VehicleEntity;
 using FenteVel.BusinessObject.Validation;
 using DaldeZo.Library.QuantityUnits.Attributes.Default;
 using DaldeZo.Library.QuantityUnits;
@@ -236,7 +238,7 @@ namespace FenteVel.BusinessObject
         /// <summary>
         /// On-demand means the booking mode BetweenEndPoints; no other mode qualifies.
         /// </summary>
-        public bool IsOnDemand => VehicleBookingMode == VehicleBookingModeEnum.BetweenEndPoints;
+        public bool IsOnDemand => VehicleBookingMode == VehicleBookingModeEnum.OnDemand;
 
         public bool IsOneWay => VehicleCarSharingMode == VehicleCarSharingModeEnum.OneWay;
 
@@ -248,7 +250,7 @@ namespace FenteVel.BusinessObject
         /// <summary>
         /// Any housing type other than None counts as connected.
         /// </summary>
-        public bool IsConnected => HousingType != HousingTypeEntityEnum.None;
+        public bool IsConnected => HousingType != HousingTypeEntityEnum.Unconnected;
 
         /// <summary>
         /// Get if the vehicle is <see cref="VehicleExtension.Nacelle"/>
@@ -465,10 +467,10 @@ namespace FenteVel.BusinessObject
         {
             // Read as a bit flag, so a SolutionType holding eFleet together with other flags still
             // counts as eFleet.
-            get => (SolutionType & SolutionType.eFleet) != 0;
+            get => (SolutionType & SolutionType.EFleet) != 0;
             // Replaces the whole SolutionType with a single value, so any other flags it held are
             // lost when this is set.
-            set => SolutionType = value ? SolutionType.eFleet : SolutionType.talraLor;
+            set => SolutionType = value ? SolutionType.EFleet : SolutionType.TalraLor;
         }
 
         [Display(Name = nameof(CustomerResource.SolutionType_Display), ResourceType = typeof(CustomerResource))]
@@ -609,7 +611,7 @@ namespace FenteVel.BusinessObject
 
                 // These fuels are class 1 whatever the registration date, so this test must come
                 // before the date-based branches.
-                if (FuelType == CarFuelType.Petrol85E || FuelType ==  CarFuelType.LiquidPetroleumGas ||  FuelType == CarFuelType.Biofuel)
+                if (FuelType == CarFuelType.Petrol85E || FuelType ==  CarFuelType.LiquefiedPetroleumGas ||  FuelType == CarFuelType.Biofuel)
                     return 1;
 
                 // Any other known fuel that is neither diesel nor dual fuel, such as plain petrol,

@@ -16,7 +16,9 @@ using System.Globalization;
 using UnitsNet;
 
 using Wheeler.BusinessObject.Resources;
+using VehicleResource = FenteVel.BusinessObject.Resources.Vehicles.VehicleResource;
 using Wheeler.Entities;
+using VehicleEntity = FenteVel.Entities.VehicleEntity;
 
 namespace FenteVel.BusinessObject
 {
@@ -381,7 +383,7 @@ namespace FenteVel.BusinessObject
 			PersonFullName = entity.Person != null ? entity.Person.FirstName + " " + entity.Person.LastName : string.Empty;
 			// Booking mode only applies to vehicle sharing. If the SolutionType flags lack
 			// VehicleSharing, the cell is empty whatever mode is stored.
-			VehicleBookingMode = !entity.SolutionType.HasFlag(Pantheon.Entities.SolutionType.VehicleSharing) ? string.Empty : entity.VehicleBookingMode.GetDisplayName(typeof(VehicleResource));
+			VehicleBookingMode = !entity.SolutionType.HasFlag(Pantheon.Entities.SolutionType.TalraLor) ? string.Empty : entity.VehicleBookingMode.GetDisplayName(typeof(VehicleResource));
 			// The stored value is cast to the enum and written by member name, not by a translated
 			// label.
 			HousingType = ((HousingTypeEntityEnum)entity.HousingType).ToString();

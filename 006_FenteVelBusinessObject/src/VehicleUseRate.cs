@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using Apollon.BusinessObject;
-using FenteVel.BusinessObject.Organisations;
 using FenteVel.BusinessObject.Resources.Vehicles;
 using FenteVel.Entities;
 using TalraLor.BusinessObject;
@@ -16,6 +15,7 @@ using UnitsNet;
 using UnitsNet.Units;
 using Wheeler.BusinessObject;
 using Wheeler.BusinessObject.Resources;
+using VehicleResource = FenteVel.BusinessObject.Resources.Vehicles.VehicleResource;
 using Wheeler.Entities;
 using TalraLor.Entities;
 
@@ -119,7 +119,7 @@ namespace FenteVel.BusinessObject
             {
                 return VehicleExportResource.EngineType_Electric_Display;
             }
-            else if (v.FuelType != CarFuelType.Oil  && v.FuelType != CarFuelType.Gas)
+            else if (v.FuelType != CarFuelType.Diesel  && v.FuelType != CarFuelType.Gasoline)
             {
                 return VehicleExportResource.EngineType_Thermal_Display;
             }

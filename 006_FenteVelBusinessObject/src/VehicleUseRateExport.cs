@@ -2,7 +2,6 @@ using System;
 using Apollon.BusinessObject;
 using System.ComponentModel.DataAnnotations;
 using System.Globalization;
-using FenteVel.BusinessObject.Organisations;
 using FenteVel.BusinessObject.Resources.Vehicles;
 using FenteVel.Entities;
 using TalraLor.BusinessObject;
@@ -16,6 +15,7 @@ using UnitsNet;
 using UnitsNet.Units;
 using Wheeler.BusinessObject;
 using Wheeler.BusinessObject.Resources;
+using VehicleResource = FenteVel.BusinessObject.Resources.Vehicles.VehicleResource;
 using Wheeler.Entities;
 using TalraLor.Entities;
 

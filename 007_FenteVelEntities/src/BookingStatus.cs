@@ -32,5 +32,9 @@ public enum BookingStatus : byte
     /// <summary>
     /// Cancelled
     /// </summary>
-    Cancelled = 6
+    Cancelled = 6,
+    /// <summary>
+    /// Refused by the manager; never a target of a simulated status change
+    /// </summary>
+    Refused = 7
 }

@@ -63,5 +63,53 @@ public enum BookingType : byte
     /// <summary>
     /// Réservation récurrente de maintenance
     /// </summary>
-    RecurrentMaintenance = 9
+    RecurrentMaintenance = 9,
+    /// <summary>
+    /// Booking with fixed dates, late as soon as its theoretical end has passed
+    /// </summary>
+    Reservation = 10,
+    /// <summary>
+    /// Booking with fixed dates, late as soon as its theoretical end has passed
+    /// </summary>
+    Dated = 11,
+    /// <summary>
+    /// Vehicle loaned out; shown as a maintenance unavailability
+    /// </summary>
+    Loaned = 12,
+    /// <summary>
+    /// Recurrence of a resold vehicle; shown as a maintenance unavailability
+    /// </summary>
+    ReSellingRecurrence = 13,
+    /// <summary>
+    /// Bench booking; its estimated distance is range checked and it needs no reason
+    /// </summary>
+    Bench = 14,
+    /// <summary>
+    /// Vehicle pool booking; its estimated distance is range checked and it needs no reason
+    /// </summary>
+    VehiclePool = 15,
+    /// <summary>
+    /// Quadricycle pool booking; its estimated distance is range checked and it needs no reason
+    /// </summary>
+    QuadricyclePool = 16,
+    /// <summary>
+    /// Long distance booking; its estimated distance is range checked on update
+    /// </summary>
+    LongDistance = 17,
+    /// <summary>
+    /// Long distance booking with a driver; its estimated distance is range checked on update
+    /// </summary>
+    LongDistanceWithDriver = 18,
+    /// <summary>
+    /// Carpooling booking; its estimated distance is range checked on update
+    /// </summary>
+    Carpooling = 19,
+    /// <summary>
+    /// Booking without an end limit; never reported late
+    /// </summary>
+    Unlimited = 20,
+    /// <summary>
+    /// Single autonomous booking; never reported late
+    /// </summary>
+    SingleAutonomous = 21
 }

@@ -16,5 +16,9 @@ public enum DriverLicenseRequiredForBooking : byte
     /// <summary>
     /// L'utilisateur ne doit pas renseigner son permis de conduire pour les réservations
     /// </summary>
-    No = 2
+    No = 2,
+    /// <summary>
+    /// Le permis n'est demandé qu'à la confirmation de la réservation (not at sign-up)
+    /// </summary>
+    OnBookingConfirmation = 3
 }

@@ -34,4 +34,9 @@ public enum OrganizationProContractType : byte
     /// seul les contrat perso sont accessible. Les contrats individuels seront le seul type de contrat associé aux utilisateurs
     /// </summary>
 	NoProContract = 5,
+
+    /// <summary>
+    /// Autre mode; the personal contract must then be disabled (not required)
+    /// </summary>
+	Other = 6,
 }

@@ -21,4 +21,16 @@ public enum PersonConnectionType : byte
     /// Connexion réalisée depuis l'application
     /// </summary>
     Application = 3,
+    /// <summary>
+    /// Account created through the sign-up form
+    /// </summary>
+    SignUp = 4,
+    /// <summary>
+    /// Web sign-in with user name and password
+    /// </summary>
+    UsernamePassword = 5,
+    /// <summary>
+    /// Web sign-in through an external (SSO) provider
+    /// </summary>
+    SignInWithExternalProvider = 6,
 }

@@ -16,5 +16,17 @@ public enum PersonDriverLicenseCategory : byte
     /// <summary>
     /// Permis de type BEA
     /// </summary>
-    BEA = 2
+    BEA = 2,
+    /// <summary>
+    /// Car licence of another class than B
+    /// </summary>
+    Other = 3,
+    /// <summary>
+    /// Motorcycle licence
+    /// </summary>
+    Moto = 4,
+    /// <summary>
+    /// Motorcycle and car licence
+    /// </summary>
+    MotoAndCar = 5
 }

@@ -46,6 +46,23 @@ public enum PersonRoleType : byte
     /// </summary>
 	BookingAssistant_Site = 6,
 
+	/// <summary>
+	/// Technical account used by automated processes (mapped to the Apollon System role).
+	/// </summary>
+	Machine = 7,
+
+	/// <summary>
+	/// Driver: needs no default parking but must belong to an organization.
+	/// </summary>
+	Driver = 8,
+
+	/// <summary>
+	/// Intervention partners (e-BIS): dealer, manufacturer lot and part supplier.
+	/// </summary>
+	Dealer = 12,
+	ManufacturerLot = 13,
+	PartSupplier = 14,
+
     /// <summary>
     /// Personne pouvant gérer les adhérents, les contrats et les véhicules de l'organisation et va principalement utiliser le site d'administration
     /// </summary>
@@ -119,6 +136,12 @@ public enum PersonRoleType : byte
     /******
      * ROLES POUR LES ADMINISTRATEURS
      ******/
+
+    /// <summary>
+    /// Administrator above every administration role (mapped to the Apollon System role); kept
+    /// below 100 so it is not listed among the administrators' additional roles.
+    /// </summary>
+    SuperAdministrator = 99,
 
     /// <summary>
     /// Personne administrant l'ensemble du système. Ce type d'utilisateur utilise le site d'administration

@@ -8,7 +8,7 @@ namespace FenteVel.BusinessObject.Account
         /// <summary>
         /// Displayed for every type except NotNeeded.
         /// </summary>
-        public bool ShouldDisplay => this.Type != SigninStepType.NotNeeded;
+        public bool ShouldDisplay => this.Type != SigninStepType.Proscribed;
         /// <summary>
         /// Required steps always run; skippable ones run until the user skips them; any other type
         /// never runs.

@@ -301,14 +301,14 @@ namespace FenteVel.BusinessObject.BookingManagement
         /// Identifiant du parking
         /// </summary>
         [Display(Name = nameof(ParkingResource.Parking_Display), ResourceType = typeof(ParkingResource))]
-        [Required(ErrorMessageResourceName = nameof(ParkingResource.Parking_Required), ErrorMessageResourceType = typeof(VehicleResource))]
+        [Required(ErrorMessageResourceName = nameof(VehicleResource.Parking_Required), ErrorMessageResourceType = typeof(VehicleResource))]
         public Guid Parking { get; set; }
 
         /// <summary>
         /// Identifiant du type de tarif permettant de savoir de quelle tranche tarifaire proviendra le tarif
         /// </summary>
         [Display(Name = nameof(RateTypeResource.RateType_Display), ResourceType = typeof(RateTypeResource))]
-        [Required(ErrorMessageResourceName = nameof(RateTypeResource.RateType_Required), ErrorMessageResourceType = typeof(RateResource))]
+        [Required(ErrorMessageResourceName = nameof(RateResource.RateType_Required), ErrorMessageResourceType = typeof(RateResource))]
         public Guid RateType { get; set; }
 
         /// <summary>
@@ -389,7 +389,7 @@ namespace FenteVel.BusinessObject.BookingManagement
         /// </summary>
         [Display(Name = nameof(BookingResource.EstimatedDistance_Display), ResourceType = typeof(BookingResource))]
         [CultureUnitSystemLengthDefault]
-        public UnitsNet.Length EstimatedDistance { get { return _estimatedDistance; } set { Set(ref _estimatedDistance, this.ToCurrentCultureUnitSystem(value)); } }
+        public UnitsNet.Length EstimatedDistance { get { return _estimatedDistance; } set { Set(ref _estimatedDistance, this.ToCurrentCultureUnitSystem(nameof(EstimatedDistance), value)); } }
 
         /// <summary>
         /// Requested trunk capacity

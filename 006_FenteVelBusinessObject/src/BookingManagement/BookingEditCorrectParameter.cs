@@ -6,7 +6,6 @@ using FenteVel.BusinessObject.Resources.Parking;
 using FenteVel.BusinessObject.Resources.Persons;
 using FenteVel.BusinessObject.Resources.Vehicles;
 using DaldeZo.Library.Validation;
-using FenteVel.BusinessObject.Resources.Passengers;
 
 namespace FenteVel.BusinessObject.BookingManagement
 {

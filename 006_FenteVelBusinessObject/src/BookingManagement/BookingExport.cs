@@ -12,6 +12,7 @@ using DaldeZo.Library.EnumTranslation;
 using DaldeZo.Library.QuantityUnits.Attributes.Default;
 using Wheeler.BusinessObject.Resources;
 using BookingResource = FenteVel.BusinessObject.Resources.Bookings.BookingResource;
+using VehicleResource = FenteVel.BusinessObject.Resources.Vehicles.VehicleResource;
 
 namespace FenteVel.BusinessObject.BookingManagement
 {
@@ -33,7 +34,7 @@ namespace FenteVel.BusinessObject.BookingManagement
             Code = entity.Code;
             // Maintenance and maintenance proposals share one label. Every other booking type is
             // exported as an ordinary booking.
-            Type = entity.Type == BookingType.Maintenance || entity.Type == BookingType.MaintenanceProposal
+            Type = entity.Type == BookingType.Maintenance || entity.Type == BookingType.RecurrentMaintenance
                 ? BookingExportResource.Maintenance
                 : BookingExportResource.Booking;
             // Dates use the short general pattern "g" (short date plus short time) of the user's
@@ -125,10 +126,10 @@ namespace FenteVel.BusinessObject.BookingManagement
             // Origin mapping: both auto-reservation types collapse into a single "Recurrence"
             // label. Web reservations show the web-administration label. Every other booking type
             // shows its own localized display name.
-            Origin = entity.Type == BookingType.AutoReservation ||
-                     entity.Type == BookingType.RecurrentAutoReservation
+            Origin = entity.Type == BookingType.RecurrentBooking ||
+                     entity.Type == BookingType.RecurrentMaintenance
                 ? BookingExportResource.Recurrence
-                : entity.Type != BookingType.WebReservation
+                : entity.Type != BookingType.WebAdministration
                     ? entity.Type.GetDisplayName(typeof(BookingResource))
                     : BookingExportResource.WebAdministration;
             CommentSubscriber = entity.CommentSubscriber;
@@ -194,7 +195,7 @@ namespace FenteVel.BusinessObject.BookingManagement
                 // accepted Round passenger with 2 places plus one accepted Outbound passenger with
                 // 1 place gives 3 outbound. An empty passenger list gives 0.
                 NumberPassengersOutbound = bookingExportParameter.Passengers.Where(obj =>
-                    (obj.TripType == TripType.Outbound || obj.TripType == TripType.Round) &&
+                    (obj.TripType == TripType.Outbound || obj.TripType == TripType.RoundTrip) &&
                     obj.Status == PassengerStatus.Accepted).Sum(obj => obj.NumberPlaces);
                 // When the booking has no destination, the return counts copy the outbound counts
                 // rather than being summed again. A single-leg trip is treated as having the same
@@ -202,21 +203,21 @@ namespace FenteVel.BusinessObject.BookingManagement
                 // passengers are counted.
                 NumberPassengersReturn = bookingExportParameter.Destination != null
                     ? bookingExportParameter.Passengers.Where(obj =>
-                        (obj.TripType == TripType.Return || obj.TripType == TripType.Round) &&
+                        (obj.TripType == TripType.Return || obj.TripType == TripType.RoundTrip) &&
                         obj.Status == PassengerStatus.Accepted).Sum(obj => obj.NumberPlaces)
                     : NumberPassengersOutbound;
                 // Absent seats are a subset of the accepted outbound seats. They use the same leg
                 // and status filter plus IsAbsent, so this value never exceeds
                 // NumberPassengersOutbound.
                 NumberAbsentPassengersOutbound = bookingExportParameter.Passengers.Where(obj =>
-                    (obj.TripType == TripType.Outbound || obj.TripType == TripType.Round) &&
+                    (obj.TripType == TripType.Outbound || obj.TripType == TripType.RoundTrip) &&
                     obj.Status == PassengerStatus.Accepted &&
                     obj.IsAbsent).Sum(obj => obj.NumberPlaces);
                 // Same fallback as the return passenger count: with no destination, the
                 // absent-return value mirrors the absent-outbound value.
                 NumberAbsentPassengersReturn = bookingExportParameter.Destination != null
                     ? bookingExportParameter.Passengers.Where(obj =>
-                        (obj.TripType == TripType.Return || obj.TripType == TripType.Round) &&
+                        (obj.TripType == TripType.Return || obj.TripType == TripType.RoundTrip) &&
                         obj.Status == PassengerStatus.Accepted &&
                         obj.IsAbsent).Sum(obj => obj.NumberPlaces)
                     : NumberAbsentPassengersOutbound;

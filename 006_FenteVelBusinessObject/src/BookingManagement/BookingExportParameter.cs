@@ -78,9 +78,9 @@ namespace FenteVel.BusinessObject.BookingManagement
                 // EndTimeout seconds plus 60, e.g. EndTimeout 120 allows 3 minutes past the
                 // theoretical end.
                 if (Type is not BookingType.Dated and not BookingType.Reservation)
-                    if (Status is BookingStatus.Invoiced && EffectiveEndDateLocal.HasValue && EffectiveEndDateLocal > TheoreticalEndDateLocal.AddSeconds((EndTimeout ?? 0) + 60))
+                    if (Status is BookingStatus.Completed && EffectiveEndDateLocal.HasValue && EffectiveEndDateLocal > TheoreticalEndDateLocal.AddSeconds((EndTimeout ?? 0) + 60))
                         return true;
-                    else if (Status is BookingStatus.Current && DateTime.UtcNow > TheoreticalEndDateUniversal.AddSeconds((EndTimeout ?? 0) + 60))
+                    else if (Status is BookingStatus.InProgress && DateTime.UtcNow > TheoreticalEndDateUniversal.AddSeconds((EndTimeout ?? 0) + 60))
                         return true;
                     else
                         return false;
@@ -98,7 +98,7 @@ namespace FenteVel.BusinessObject.BookingManagement
                     // The Invoiced branch compares local dates, the Current branch compares UTC
                     // now with the universal end. The Value access relies on IsLate having checked
                     // EffectiveEndDateLocal for Invoiced.
-                    TimeSpan ts = Status == BookingStatus.Invoiced ? EffectiveEndDateLocal.Value - TheoreticalEndDateLocal : DateTime.UtcNow - TheoreticalEndDateUniversal;
+                    TimeSpan ts = Status == BookingStatus.Completed ? EffectiveEndDateLocal.Value - TheoreticalEndDateLocal : DateTime.UtcNow - TheoreticalEndDateUniversal;
                     return string.Format("{0}.{1:D2}:{2:D2}", ts.Days, ts.Hours, ts.Minutes);
                 }
 

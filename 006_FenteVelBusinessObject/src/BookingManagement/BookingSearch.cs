@@ -97,9 +97,9 @@ namespace FenteVel.BusinessObject.BookingManagement
                 // Unlike the export row, a booking is only late here when the vehicle is
                 // connected. Same tolerance of EndTimeout seconds plus 60.
                 if (IsVehicleConnected && Type is not BookingType.Dated and not BookingType.Reservation)
-                    if (Status is BookingStatus.Invoiced && EffectiveEndDateLocal.HasValue && EffectiveEndDateLocal > TheoreticalEndDateLocal.AddSeconds((EndTimeout ?? 0) + 60))
+                    if (Status is BookingStatus.Completed && EffectiveEndDateLocal.HasValue && EffectiveEndDateLocal > TheoreticalEndDateLocal.AddSeconds((EndTimeout ?? 0) + 60))
                         return true;
-                    else if (Status is BookingStatus.Current && DateTime.UtcNow > TheoreticalEndDateUniversal.AddSeconds((EndTimeout ?? 0) + 60))
+                    else if (Status is BookingStatus.InProgress && DateTime.UtcNow > TheoreticalEndDateUniversal.AddSeconds((EndTimeout ?? 0) + 60))
                         return true;
                     else
                         return false;
@@ -150,7 +150,7 @@ namespace FenteVel.BusinessObject.BookingManagement
         {
             get
             {
-                if (Status is BookingStatus.Current)
+                if (Status is BookingStatus.InProgress)
                 {
                     // For Reservation and Dated bookings this ignores IsLate and the timeout, so
                     // they count as late as soon as UTC now passes the theoretical end.

@@ -2,6 +2,7 @@ using System.ComponentModel.DataAnnotations;
 using FenteVel.BusinessObject.Resources.Bookings;
 using FenteVel.BusinessObject.Validation.Booking;
 using FenteVel.Entities;
+using DaldeZo.Library.QuantityUnits;
 using DaldeZo.Library.QuantityUnits.Attributes.Default;
 using UnitsNet;
 
@@ -80,13 +81,13 @@ namespace FenteVel.BusinessObject.BookingManagement
             {
                 return new List<BookingStatus>();
             }
-            else if (currentStatus is BookingStatus.Invoiced)
+            else if (currentStatus is BookingStatus.Completed)
             {
-                return new List<BookingStatus> { BookingStatus.Invoiced };
+                return new List<BookingStatus> { BookingStatus.Completed };
             }
-            else if (currentStatus is BookingStatus.New)
+            else if (currentStatus is BookingStatus.NotConfirmed)
             {
-                return new List<BookingStatus> { BookingStatus.Validated, BookingStatus.Cancelled };
+                return new List<BookingStatus> { BookingStatus.Confirmed, BookingStatus.Cancelled };
             }
             else
             {

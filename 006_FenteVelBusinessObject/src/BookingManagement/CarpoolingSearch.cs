@@ -31,8 +31,8 @@ namespace FenteVel.BusinessObject.BookingManagement
             // For ChangerDeDestination trips the start and destination are swapped. When
             // Destination is null the start is null for that trip type, while every other
             // destination falls back to the parking location.
-            StartParking = passenger.TripType == TripType.ChangerDeDestination ? booking.Destination?.Name : booking.Parking.Location.Name;
-            DestinationParking = passenger.TripType == TripType.ChangerDeDestination ? booking.Parking.Location.Name : booking.Destination != null ? booking.Destination.Name : booking.Parking.Location.Name;
+            StartParking = passenger.TripType == TripType.Return ? booking.Destination?.Name : booking.Parking.Location.Name;
+            DestinationParking = passenger.TripType == TripType.Return ? booking.Parking.Location.Name : booking.Destination != null ? booking.Destination.Name : booking.Parking.Location.Name;
             VehicleRegistrationNumber = booking.Vehicle.RegistrationNumber;
             VehicleDisplayedRegistrationNumber = booking.Vehicle.DisplayedRegistrationNumber;
             // Both dates are converted with the parking location's time zone, not the

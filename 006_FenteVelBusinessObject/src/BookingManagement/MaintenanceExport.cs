@@ -31,11 +31,11 @@ namespace FenteVel.BusinessObject.BookingManagement
                 .ToString("g", System.Globalization.CultureInfo.CurrentUICulture);
             Status = entity.Status.GetDisplayName(typeof(View.BookingResource));
             PersonFullName = entity.Person.LastName + " " + entity.Person.FirstName;
-            // Both recurrence types share one label, web-created maintenance gets its own, and any
+            // Recurrent maintenance gets the recurrence label, web-created maintenance its own, and any
             // other type falls back to the type's display name.
-            Origin = entity.Type == BookingType.MaintenanceRecurrence || entity.Type == BookingType.MaintenanceRecurrenceFuture
+            Origin = entity.Type == BookingType.RecurrentMaintenance
                 ? MaintenanceExportResource.Recurrence
-                : entity.Type == BookingType.MaintenanceWeb ? MaintenanceExportResource.WebAdministration : entity.Type.GetDisplayName(typeof(View.BookingResource));
+                : entity.Type == BookingType.WebAdministration ? MaintenanceExportResource.WebAdministration : entity.Type.GetDisplayName(typeof(View.BookingResource));
             VehicleRegistrationNumber = entity.Vehicle.RegistrationNumber;
             ParkingName = maintenanceExportParameter.Location?.Name;
             MaintenanceCategoryName = maintenanceExportParameter.Category?.Name;

@@ -203,10 +203,10 @@ namespace FenteVel.BusinessObject.BookingManagement
             {
                 return this.BookingStatus.HasValue &&
                     this.TheoreticalEndDate.HasValue && this.TheoreticalEndDate.Value > DateTime.UtcNow &&
-                    this.BookingType != Entities.BookingType.Recurrence &&
+                    this.BookingType != Entities.BookingType.RecurrentBooking &&
                     this.BookingType != Entities.BookingType.Loaned &&
                     this.BookingType != Entities.BookingType.ReSellingRecurrence &&
-                    this.BookingStatus < Entities.BookingStatus.Finish;
+                    this.BookingStatus < Entities.BookingStatus.Completed;
             }
         }
 

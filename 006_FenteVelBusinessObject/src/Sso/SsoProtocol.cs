@@ -10,6 +10,8 @@ namespace FenteVel.BusinessObject.Sso
     {
         #region Fields
 
+        Unknown = 0,
+
         OAuth2 = 0b00000001,
         Saml = 0b00000010,
 

@@ -39,7 +39,9 @@ namespace FenteVel.BusinessObject.Tco
                 new Parking(
                     tcoEntity.Vehicle.Parking,
                     null,
-                    new Organization(tcoEntity.Vehicle.Parking.Organization)));
+                    new Organization(tcoEntity.Vehicle.Parking.Organization)),
+                null,
+                null);
             // Fields from here down are copied as they are, with no defaults, so null periodic
             // values on the entity stay null here.
             this.IsPurchase = tcoEntity.IsPurchase;

@@ -1,6 +1,5 @@
 namespace FenteVel.BusinessObject.Tco
 {
-    using DaldeZo.Library.File.Document;
     using DaldeZo.Library.Sort;
 
     using System;

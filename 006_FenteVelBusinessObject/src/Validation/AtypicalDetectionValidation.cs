@@ -56,7 +56,7 @@ namespace FenteVel.BusinessObject.Validation
             // check below applies.
             if (!string.IsNullOrEmpty(conditions))
             {
-                if (conditions.Split(',').ToList().Select(x => (AtypicalDetectionConditions)int.Parse(x)).ToList().Contains(AtypicalDetectionConditions.Duration) && itemToValidate < 1) 
+                if (conditions.Split(',').ToList().Select(x => (AtypicalDetectionConditions)int.Parse(x)).ToList().Contains(AtypicalDetectionConditions.LongerDuration) && itemToValidate < 1) 
                 {
                     this.AddError(propertyName, AtypicalDetectionResource.LongerDurationTime_Min);
                 }

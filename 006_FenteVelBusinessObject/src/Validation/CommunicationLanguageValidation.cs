@@ -16,7 +16,7 @@ namespace FenteVel.BusinessObject.Validation
 
             // E-mail fields are checked only when the message goes out on the WEB channel or on
             // ALL channels.
-            if (itemToValidate.Communication.SendingType == SendingType.WEB || itemToValidate.Communication.SendingType == SendingType.ALL)
+            if (itemToValidate.Communication.SendingType == SendingType.Email || itemToValidate.Communication.SendingType == SendingType.EmailAndPush)
             {
                 this.ValidateEmailObject(itemToValidate.EmailObject, nameof(itemToValidate.EmailObject), false);
                 this.ValidateEmailContent(itemToValidate.EmailContent, nameof(itemToValidate.EmailContent), false);
@@ -24,7 +24,7 @@ namespace FenteVel.BusinessObject.Validation
 
             // Push fields are checked only for MOBILE or ALL, so with ALL both pairs of fields
             // must be filled in.
-            if (itemToValidate.Communication.SendingType == SendingType.MOBILE || itemToValidate.Communication.SendingType == SendingType.ALL)
+            if (itemToValidate.Communication.SendingType == SendingType.Push || itemToValidate.Communication.SendingType == SendingType.EmailAndPush)
             {
                 this.ValidatePushObject(itemToValidate.PushObject, nameof(itemToValidate.PushObject), false);
                 this.ValidatePushContent(itemToValidate.PushContent, nameof(itemToValidate.PushContent), false);

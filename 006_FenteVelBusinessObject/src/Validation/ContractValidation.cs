@@ -296,7 +296,7 @@ namespace FenteVel.BusinessObject.Validation
             {
                 this.AddError(propertyName, ContractResource.InvoiceGenerationType_Required);
             }
-            else if (paymentByDebitCard == true && itemToValidate == InvoiceGenerationType.Partial_Invoicing)
+            else if (paymentByDebitCard == true && itemToValidate == InvoiceGenerationType.Monthly)
             {
                 this.AddError(propertyName, ContractResource.InvoiceGenerationTypeDebitCard_Error);
             }

@@ -47,7 +47,7 @@ namespace FenteVel.BusinessObject.Validation
 
             // Images are capped at 30720 bytes (30 × 1024) and other files at 2048000 bytes (2000
             // × 1024).
-            if (fileType == OrganizationFileType.Image)
+            if (fileType == OrganizationFileType.Logo)
             {
                 if (itemToValidate.Length > 30720) /* 30kb */
                 {

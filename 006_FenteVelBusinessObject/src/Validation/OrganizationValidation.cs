@@ -190,7 +190,7 @@ namespace FenteVel.BusinessObject.Validation
         {
             // Unlike the other rules this one never clears the dictionary, whatever
             // clearDictionary holds.
-            if (organizationProContractType == OrganizationProContractType.Other && organizationRegistrationPersonalContract != OrganizationRegistrationPersonalContract.Disabled)
+            if (organizationProContractType == OrganizationProContractType.Other && organizationRegistrationPersonalContract != OrganizationRegistrationPersonalContract.NotRequired)
             {
                 base.AddError(propertyName, OrganizationResource.RegistrationPersonalContract_Error);
             }

@@ -98,7 +98,7 @@ namespace FenteVel.BusinessObject.Validation
                 // An empty email or a null PersonId never counts as a match, so guests without an
                 // email are not flagged against each other. A stored OutboundReturn booking
                 // clashes with either leg.
-                if (othersPassengers.Where(p => ((passengerToValidate.Email != string.Empty && p.Email == passengerToValidate.Email) || (passengerToValidate.PersonId != null && p.PersonId == passengerToValidate.PersonId)) && (p.TripType == passengerToValidate.TripType || p.TripType == TripType.OutboundReturn)).Count() > 1)
+                if (othersPassengers.Where(p => ((passengerToValidate.Email != string.Empty && p.Email == passengerToValidate.Email) || (passengerToValidate.PersonId != null && p.PersonId == passengerToValidate.PersonId)) && (p.TripType == passengerToValidate.TripType || p.TripType == TripType.RoundTrip)).Count() > 1)
                     AddError(string.Empty, CarpoolingResource.EmailsNotDifferents_Error);
 
             }
@@ -115,13 +115,13 @@ namespace FenteVel.BusinessObject.Validation
             bool isValidReturn = true;
             if (passengerOutboundToValidate != null)
             {
-                if (othersPassengers.Where(p => ((passengerOutboundToValidate.Email != string.Empty && p.Email == passengerOutboundToValidate.Email) || (passengerOutboundToValidate.PersonId != null && p.PersonId == passengerOutboundToValidate.PersonId)) && (p.TripType == TripType.Outbound || p.TripType == TripType.OutboundReturn)).Count() > 1)
+                if (othersPassengers.Where(p => ((passengerOutboundToValidate.Email != string.Empty && p.Email == passengerOutboundToValidate.Email) || (passengerOutboundToValidate.PersonId != null && p.PersonId == passengerOutboundToValidate.PersonId)) && (p.TripType == TripType.Outbound || p.TripType == TripType.RoundTrip)).Count() > 1)
                     isValidOutBound = false;
 
             }
             if (passengerReturnToValidate != null)
             {
-                if (othersPassengers.Where(p => ((passengerReturnToValidate.Email != string.Empty && p.Email == passengerReturnToValidate.Email) || (passengerReturnToValidate.PersonId != null && p.PersonId == passengerReturnToValidate.PersonId)) && (p.TripType == TripType.Return || p.TripType == TripType.OutboundReturn)).Count() > 1)
+                if (othersPassengers.Where(p => ((passengerReturnToValidate.Email != string.Empty && p.Email == passengerReturnToValidate.Email) || (passengerReturnToValidate.PersonId != null && p.PersonId == passengerReturnToValidate.PersonId)) && (p.TripType == TripType.Return || p.TripType == TripType.RoundTrip)).Count() > 1)
                     isValidReturn = false;
 
             }
@@ -141,15 +141,15 @@ namespace FenteVel.BusinessObject.Validation
             int numberPlacesReturn = numberSeatPlaces;
             ClearDictionary(clearDictionary);
 
-            if (passengerToValidate.TripType == TripType.Outbound || passengerToValidate.TripType == TripType.OutboundReturn)
+            if (passengerToValidate.TripType == TripType.Outbound || passengerToValidate.TripType == TripType.RoundTrip)
             {
                 foreach (var passenger in othersPassengers)
                 {
-                    if (passenger.TripType == TripType.Outbound || passenger.TripType == TripType.OutboundReturn)
+                    if (passenger.TripType == TripType.Outbound || passenger.TripType == TripType.RoundTrip)
                     {
                         // Only pending and validated bookings hold seats; other statuses free
                         // their places.
-                        if (passenger.Status == PassengerStatus.NeedToValidate || passenger.Status == PassengerStatus.Validate)
+                        if (passenger.Status == PassengerStatus.PendingValidation || passenger.Status == PassengerStatus.Accepted)
                             numberPlacesOutbound = numberPlacesOutbound - passenger.NumberPlaces;
                     }
                 }
@@ -157,13 +157,13 @@ namespace FenteVel.BusinessObject.Validation
                 // 3 - 2 = -1 and the outbound check fails.
                 numberPlacesOutbound = numberPlacesOutbound - passengerToValidate.NumberPlaces;
             }
-            if (passengerToValidate.TripType == TripType.Return || passengerToValidate.TripType == TripType.OutboundReturn)
+            if (passengerToValidate.TripType == TripType.Return || passengerToValidate.TripType == TripType.RoundTrip)
             {
                 foreach (var passenger in othersPassengers)
                 {
-                    if (passenger.TripType == TripType.Return || passenger.TripType == TripType.OutboundReturn)
+                    if (passenger.TripType == TripType.Return || passenger.TripType == TripType.RoundTrip)
                     {
-                        if (passenger.Status == PassengerStatus.NeedToValidate || passenger.Status == PassengerStatus.Validate)
+                        if (passenger.Status == PassengerStatus.PendingValidation || passenger.Status == PassengerStatus.Accepted)
                             numberPlacesReturn = numberPlacesReturn - passenger.NumberPlaces;
                     }
                 }
@@ -195,9 +195,9 @@ namespace FenteVel.BusinessObject.Validation
             {
                 foreach (var passenger in othersPassengers)
                 {
-                    if (passenger.TripType == TripType.Outbound || passenger.TripType == TripType.OutboundReturn)
+                    if (passenger.TripType == TripType.Outbound || passenger.TripType == TripType.RoundTrip)
                     {
-                        if (passenger.Status == PassengerStatus.NeedToValidate || passenger.Status == PassengerStatus.Validate)
+                        if (passenger.Status == PassengerStatus.PendingValidation || passenger.Status == PassengerStatus.Accepted)
                             numberPlacesOutbound = numberPlacesOutbound - passenger.NumberPlaces;
                     }
                 }
@@ -207,9 +207,9 @@ namespace FenteVel.BusinessObject.Validation
             {
                 foreach (var passenger in othersPassengers)
                 {
-                    if (passenger.TripType == TripType.Return || passenger.TripType == TripType.OutboundReturn)
+                    if (passenger.TripType == TripType.Return || passenger.TripType == TripType.RoundTrip)
                     {
-                        if (passenger.Status == PassengerStatus.NeedToValidate || passenger.Status == PassengerStatus.Validate)
+                        if (passenger.Status == PassengerStatus.PendingValidation || passenger.Status == PassengerStatus.Accepted)
                             numberPlacesReturn = numberPlacesReturn - passenger.NumberPlaces;
                     }
                 }

@@ -43,7 +43,7 @@ namespace FenteVel.BusinessObject.Validation
             ValidateLanguage(itemToValidate.LanguageId, "Language", false);
 
             // System and Driving roles never need a default parking.
-            if (itemToValidate.PrincipalRole != PersonRoleType.System && itemToValidate.PrincipalRole != PersonRoleType.Driving)
+            if (itemToValidate.PrincipalRole != PersonRoleType.Machine && itemToValidate.PrincipalRole != PersonRoleType.Driver)
                 if (!itemToValidate.IsExternal || (personConnectionType.HasValue && itemToValidate.IsExternal && personConnectionTypeWeb.Contains(personConnectionType.Value)))
                     ValidateParking(itemToValidate.DefaultParkingId ?? itemToValidate.DefaultParking?.Id, "DefaultParking", false);
 

@@ -103,9 +103,9 @@ namespace FenteVel.BusinessObject.Validation
         public void ValidateFirstName(string itemToValidate, List<PreRegistrationTemplate> preRegistrationTemplates, string propertyName, bool clearDictionary = true)
         {
             ClearDictionary(clearDictionary);
-            if (preRegistrationTemplates.Any(obj => obj.Name == ColumnName.User_FirstName))
+            if (preRegistrationTemplates.Any(obj => obj.Name == ColumnName.FirstName))
             {
-                PreRegistrationTemplate preRegistrationTemplate = preRegistrationTemplates.First(obj => obj.Name == ColumnName.User_FirstName);
+                PreRegistrationTemplate preRegistrationTemplate = preRegistrationTemplates.First(obj => obj.Name == ColumnName.FirstName);
                 if (String.IsNullOrEmpty(itemToValidate) && preRegistrationTemplate.IsRequired)
                 {
                     AddError(propertyName, PreRegistrationResource.FirstName_Required);
@@ -126,9 +126,9 @@ namespace FenteVel.BusinessObject.Validation
         public void ValidateLastName(string itemToValidate, List<PreRegistrationTemplate> preRegistrationTemplates, string propertyName, bool clearDictionary = true)
         {
             ClearDictionary(clearDictionary);
-            if (preRegistrationTemplates.Any(obj => obj.Name == ColumnName.User_LastName))
+            if (preRegistrationTemplates.Any(obj => obj.Name == ColumnName.LastName))
             {
-                PreRegistrationTemplate preRegistrationTemplate = preRegistrationTemplates.First(obj => obj.Name == ColumnName.User_LastName);
+                PreRegistrationTemplate preRegistrationTemplate = preRegistrationTemplates.First(obj => obj.Name == ColumnName.LastName);
                 if (String.IsNullOrEmpty(itemToValidate) && preRegistrationTemplate.IsRequired)
                 {
                     AddError(propertyName, PreRegistrationResource.LastName_Required);
@@ -150,9 +150,9 @@ namespace FenteVel.BusinessObject.Validation
         {
             ClearDictionary(clearDictionary);
 
-            if (preRegistrationTemplates.Any(obj => obj.Name == ColumnName.User_Badge))
+            if (preRegistrationTemplates.Any(obj => obj.Name == ColumnName.Badge))
             {
-                PreRegistrationTemplate preRegistrationTemplate = preRegistrationTemplates.First(obj => obj.Name == ColumnName.User_Badge);
+                PreRegistrationTemplate preRegistrationTemplate = preRegistrationTemplates.First(obj => obj.Name == ColumnName.Badge);
                 if (String.IsNullOrEmpty(itemToValidate) && preRegistrationTemplate.IsRequired)
                 {
                     AddError(propertyName, PreRegistrationResource.Badge_Required);
@@ -174,9 +174,9 @@ namespace FenteVel.BusinessObject.Validation
         {
             ClearDictionary(clearDictionary);
 
-            if (preRegistrationTemplates.Any(obj => obj.Name == ColumnName.User_Organization))
+            if (preRegistrationTemplates.Any(obj => obj.Name == ColumnName.Organization))
             {
-                PreRegistrationTemplate preRegistrationTemplate = preRegistrationTemplates.First(obj => obj.Name == ColumnName.User_Organization);
+                PreRegistrationTemplate preRegistrationTemplate = preRegistrationTemplates.First(obj => obj.Name == ColumnName.Organization);
                 if (String.IsNullOrEmpty(itemToValidate) && preRegistrationTemplate.IsRequired)
                 {
                     AddError(propertyName, PreRegistrationResource.Organization_Required);
@@ -193,9 +193,9 @@ namespace FenteVel.BusinessObject.Validation
         {
             ClearDictionary(clearDictionary);
 
-            if (preRegistrationTemplates.Any(obj => obj.Name == ColumnName.User_Contract))
+            if (preRegistrationTemplates.Any(obj => obj.Name == ColumnName.Contract))
             {
-                PreRegistrationTemplate preRegistrationTemplate = preRegistrationTemplates.First(obj => obj.Name == ColumnName.User_Contract);
+                PreRegistrationTemplate preRegistrationTemplate = preRegistrationTemplates.First(obj => obj.Name == ColumnName.Contract);
                 if (String.IsNullOrEmpty(itemToValidate) && preRegistrationTemplate.IsRequired)
                 {
                     AddError(propertyName, PreRegistrationResource.Contract_Required);
@@ -212,9 +212,9 @@ namespace FenteVel.BusinessObject.Validation
         {
             ClearDictionary(clearDictionary);
 
-            if (preRegistrationTemplates.Any(obj => obj.Name == ColumnName.User_ActivityCenter))
+            if (preRegistrationTemplates.Any(obj => obj.Name == ColumnName.ActivityCenter))
             {
-                PreRegistrationTemplate preRegistrationTemplate = preRegistrationTemplates.First(obj => obj.Name == ColumnName.User_ActivityCenter);
+                PreRegistrationTemplate preRegistrationTemplate = preRegistrationTemplates.First(obj => obj.Name == ColumnName.ActivityCenter);
                 if (String.IsNullOrEmpty(itemToValidate) && preRegistrationTemplate.IsRequired)
                 {
                     AddError(propertyName, PreRegistrationResource.ActivityCenter_Required);
@@ -232,9 +232,9 @@ namespace FenteVel.BusinessObject.Validation
         {
             ClearDictionary(clearDictionary);
 
-            if (preRegistrationTemplates.Any(obj => obj.Name == ColumnName.User_ActivityCenterComplement))
+            if (preRegistrationTemplates.Any(obj => obj.Name == ColumnName.ActivityCenterComplement))
             {
-                PreRegistrationTemplate preRegistrationTemplate = preRegistrationTemplates.First(obj => obj.Name == ColumnName.User_ActivityCenterComplement);
+                PreRegistrationTemplate preRegistrationTemplate = preRegistrationTemplates.First(obj => obj.Name == ColumnName.ActivityCenterComplement);
                 if (String.IsNullOrEmpty(itemToValidate) && preRegistrationTemplate.IsRequired)
                 {
                     AddError(propertyName, PreRegistrationResource.ActivityCenterComplement_Required);
@@ -255,9 +255,9 @@ namespace FenteVel.BusinessObject.Validation
         {
             ClearDictionary(clearDictionary);
 
-            if (preRegistrationTemplates.Any(obj => obj.Name == ColumnName.User_PhoneNumber))
+            if (preRegistrationTemplates.Any(obj => obj.Name == ColumnName.PhoneNumber))
             {
-                PreRegistrationTemplate preRegistrationTemplate = preRegistrationTemplates.First(obj => obj.Name == ColumnName.User_PhoneNumber);
+                PreRegistrationTemplate preRegistrationTemplate = preRegistrationTemplates.First(obj => obj.Name == ColumnName.PhoneNumber);
                 if (String.IsNullOrEmpty(itemToValidate) && preRegistrationTemplate.IsRequired)
                 {
                     AddError(propertyName, PreRegistrationResource.PhoneNumber_Required);

@@ -3,7 +3,6 @@ using FenteVel.BusinessObject.BookingManagement;
 using FenteVel.BusinessObject.Resources.Recurrences;
 using LORMEVEX.BusinessObject;
 using DaldeZo.Library.Validation;
-using DaldeZo.Library.File.Extension;
 using TimeZone = LORMEVEX.BusinessObject.TimeZone;
 using FenteVel.Entities;
 

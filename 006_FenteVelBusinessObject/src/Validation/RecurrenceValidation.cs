@@ -1,6 +1,5 @@
 using FenteVel.BusinessObject.Resources.Recurrences;
 using FenteVel.Entities;
-using DaldeZo.Library.File.Extension;
 using DaldeZo.Library.Validation;
 
 namespace FenteVel.BusinessObject.Validation

@@ -23,9 +23,9 @@ namespace FenteVel.BusinessObject.Validation
 
             // The length check runs only when the title is present, which avoids a second error on
             // an empty value.
-            if (this.ValidateStringRequired(itemToValidate, nameof(TicketCategoryEntity.Title), TicketCategoryResource.Name_Required))
+            if (this.ValidateStringRequired(itemToValidate, nameof(TicketCategoryLanguageEntity.Title), TicketCategoryResource.Name_Required))
             {
-                this.ValidateStringLength(itemToValidate, 100, nameof(TicketCategoryEntity.Title), TicketCategoryResource.Name_Length);
+                this.ValidateStringLength(itemToValidate, 100, nameof(TicketCategoryLanguageEntity.Title), TicketCategoryResource.Name_Length);
             }
         }
     }

@@ -58,7 +58,7 @@ namespace FenteVel.BusinessObject.Validation
 
             // A housing number is required, and limited to 100 characters, only when a housing
             // type other than None is chosen.
-            if (housingType != HousingTypeEntityEnum.None)
+            if (housingType != HousingTypeEntityEnum.Unconnected)
             {
                 if (this.ValidateStringRequired(itemToValidate, propertyName, TalraLor.BusinessObject.Resources.Housing.HousingResource.Number_Required))
                 {
@@ -245,7 +245,7 @@ namespace FenteVel.BusinessObject.Validation
 
             // The one-way-on-booking sharing mode is allowed only when the booking mode is
             // OnBooking.
-            if (bookingMode != VehicleBookingModeEnum.OnBooking && itemToValidate == VehicleCarSharingModeEnum.OneWayOnBooking)
+            if (bookingMode != VehicleBookingModeEnum.OnBooking && itemToValidate == VehicleCarSharingModeEnum.OneWay)
             {
                 this.AddError(propertyName, VehicleResource.OneWayOnBooking_Error);
             }

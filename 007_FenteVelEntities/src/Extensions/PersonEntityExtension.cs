@@ -122,9 +122,17 @@ namespace FenteVel.Entities.Extensions
         }
 
         /// <summary>
+        /// The tolerance in the unit system of the current culture.
+        /// </summary>
+        public static int GetCarpoolingToleranceDistanceValue( this CarpoolingDetourTolerance value )
+        {
+            return GetCarpoolingToleranceDistanceValue( value, CultureUnitSystemInfo.CurrentCultureUnitSystem );
+        }
+
+        /// <summary>
         /// Only Metric reads kilometers; every other unit system reads miles.
         /// </summary>
-        public static int GetCarpoolingToleranceDistanceValue( CarpoolingDetourTolerance value, CultureUnitSystem cultureUnitSystem )
+        public static int GetCarpoolingToleranceDistanceValue( this CarpoolingDetourTolerance value, CultureUnitSystem cultureUnitSystem )
         {
             switch ( cultureUnitSystem ) 
             { 

@@ -123,6 +123,15 @@ namespace FenteVel.BusinessObject.Resources.Anomalies {
         }
         
         /// <summary>
+        ///   Looks up a localized string for AnomalyLocalization_UnderRearView.
+        /// </summary>
+        public static string AnomalyLocalization_UnderRearView {
+            get {
+                return ResourceManager.GetString("AnomalyLocalization_UnderRearView", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Recherche une chaîne localisée semblable à Les photos ne doivent pas ressortir une longueur de 10.
         /// </summary>
         public static string AnomalyPictures_Length {

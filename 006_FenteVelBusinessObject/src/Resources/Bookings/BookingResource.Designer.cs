@@ -253,6 +253,15 @@ namespace FenteVel.BusinessObject.Resources.Bookings {
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string for BookingStatus_Refused.
+        /// </summary>
+        public static string BookingStatus_Refused {
+            get {
+                return ResourceManager.GetString("BookingStatus_Refused", resourceCulture);
+            }
+        }
+        
         public static string BookingType_Application {
             get {
                 return ResourceManager.GetString("BookingType_Application", resourceCulture);
@@ -265,6 +274,69 @@ namespace FenteVel.BusinessObject.Resources.Bookings {
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string for BookingType_AssignedVehicle.
+        /// </summary>
+        public static string BookingType_AssignedVehicle {
+            get {
+                return ResourceManager.GetString("BookingType_AssignedVehicle", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for BookingType_Bench.
+        /// </summary>
+        public static string BookingType_Bench {
+            get {
+                return ResourceManager.GetString("BookingType_Bench", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for BookingType_Carpooling.
+        /// </summary>
+        public static string BookingType_Carpooling {
+            get {
+                return ResourceManager.GetString("BookingType_Carpooling", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for BookingType_Dated.
+        /// </summary>
+        public static string BookingType_Dated {
+            get {
+                return ResourceManager.GetString("BookingType_Dated", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for BookingType_Loaned.
+        /// </summary>
+        public static string BookingType_Loaned {
+            get {
+                return ResourceManager.GetString("BookingType_Loaned", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for BookingType_LongDistance.
+        /// </summary>
+        public static string BookingType_LongDistance {
+            get {
+                return ResourceManager.GetString("BookingType_LongDistance", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for BookingType_LongDistanceWithDriver.
+        /// </summary>
+        public static string BookingType_LongDistanceWithDriver {
+            get {
+                return ResourceManager.GetString("BookingType_LongDistanceWithDriver", resourceCulture);
+            }
+        }
+        
         public static string BookingType_Maintenance {
             get {
                 return ResourceManager.GetString("BookingType_Maintenance", resourceCulture);
@@ -274,6 +346,15 @@ namespace FenteVel.BusinessObject.Resources.Bookings {
         public static string BookingType_OnDemand {
             get {
                 return ResourceManager.GetString("BookingType_OnDemand", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for BookingType_QuadricyclePool.
+        /// </summary>
+        public static string BookingType_QuadricyclePool {
+            get {
+                return ResourceManager.GetString("BookingType_QuadricyclePool", resourceCulture);
             }
         }
         
@@ -298,6 +379,51 @@ namespace FenteVel.BusinessObject.Resources.Bookings {
         public static string BookingType_RecurrentMaintenance {
             get {
                 return ResourceManager.GetString("BookingType_RecurrentMaintenance", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for BookingType_ReSellingRecurrence.
+        /// </summary>
+        public static string BookingType_ReSellingRecurrence {
+            get {
+                return ResourceManager.GetString("BookingType_ReSellingRecurrence", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for BookingType_Reservation.
+        /// </summary>
+        public static string BookingType_Reservation {
+            get {
+                return ResourceManager.GetString("BookingType_Reservation", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for BookingType_SingleAutonomous.
+        /// </summary>
+        public static string BookingType_SingleAutonomous {
+            get {
+                return ResourceManager.GetString("BookingType_SingleAutonomous", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for BookingType_Unlimited.
+        /// </summary>
+        public static string BookingType_Unlimited {
+            get {
+                return ResourceManager.GetString("BookingType_Unlimited", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for BookingType_VehiclePool.
+        /// </summary>
+        public static string BookingType_VehiclePool {
+            get {
+                return ResourceManager.GetString("BookingType_VehiclePool", resourceCulture);
             }
         }
         

@@ -194,6 +194,15 @@ namespace FenteVel.BusinessObject.Resources.Persons {
         }
         
         /// <summary>
+        ///   Looks up a localized string for LastConnectionDate.
+        /// </summary>
+        public static string LastConnectionDate {
+            get {
+                return ResourceManager.GetString("LastConnectionDate", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Recherche une chaîne localisée semblable à Date de la dernière connexion.
         /// </summary>
         public static string LastConnectionDate_Display {
@@ -262,6 +271,33 @@ namespace FenteVel.BusinessObject.Resources.Persons {
         public static string PersonConnectionType_Application {
             get {
                 return ResourceManager.GetString("PersonConnectionType_Application", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for PersonConnectionType_SignInWithExternalProvider.
+        /// </summary>
+        public static string PersonConnectionType_SignInWithExternalProvider {
+            get {
+                return ResourceManager.GetString("PersonConnectionType_SignInWithExternalProvider", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for PersonConnectionType_SignUp.
+        /// </summary>
+        public static string PersonConnectionType_SignUp {
+            get {
+                return ResourceManager.GetString("PersonConnectionType_SignUp", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for PersonConnectionType_UsernamePassword.
+        /// </summary>
+        public static string PersonConnectionType_UsernamePassword {
+            get {
+                return ResourceManager.GetString("PersonConnectionType_UsernamePassword", resourceCulture);
             }
         }
         

@@ -221,11 +221,38 @@ namespace FenteVel.BusinessObject.Resources.Persons {
         }
         
         /// <summary>
+        ///   Looks up a localized string for PersonDriverLicenseCategory_Moto.
+        /// </summary>
+        public static string PersonDriverLicenseCategory_Moto {
+            get {
+                return ResourceManager.GetString("PersonDriverLicenseCategory_Moto", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for PersonDriverLicenseCategory_MotoAndCar.
+        /// </summary>
+        public static string PersonDriverLicenseCategory_MotoAndCar {
+            get {
+                return ResourceManager.GetString("PersonDriverLicenseCategory_MotoAndCar", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Recherche une chaîne localisée semblable à Veuillez sélectionner un type de permis.
         /// </summary>
         public static string PersonDriverLicenseCategory_None {
             get {
                 return ResourceManager.GetString("PersonDriverLicenseCategory_None", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for PersonDriverLicenseCategory_Other.
+        /// </summary>
+        public static string PersonDriverLicenseCategory_Other {
+            get {
+                return ResourceManager.GetString("PersonDriverLicenseCategory_Other", resourceCulture);
             }
         }
         

@@ -68,11 +68,29 @@ namespace FenteVel.BusinessObject.Resources.Persons {
         }
         
         /// <summary>
+        ///   Looks up a localized string for AdminCompany.
+        /// </summary>
+        public static string AdminCompany {
+            get {
+                return ResourceManager.GetString("AdminCompany", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Recherche une chaîne localisée semblable à Nom du compte.
         /// </summary>
         public static string AdminCompany_Display {
             get {
                 return ResourceManager.GetString("AdminCompany_Display", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for AdminEnableAdministrationEmails.
+        /// </summary>
+        public static string AdminEnableAdministrationEmails {
+            get {
+                return ResourceManager.GetString("AdminEnableAdministrationEmails", resourceCulture);
             }
         }
         
@@ -86,11 +104,29 @@ namespace FenteVel.BusinessObject.Resources.Persons {
         }
         
         /// <summary>
+        ///   Looks up a localized string for AdminEnableAtypicalBookingEmails.
+        /// </summary>
+        public static string AdminEnableAtypicalBookingEmails {
+            get {
+                return ResourceManager.GetString("AdminEnableAtypicalBookingEmails", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Recherche une chaîne localisée semblable à Emails de réservation atypique activé.
         /// </summary>
         public static string AdminEnableAtypicalBookingEmails_Display {
             get {
                 return ResourceManager.GetString("AdminEnableAtypicalBookingEmails_Display", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for AdminEnableBookingEmails.
+        /// </summary>
+        public static string AdminEnableBookingEmails {
+            get {
+                return ResourceManager.GetString("AdminEnableBookingEmails", resourceCulture);
             }
         }
         
@@ -104,11 +140,29 @@ namespace FenteVel.BusinessObject.Resources.Persons {
         }
         
         /// <summary>
+        ///   Looks up a localized string for AdminEnableTicketEmails.
+        /// </summary>
+        public static string AdminEnableTicketEmails {
+            get {
+                return ResourceManager.GetString("AdminEnableTicketEmails", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Recherche une chaîne localisée semblable à Emails d&apos;infraction activé.
         /// </summary>
         public static string AdminEnableTicketEmails_Display {
             get {
                 return ResourceManager.GetString("AdminEnableTicketEmails_Display", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for AdminEnableVehicleEmails.
+        /// </summary>
+        public static string AdminEnableVehicleEmails {
+            get {
+                return ResourceManager.GetString("AdminEnableVehicleEmails", resourceCulture);
             }
         }
         
@@ -127,6 +181,51 @@ namespace FenteVel.BusinessObject.Resources.Persons {
         public static string AdminManagedOrganisations_Display {
             get {
                 return ResourceManager.GetString("AdminManagedOrganisations_Display", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for AdminManagedOrganizations.
+        /// </summary>
+        public static string AdminManagedOrganizations {
+            get {
+                return ResourceManager.GetString("AdminManagedOrganizations", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for AutomaticExportLicenseCountry.
+        /// </summary>
+        public static string AutomaticExportLicenseCountry {
+            get {
+                return ResourceManager.GetString("AutomaticExportLicenseCountry", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for AutomaticExportLicenseDate.
+        /// </summary>
+        public static string AutomaticExportLicenseDate {
+            get {
+                return ResourceManager.GetString("AutomaticExportLicenseDate", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for AutomaticExportLicenseNumber.
+        /// </summary>
+        public static string AutomaticExportLicenseNumber {
+            get {
+                return ResourceManager.GetString("AutomaticExportLicenseNumber", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for AutomaticExportLicenseType.
+        /// </summary>
+        public static string AutomaticExportLicenseType {
+            get {
+                return ResourceManager.GetString("AutomaticExportLicenseType", resourceCulture);
             }
         }
         

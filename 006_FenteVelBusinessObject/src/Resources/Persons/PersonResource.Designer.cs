@@ -173,6 +173,15 @@ namespace FenteVel.BusinessObject.Resources.Persons {
         }
         
         /// <summary>
+        ///   Looks up a localized string for AutomaticExportBadges.
+        /// </summary>
+        public static string AutomaticExportBadges {
+            get {
+                return ResourceManager.GetString("AutomaticExportBadges", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Recherche une chaîne localisée semblable à Badges.
         /// </summary>
         public static string Badges_Display {
@@ -1014,6 +1023,240 @@ namespace FenteVel.BusinessObject.Resources.Persons {
         }
         
         /// <summary>
+        ///   Looks up a localized string for PersonRoleType_AdministratorBookingManage.
+        /// </summary>
+        public static string PersonRoleType_AdministratorBookingManage {
+            get {
+                return ResourceManager.GetString("PersonRoleType_AdministratorBookingManage", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for PersonRoleType_AdministratorCallCenterManage.
+        /// </summary>
+        public static string PersonRoleType_AdministratorCallCenterManage {
+            get {
+                return ResourceManager.GetString("PersonRoleType_AdministratorCallCenterManage", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for PersonRoleType_AdministratorCallCenterRead.
+        /// </summary>
+        public static string PersonRoleType_AdministratorCallCenterRead {
+            get {
+                return ResourceManager.GetString("PersonRoleType_AdministratorCallCenterRead", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for PersonRoleType_AdministratorCommunicationManage.
+        /// </summary>
+        public static string PersonRoleType_AdministratorCommunicationManage {
+            get {
+                return ResourceManager.GetString("PersonRoleType_AdministratorCommunicationManage", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for PersonRoleType_AdministratorCommunicationRead.
+        /// </summary>
+        public static string PersonRoleType_AdministratorCommunicationRead {
+            get {
+                return ResourceManager.GetString("PersonRoleType_AdministratorCommunicationRead", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for PersonRoleType_AdministratorCustomerManage.
+        /// </summary>
+        public static string PersonRoleType_AdministratorCustomerManage {
+            get {
+                return ResourceManager.GetString("PersonRoleType_AdministratorCustomerManage", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for PersonRoleType_AdministratorCustomerRead.
+        /// </summary>
+        public static string PersonRoleType_AdministratorCustomerRead {
+            get {
+                return ResourceManager.GetString("PersonRoleType_AdministratorCustomerRead", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for PersonRoleType_AdministratorHousingManage.
+        /// </summary>
+        public static string PersonRoleType_AdministratorHousingManage {
+            get {
+                return ResourceManager.GetString("PersonRoleType_AdministratorHousingManage", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for PersonRoleType_AdministratorHousingRead.
+        /// </summary>
+        public static string PersonRoleType_AdministratorHousingRead {
+            get {
+                return ResourceManager.GetString("PersonRoleType_AdministratorHousingRead", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for PersonRoleType_AdministratorInvoiceManage.
+        /// </summary>
+        public static string PersonRoleType_AdministratorInvoiceManage {
+            get {
+                return ResourceManager.GetString("PersonRoleType_AdministratorInvoiceManage", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for PersonRoleType_AdministratorInvoiceRead.
+        /// </summary>
+        public static string PersonRoleType_AdministratorInvoiceRead {
+            get {
+                return ResourceManager.GetString("PersonRoleType_AdministratorInvoiceRead", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for PersonRoleType_AdministratorLocationManage.
+        /// </summary>
+        public static string PersonRoleType_AdministratorLocationManage {
+            get {
+                return ResourceManager.GetString("PersonRoleType_AdministratorLocationManage", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for PersonRoleType_AdministratorLocationRead.
+        /// </summary>
+        public static string PersonRoleType_AdministratorLocationRead {
+            get {
+                return ResourceManager.GetString("PersonRoleType_AdministratorLocationRead", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for PersonRoleType_AdministratorPaymentManage.
+        /// </summary>
+        public static string PersonRoleType_AdministratorPaymentManage {
+            get {
+                return ResourceManager.GetString("PersonRoleType_AdministratorPaymentManage", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for PersonRoleType_AdministratorPaymentRead.
+        /// </summary>
+        public static string PersonRoleType_AdministratorPaymentRead {
+            get {
+                return ResourceManager.GetString("PersonRoleType_AdministratorPaymentRead", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for PersonRoleType_AdministratorPersonManage.
+        /// </summary>
+        public static string PersonRoleType_AdministratorPersonManage {
+            get {
+                return ResourceManager.GetString("PersonRoleType_AdministratorPersonManage", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for PersonRoleType_AdministratorPersonRead.
+        /// </summary>
+        public static string PersonRoleType_AdministratorPersonRead {
+            get {
+                return ResourceManager.GetString("PersonRoleType_AdministratorPersonRead", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for PersonRoleType_AdministratorRGPDAccess.
+        /// </summary>
+        public static string PersonRoleType_AdministratorRGPDAccess {
+            get {
+                return ResourceManager.GetString("PersonRoleType_AdministratorRGPDAccess", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for PersonRoleType_AdministratorSecurityManage.
+        /// </summary>
+        public static string PersonRoleType_AdministratorSecurityManage {
+            get {
+                return ResourceManager.GetString("PersonRoleType_AdministratorSecurityManage", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for PersonRoleType_AdministratorSecurityRead.
+        /// </summary>
+        public static string PersonRoleType_AdministratorSecurityRead {
+            get {
+                return ResourceManager.GetString("PersonRoleType_AdministratorSecurityRead", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for PersonRoleType_AdministratorSsoManage.
+        /// </summary>
+        public static string PersonRoleType_AdministratorSsoManage {
+            get {
+                return ResourceManager.GetString("PersonRoleType_AdministratorSsoManage", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for PersonRoleType_AdministratorSsoRead.
+        /// </summary>
+        public static string PersonRoleType_AdministratorSsoRead {
+            get {
+                return ResourceManager.GetString("PersonRoleType_AdministratorSsoRead", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for PersonRoleType_AdministratorStatisticsManage.
+        /// </summary>
+        public static string PersonRoleType_AdministratorStatisticsManage {
+            get {
+                return ResourceManager.GetString("PersonRoleType_AdministratorStatisticsManage", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for PersonRoleType_AdministratorStatisticsRead.
+        /// </summary>
+        public static string PersonRoleType_AdministratorStatisticsRead {
+            get {
+                return ResourceManager.GetString("PersonRoleType_AdministratorStatisticsRead", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for PersonRoleType_AdministratorVehicleManage.
+        /// </summary>
+        public static string PersonRoleType_AdministratorVehicleManage {
+            get {
+                return ResourceManager.GetString("PersonRoleType_AdministratorVehicleManage", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for PersonRoleType_AdministratorVehicleRead.
+        /// </summary>
+        public static string PersonRoleType_AdministratorVehicleRead {
+            get {
+                return ResourceManager.GetString("PersonRoleType_AdministratorVehicleRead", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Recherche une chaîne localisée semblable à Gestion des demandes en attente pour les anomalies de type navette.
         /// </summary>
         public static string PersonRoleType_AnomalyManage {
@@ -1131,6 +1374,24 @@ namespace FenteVel.BusinessObject.Resources.Persons {
         }
         
         /// <summary>
+        ///   Looks up a localized string for PersonRoleType_Dealer.
+        /// </summary>
+        public static string PersonRoleType_Dealer {
+            get {
+                return ResourceManager.GetString("PersonRoleType_Dealer", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for PersonRoleType_Driver.
+        /// </summary>
+        public static string PersonRoleType_Driver {
+            get {
+                return ResourceManager.GetString("PersonRoleType_Driver", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Recherche une chaîne localisée semblable à Gestion des exports.
         /// </summary>
         public static string PersonRoleType_ExportManage {
@@ -1149,11 +1410,38 @@ namespace FenteVel.BusinessObject.Resources.Persons {
         }
         
         /// <summary>
+        ///   Looks up a localized string for PersonRoleType_Machine.
+        /// </summary>
+        public static string PersonRoleType_Machine {
+            get {
+                return ResourceManager.GetString("PersonRoleType_Machine", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Recherche une chaîne localisée semblable à Gestion des utilisateurs sous la responsabilité des gestionnaires de parcs.
         /// </summary>
         public static string PersonRoleType_Manager {
             get {
                 return ResourceManager.GetString("PersonRoleType_Manager", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for PersonRoleType_ManufacturerLot.
+        /// </summary>
+        public static string PersonRoleType_ManufacturerLot {
+            get {
+                return ResourceManager.GetString("PersonRoleType_ManufacturerLot", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for PersonRoleType_PartSupplier.
+        /// </summary>
+        public static string PersonRoleType_PartSupplier {
+            get {
+                return ResourceManager.GetString("PersonRoleType_PartSupplier", resourceCulture);
             }
         }
         
@@ -1217,6 +1505,15 @@ namespace FenteVel.BusinessObject.Resources.Persons {
         public static string PersonRoleType_Subscriber {
             get {
                 return ResourceManager.GetString("PersonRoleType_Subscriber", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for PersonRoleType_SuperAdministrator.
+        /// </summary>
+        public static string PersonRoleType_SuperAdministrator {
+            get {
+                return ResourceManager.GetString("PersonRoleType_SuperAdministrator", resourceCulture);
             }
         }
         

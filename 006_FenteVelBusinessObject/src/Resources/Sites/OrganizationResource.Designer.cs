@@ -400,6 +400,15 @@ namespace FenteVel.BusinessObject.Resources.Sites {
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string for DriverLicenseRequiredForBooking_OnBookingConfirmation.
+        /// </summary>
+        public static string DriverLicenseRequiredForBooking_OnBookingConfirmation {
+            get {
+                return ResourceManager.GetString("DriverLicenseRequiredForBooking_OnBookingConfirmation", resourceCulture);
+            }
+        }
+        
         public static string DriverLicenseRequiredForBooking_YesWithDigitalCopy {
             get {
                 return ResourceManager.GetString("DriverLicenseRequiredForBooking_YesWithDigitalCopy", resourceCulture);
@@ -715,6 +724,15 @@ namespace FenteVel.BusinessObject.Resources.Sites {
         public static string OrganizationProContractType_NoProContract {
             get {
                 return ResourceManager.GetString("OrganizationProContractType_NoProContract", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string for OrganizationProContractType_Other.
+        /// </summary>
+        public static string OrganizationProContractType_Other {
+            get {
+                return ResourceManager.GetString("OrganizationProContractType_Other", resourceCulture);
             }
         }
         

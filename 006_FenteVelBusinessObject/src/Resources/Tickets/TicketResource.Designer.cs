@@ -48,6 +48,15 @@ namespace FenteVel.BusinessObject.Resources.Tickets {
         }
         
         /// <summary>
+        ///   Looks up a localized string for AdminZohoDeskId.
+        /// </summary>
+        public static string AdminZohoDeskId {
+            get {
+                return ResourceManager.GetString("AdminZohoDeskId", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to Administrateur.
         /// </summary>
         public static string AdminZohoDeskId_Display {

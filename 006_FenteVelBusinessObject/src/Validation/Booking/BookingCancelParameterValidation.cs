@@ -33,7 +33,7 @@ namespace FenteVel.BusinessObject.Validation.Booking
             ClearDictionary(clearDictionary);
 
             // Only pending or accepted bookings can be cancelled.
-            if (itemToValidate.Status != BookingStatus.Pending && itemToValidate.Status != BookingStatus.Accepted)
+            if (itemToValidate.Status != BookingStatus.NotConfirmed && itemToValidate.Status != BookingStatus.Confirmed)
                 AddError(string.Empty, FenteVel.BusinessObject.Resources.Bookings.BookingParameterResource.BookingCancelStatus_Error);
 
             // Either the booking's person or its creator may cancel, so someone who booked on

@@ -33,7 +33,7 @@ namespace FenteVel.BusinessObject.Validation.Booking
             ClearDictionary(clearDictionary);
 
             // Closing the vehicle is allowed only for bookings already initiated.
-            if (itemToValidate.Status != BookingStatus.Initiated)
+            if (itemToValidate.Status != BookingStatus.InProgress)
                 AddError(string.Empty, FenteVel.BusinessObject.Resources.Bookings.BookingParameterResource.BookingCloseVehicleStatus_Error);
             // Ownership is enforced only for subscribers; a person with any other main role may
             // close another person's booking.

@@ -45,7 +45,7 @@ namespace FenteVel.BusinessObject.Validation.Booking
             ClearDictionary(clearDictionary);
 
             // Only a booking still in Instance status can be confirmed.
-            if (itemToValidate.Status != BookingStatus.Instance)
+            if (itemToValidate.Status != BookingStatus.NotTransmitted)
                 AddError(string.Empty, FenteVel.BusinessObject.Resources.Bookings.BookingParameterResource.BookingCreateConfirmStatus_Error);
             // Unlike cancelling, only the booking's own person may confirm; its creator is not
             // accepted.
@@ -58,7 +58,7 @@ namespace FenteVel.BusinessObject.Validation.Booking
                 ValidateReason(bookingCreateConfirmParameter.Reason, nameof(bookingCreateConfirmParameter.Reason), reasonIsRequired, false);
             // Null contract or organization skips the activity center check through the
             // null-conditional chain.
-            if (itemToValidate.Contract?.Organization?.ActivityCenterFormat == OrganizationActivityCenterFormat.Mandatory)
+            if (itemToValidate.Contract?.Organization?.ActivityCenterFormat == OrganizationActivityCenterFormat.ACBooking)
                 ValidateActivityCenter(bookingCreateConfirmParameter.ActivityCenter, nameof(bookingCreateConfirmParameter.ActivityCenter), false);
             // The manager comment is never required, only length-limited; the subscriber comment
             // becomes required when the booking is atypical.
@@ -148,7 +148,7 @@ namespace FenteVel.BusinessObject.Validation.Booking
                 ValidateReason(recurrenceCreateConfirmParameter.Reason, nameof(recurrenceCreateConfirmParameter.Reason), reasonIsRequired, false);
             ValidateComment(recurrenceCreateConfirmParameter.CommentManager, false, nameof(recurrenceCreateConfirmParameter.CommentManager), false);
             ValidateComment(recurrenceCreateConfirmParameter.CommentSubscriber, false, nameof(recurrenceCreateConfirmParameter.CommentSubscriber), false);
-            if (activityCenterFormat == OrganizationActivityCenterFormat.Mandatory)
+            if (activityCenterFormat == OrganizationActivityCenterFormat.ACBooking)
                 ValidateActivityCenter(recurrenceCreateConfirmParameter.ActivityCenter, nameof(recurrenceCreateConfirmParameter.ActivityCenter), false);
         }
 
@@ -231,8 +231,8 @@ namespace FenteVel.BusinessObject.Validation.Booking
                 // An email with a round trip may appear only once. One-way entries may repeat only
                 // in opposite directions: an outbound and a return entry for the same email pass,
                 // two outbound entries or an outbound with a round trip fail.
-                if ((passenger.TripType == TripType.OutboundReturn && passengersToValidate.Where(p => p.Email == passenger.Email).Count() > 1) ||
-                    ((passenger.TripType == TripType.Outbound || passenger.TripType == TripType.Return) && passengersToValidate.Where(p => p.Email == passenger.Email && (p.TripType == passenger.TripType || p.TripType == TripType.OutboundReturn)).Count() > 1))
+                if ((passenger.TripType == TripType.RoundTrip && passengersToValidate.Where(p => p.Email == passenger.Email).Count() > 1) ||
+                    ((passenger.TripType == TripType.Outbound || passenger.TripType == TripType.Return) && passengersToValidate.Where(p => p.Email == passenger.Email && (p.TripType == passenger.TripType || p.TripType == TripType.RoundTrip)).Count() > 1))
                 {
                     AddError(string.Empty, BookingResource.EmailsNotDifferents_Error);
                     // It stops at the first duplicate so the message is added only once.
@@ -292,13 +292,13 @@ namespace FenteVel.BusinessObject.Validation.Booking
             // -1 and return 2, so only the outbound error is raised.
             foreach (Passenger passenger in passengersToValidate)
             {
-                if (passenger.TripType == TripType.Outbound || passenger.TripType == TripType.OutboundReturn)
+                if (passenger.TripType == TripType.Outbound || passenger.TripType == TripType.RoundTrip)
                     currentAmountplacesOutbound -= passenger.NumberPlaces;
             }
 
             foreach (Passenger passenger in passengersToValidate)
             {
-                if (passenger.TripType == TripType.Return || passenger.TripType == TripType.OutboundReturn)
+                if (passenger.TripType == TripType.Return || passenger.TripType == TripType.RoundTrip)
                     currentAmountplacesReturn -= passenger.NumberPlaces;
             }
 

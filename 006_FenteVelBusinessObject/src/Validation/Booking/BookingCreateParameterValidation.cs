@@ -9,8 +9,6 @@ using DaldeZo.Library.Validation;
 using FenteVel.BusinessObject.BookingManagement;
 using FenteVel.BusinessObject.Resources.Bookings;
 using FenteVel.BusinessObject.Resources.Recurrences;
-using FenteVel.BusinessObject.Resources.Parameters;
-using Priority = FenteVel.Entities.Priority;
 using TimeZone = LORMEVEX.BusinessObject.TimeZone;
 
 namespace FenteVel.BusinessObject.Validation.Booking

@@ -32,7 +32,7 @@ namespace FenteVel.BusinessObject.Validation.Booking
             ClearDictionary(clearDictionary);
 
             // Only a booking still in Instance status can be deleted.
-            if (itemToValidate.Status != BookingStatus.Instance)
+            if (itemToValidate.Status != BookingStatus.NotTransmitted)
                 AddError(string.Empty, FenteVel.BusinessObject.Resources.Bookings.BookingParameterResource.BookingDeleteStatus_Error);
             // Only the booking's own person may delete; its creator is not accepted, unlike
             // cancelling.

@@ -28,7 +28,7 @@ namespace FenteVel.BusinessObject.Validation.Booking
             // a hire.
             if (itemToValidate.Status != BookingStatus.InProgress)
                 this.AddError(string.Empty, BookingParameterResource.BookingExtendStatus_Error);
-            if (itemToValidate.RateType.Model.ModelType != ModelTypeEnum.Hire)
+            if (itemToValidate.RateType.Model.ModelType != ModelTypeEnum.Time)
                 this.AddError(string.Empty, BookingParameterResource.BookingExtendModel_Error);
             if (itemToValidate.Person.Id != person.Id)
                 this.AddError(string.Empty, BookingParameterResource.BookingPersonGet_Error);

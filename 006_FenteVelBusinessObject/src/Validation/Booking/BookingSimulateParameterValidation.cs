@@ -35,9 +35,9 @@ namespace FenteVel.BusinessObject.Validation.Booking
         private void ValidateStatus(BookingStatus oldStatus, BookingStatus newStatus, FenteVel.BusinessObject.Booking booking, String propertyName, bool isService)
         {
             // Statuses below Pending and Refused can never be a simulation target.
-            if (newStatus < BookingStatus.Pending || newStatus == BookingStatus.Refused)
+            if (newStatus < BookingStatus.NotConfirmed || newStatus == BookingStatus.Refused)
                 this.AddError(propertyName, BookingSimulateParameterResource.Status_Invalid);
-            else if (oldStatus == BookingStatus.Finished && newStatus == BookingStatus.Finished)
+            else if (oldStatus == BookingStatus.Completed && newStatus == BookingStatus.Completed)
             {
                 // When a finished booking is finished again, any invoice list on it blocks the
                 // change, even an empty one. Debit-card bookings are also blocked once they have a
@@ -47,7 +47,7 @@ namespace FenteVel.BusinessObject.Validation.Booking
                 if (booking.PaymentByDebitCard && (booking.Invoices?.FirstOrDefault(obj => obj.Data.Type == InvoiceTypeEnum.FPC_Ponctual_invoice_Ind_Ent).IsDued == false || booking.Price.HasValue))
                     this.AddError(propertyName, BookingSimulateParameterResource.Status_Invalid_Payment);
             }
-            else if (!isService && oldStatus + 1 != newStatus && oldStatus != BookingStatus.Pending)
+            else if (!isService && oldStatus + 1 != newStatus && oldStatus != BookingStatus.NotConfirmed)
                 this.AddError(propertyName, BookingSimulateParameterResource.Status_Invalid);
         }
         private void ValidateStartDistance(BookingStatus newStatus, Length? startDistance, FenteVel.BusinessObject.Booking booking, String propertyName)
@@ -64,7 +64,7 @@ namespace FenteVel.BusinessObject.Validation.Booking
         }
         private void ValidateEndDistance(BookingStatus newStatus, Length? endDistance, Length? startDistance, FenteVel.BusinessObject.Booking booking, String propertyName)
         {
-            if (newStatus == BookingStatus.Finished)
+            if (newStatus == BookingStatus.Completed)
 			{
                 // With no start reading there is nothing to compare the end with, so the method
                 // stops after this error.
@@ -100,7 +100,7 @@ namespace FenteVel.BusinessObject.Validation.Booking
         }
         private void ValidateEndDate(BookingStatus newStatus, DateTime? endDate, DateTime? startDate, String propertyName, bool isService)
         {
-            if (newStatus == BookingStatus.Finished)
+            if (newStatus == BookingStatus.Completed)
             {
                 if (endDate == null || endDate == default(DateTime))
                 {

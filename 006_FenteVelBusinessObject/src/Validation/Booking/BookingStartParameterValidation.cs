@@ -24,7 +24,7 @@ namespace FenteVel.BusinessObject.Validation.Booking
         {
             ClearDictionary(clearDictionary);
 
-            if (itemToValidate.Status != BookingStatus.Pending && itemToValidate.Status != BookingStatus.Accepted)
+            if (itemToValidate.Status != BookingStatus.NotConfirmed && itemToValidate.Status != BookingStatus.Confirmed)
             {
                 this.AddError(string.Empty, BookingParameterResource.BookingStartStatus_Error);
                 // The message uses structured-logging placeholders, which are filled in from the

@@ -21,7 +21,7 @@ namespace FenteVel.BusinessObject.Validation.Booking
 		{
             ClearDictionary(clearDictionary);
 
-            if (itemToValidate.Status != BookingStatus.Pending && itemToValidate.Status != BookingStatus.Accepted)
+            if (itemToValidate.Status != BookingStatus.NotConfirmed && itemToValidate.Status != BookingStatus.Confirmed)
                 this.AddError(string.Empty, BookingParameterResource.BookingUpdateStatus_Error);
             // Either the booking's person or the person who created it may update it.
             if (itemToValidate.Person.Id != person.Id && itemToValidate.CreatedBy != person.Id)
@@ -52,7 +52,7 @@ namespace FenteVel.BusinessObject.Validation.Booking
             ClearDictionary(clearDictionary);
 
             // The carpooling flag cannot be switched while any passenger is accepted or waiting.
-            if (oldBooking.IsCarpooling != itemToValidate && oldBooking.Passengers.Any(p => p.Status == PassengerStatus.Accepted || p.Status == PassengerStatus.Waiting))
+            if (oldBooking.IsCarpooling != itemToValidate && oldBooking.Passengers.Any(p => p.Status == PassengerStatus.Accepted || p.Status == PassengerStatus.PendingValidation))
                 this.AddError(propertyName, BookingParameterResource.IsCarpoolingPassengers_Error);
         }
         public void ValidateReturnDate(BookingUpdateParameter bookingUpdateParameter, string propertyName, bool clearDictionary = true)

@@ -1,4 +1,4 @@
-using FenteVel.BusinessObject.Account.Signin;
+using static FenteVel.BusinessObject.Account.Signin;
 using FenteVel.BusinessObject.Resources.Persons;
 using FenteVel.Entities;
 using DaldeZo.Library.Validation;
@@ -33,7 +33,7 @@ namespace FenteVel.BusinessObject.Validation.Account.Signin
 
             // The default contract is checked only when the organization offers several contracts;
             // with a single contract the field is not required.
-            if(itemToValidate.OrganizationProContractType == OrganizationProContractType.MultipleContracts)
+            if(itemToValidate.OrganizationProContractType == OrganizationProContractType.ByManager)
                 ValidateContract(itemToValidate.ListContract?.Keys.ToList(), itemToValidate.DefaultContract, nameof(itemToValidate.DefaultContract), false);               
 
             // Parking is always checked. A null ListParking yields a null list, so a non-empty
@@ -42,7 +42,7 @@ namespace FenteVel.BusinessObject.Validation.Account.Signin
 
             // Invoice address fields are required unless the organization registers by address or
             // company, in which case they are not checked here.
-            if (itemToValidate.RegistrationPersonalContract != OrganizationRegistrationPersonalContract.AddressOrCompany)
+            if (itemToValidate.RegistrationPersonalContract != OrganizationRegistrationPersonalContract.NotRequired)
             {
                 // Each field gets a required check here plus ContractValidation's own rules under
                 // the same property name, so one field can carry two messages.
@@ -53,7 +53,7 @@ namespace FenteVel.BusinessObject.Validation.Account.Signin
             }
 
             // Activity centre is required only when it is chosen from an option list.
-            if (itemToValidate.ActivityCenterFormat == OrganizationActivityCenterFormat.OptionList)
+            if (itemToValidate.ActivityCenterFormat == OrganizationActivityCenterFormat.ACSubscriber)
                 ValidateActivityCenter(itemToValidate.ActivityCenter, nameof(itemToValidate.ActivityCenter), false);
 
             personValidation.ValidatePhoneNumberCountry(itemToValidate.PhoneNumberCountry, nameof(itemToValidate.PhoneNumberCountry), false);

@@ -1,4 +1,4 @@
-using FenteVel.BusinessObject.Account.Signin;
+using static FenteVel.BusinessObject.Account.Signin;
 using FenteVel.BusinessObject.Resources.Contracts;
 using FenteVel.Entities;
 using DaldeZo.Library.Validation;

@@ -1,5 +1,5 @@
 using FenteVel.BusinessObject.Account.Resources;
-using FenteVel.BusinessObject.Account.Signin;
+using static FenteVel.BusinessObject.Account.Signin;
 using FenteVel.Entities;
 using DaldeZo.Library.Validation;
 using System;
@@ -24,7 +24,7 @@ namespace FenteVel.BusinessObject.Validation.Account.Signin
 
             // Collects the shared licence rules; its errors are merged at the end with the same
             // keys.
-            Resources.Persons.PersonDriverLicenseValidation personDriverLicenseValidation = new Resources.Persons.PersonDriverLicenseValidation();
+            PersonDriverLicenseValidation personDriverLicenseValidation = new PersonDriverLicenseValidation();
 
             ValidateNumber(personDriverLicenseValidation, itemToValidate);
             ValidateDate(personDriverLicenseValidation, itemToValidate);
@@ -40,13 +40,13 @@ namespace FenteVel.BusinessObject.Validation.Account.Signin
         /// <summary>
         /// The ValidateFile
         /// </summary>
-        /// <param name="personDriverLicenseValidation">The personDriverLicenseValidation <see cref="Resources.Persons.PersonDriverLicenseValidation"/></param>
+        /// <param name="personDriverLicenseValidation">The personDriverLicenseValidation <see cref="PersonDriverLicenseValidation"/></param>
         /// <param name="itemToValidate">The itemToValidate <see cref="FenteVel.BusinessObject.Account.Signin.SigninDriverLicense"/></param>
-        public void ValidateFile(Resources.Persons.PersonDriverLicenseValidation personDriverLicenseValidation, FenteVel.BusinessObject.Account.Signin.SigninDriverLicense itemToValidate)
+        public void ValidateFile(PersonDriverLicenseValidation personDriverLicenseValidation, FenteVel.BusinessObject.Account.Signin.SigninDriverLicense itemToValidate)
         {
             // A missing scan is an error only when the licence is mandatory for booking; the
             // shared file check still runs for name and content.
-            if (itemToValidate.DriverLicenseContent == null && itemToValidate.DriverLicenseRequiredForBooking == DriverLicenseRequiredForBooking.Mandatory)
+            if (itemToValidate.DriverLicenseContent == null && itemToValidate.DriverLicenseRequiredForBooking == DriverLicenseRequiredForBooking.YesWithDigitalCopy)
                 AddError(nameof(itemToValidate.DriverLicenseContent), SigninResource.DriverLicenseContent_Required);
 
             personDriverLicenseValidation.ValidateFile(itemToValidate.DriverLicenseName, itemToValidate.DriverLicenseContent, nameof(itemToValidate.DriverLicenseContent), false);
@@ -55,9 +55,9 @@ namespace FenteVel.BusinessObject.Validation.Account.Signin
         /// <summary>
         /// The ValidateCountry
         /// </summary>
-        /// <param name="personDriverLicenseValidation">The personDriverLicenseValidation <see cref="Resources.Persons.PersonDriverLicenseValidation"/></param>
+        /// <param name="personDriverLicenseValidation">The personDriverLicenseValidation <see cref="PersonDriverLicenseValidation"/></param>
         /// <param name="itemToValidate">The itemToValidate <see cref="FenteVel.BusinessObject.Account.Signin.SigninDriverLicense"/></param>
-        public void ValidateCountry(Resources.Persons.PersonDriverLicenseValidation personDriverLicenseValidation, FenteVel.BusinessObject.Account.Signin.SigninDriverLicense itemToValidate)
+        public void ValidateCountry(PersonDriverLicenseValidation personDriverLicenseValidation, FenteVel.BusinessObject.Account.Signin.SigninDriverLicense itemToValidate)
         {
             // When the licence is asked for only at booking confirmation, country, date and number
             // are skipped at sign-up.
@@ -68,9 +68,9 @@ namespace FenteVel.BusinessObject.Validation.Account.Signin
         /// <summary>
         /// The ValidateDate
         /// </summary>
-        /// <param name="personDriverLicenseValidation">The personDriverLicenseValidation <see cref="Resources.Persons.PersonDriverLicenseValidation"/></param>
+        /// <param name="personDriverLicenseValidation">The personDriverLicenseValidation <see cref="PersonDriverLicenseValidation"/></param>
         /// <param name="itemToValidate">The itemToValidate <see cref="FenteVel.BusinessObject.Account.Signin.SigninDriverLicense"/></param>
-        public void ValidateDate(Resources.Persons.PersonDriverLicenseValidation personDriverLicenseValidation, FenteVel.BusinessObject.Account.Signin.SigninDriverLicense itemToValidate)
+        public void ValidateDate(PersonDriverLicenseValidation personDriverLicenseValidation, FenteVel.BusinessObject.Account.Signin.SigninDriverLicense itemToValidate)
         {
             if (itemToValidate.DriverLicenseRequiredForBooking != DriverLicenseRequiredForBooking.OnBookingConfirmation)
             {
@@ -86,9 +86,9 @@ namespace FenteVel.BusinessObject.Validation.Account.Signin
         /// <summary>
         /// The ValidateNumber
         /// </summary>
-        /// <param name="personDriverLicenseValidation">The personDriverLicenseValidation <see cref="Resources.Persons.PersonDriverLicenseValidation"/></param>
+        /// <param name="personDriverLicenseValidation">The personDriverLicenseValidation <see cref="PersonDriverLicenseValidation"/></param>
         /// <param name="itemToValidate">The itemToValidate <see cref="FenteVel.BusinessObject.Account.Signin.SigninDriverLicense"/></param>
-        public void ValidateNumber(Resources.Persons.PersonDriverLicenseValidation personDriverLicenseValidation, FenteVel.BusinessObject.Account.Signin.SigninDriverLicense itemToValidate)
+        public void ValidateNumber(PersonDriverLicenseValidation personDriverLicenseValidation, FenteVel.BusinessObject.Account.Signin.SigninDriverLicense itemToValidate)
         {
             if (itemToValidate.DriverLicenseRequiredForBooking != DriverLicenseRequiredForBooking.OnBookingConfirmation)
                 personDriverLicenseValidation.ValidateNumber(itemToValidate.DriverLicenseNumber, nameof(itemToValidate.DriverLicenseNumber), false);

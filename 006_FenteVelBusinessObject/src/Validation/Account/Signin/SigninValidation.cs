@@ -1,4 +1,4 @@
-using FenteVel.BusinessObject.Account.Signin;
+using static FenteVel.BusinessObject.Account.Signin;
 using DaldeZo.Library.Validation;
 using System.Linq;
 using FenteVel.BusinessObject.Account.Resources;

@@ -1,0 +1,92 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Resources;
+using DaldeZo.Library.EnumTranslation;
+using FenteVel.BusinessObject;
+using FenteVel.BusinessObject.Account;
+using FenteVel.BusinessObject.Account.Resources;
+using FenteVel.BusinessObject.BookingManagement;
+using FenteVel.BusinessObject.Resources.Anomalies;
+using FenteVel.BusinessObject.Resources.Bookings;
+using FenteVel.BusinessObject.Resources.Carpooling;
+using FenteVel.BusinessObject.Resources.Contracts;
+using FenteVel.BusinessObject.Resources.Persons;
+using FenteVel.BusinessObject.Validation;
+using FenteVel.Entities;
+using Xunit;
+
+namespace FenteVel.Tests.Domain
+{
+    public class FenteVelTests
+    {
+        // Each case: a validator run on a good or a bad object, the bad field's key and its message.
+        private static (Func<bool, IDictionary<string, string>> run, string key, string message) Case(string bo) => bo switch
+        {
+            "Login" => (g => { var l = new Login { UserName = g ? "ann@fv.test" : "ann" }; l.ValidationService.Validate(l); return l.ValidationService.ModelState; },
+                "UserName", LoginResource.Email_WrongFormat),
+            "Register" => (g => { var r = new Register { Email = g ? "ann@fv.test" : "ann" }; r.ValidationService.Validate(r); return r.ValidationService.ModelState; },
+                "Email", RegisterResource.Email_Format),
+            "Person" => (g => Run(new PersonValidation(), new PersonEntity { Email = "ann@fv.test", FirstName = g ? "Ann" : null, LastName = "Lee", LanguageId = Guid.NewGuid(), DefaultParkingId = Guid.NewGuid() }),
+                "FirstName", PersonResource.FirstName_Required),
+            "BookingCreateParameter" => (g => { var p = new BookingCreateParameter { EstimatedKilometers = g ? 120 : 6000 }; p.ValidateOnPropertyChanged(p, null); return p.ValidationService.ModelState; },
+                "EstimatedKilometers", BookingParameterResource.EstimatedKilometers_Range),
+            "BookingUpdateParameter" => (g => { var p = new BookingUpdateParameter { Comment = new string('c', g ? 250 : 251) }; p.ValidateOnPropertyChanged(p, null); return p.ValidationService.ModelState; },
+                "Comment", BookingResource.Comment_Length),
+            "Passenger" => (g => Run(new PassengerValidation(), new PassengerEntity { Email = g ? "bob@fv.test" : "bob@", NumberPlaces = 1 }),
+                "", CarpoolingResource.EmailFormat_Error),
+            "Anomaly" => (g => Run(new AnomalyValidation(), new AnomalyEntity { Comment = new string('c', g ? 200 : 201) }),
+                "Comment", AnomalyResource.Comment_Length),
+            "Contract" => (g => Run(new ContractValidation(), new ContractEntity { Name = g ? "Pro" : "", ContractPackageId = Guid.NewGuid(), OrganizationId = Guid.NewGuid(), ManagerEmail = "boss@fv.test" }),
+                "Name", ContractResource.Name_Required),
+            _ => throw new ArgumentException(bo)
+        };
+
+        private static IDictionary<string, string> Run<T>(DaldeZo.Library.Validation.ValidationService<T> validation, T item)
+        {
+            validation.Validate(item);
+            return validation.ModelState;
+        }
+
+        [Theory]
+        [InlineData("Login"), InlineData("Register"), InlineData("Person"), InlineData("BookingCreateParameter")]
+        [InlineData("BookingUpdateParameter"), InlineData("Passenger"), InlineData("Anomaly"), InlineData("Contract")]
+        public void Good_object_passes_and_bad_field_is_reported_with_its_message(string bo)
+        {
+            var (run, key, message) = Case(bo);
+
+            Assert.Empty(run(true));
+            var errors = run(false);
+            Assert.Equal(new[] { key }, errors.Keys);
+            Assert.False(string.IsNullOrEmpty(message));
+            Assert.Equal(message, errors[key]);
+        }
+
+        [Fact]
+        public void Anomaly_round_trips_through_its_entity_and_only_a_new_one_has_no_treated_date()
+        {
+            var entity = new AnomalyEntity { Id = Guid.NewGuid(), State = AnomalyState.New, Localization = AnomalyLocalization.FrontLeftView, Comment = "scratch", IsBlocking = true };
+
+            var back = new Anomaly(entity, null).CreateEntity();
+
+            Assert.Equal((entity.Id, AnomalyState.New, AnomalyLocalization.FrontLeftView, "scratch", true), (back.Id, back.State, back.Localization, back.Comment, back.IsBlocking));
+            Assert.Null(back.TreatedDate);
+            entity.State = AnomalyState.Treated;
+            Assert.NotNull(new Anomaly(entity, null).CreateEntity().TreatedDate);
+        }
+
+        [Fact]
+        public void Enum_display_names_and_every_resource_class_resolve_from_the_embedded_resx()
+        {
+            Assert.Equal("Refused", BookingStatus.Refused.GetDisplayName(typeof(BookingResource)));
+            Assert.Equal("Pending validation", PassengerStatus.PendingValidation.GetDisplayName(typeof(BookingResource)));
+
+            foreach (var type in typeof(Anomaly).Assembly.GetTypes().Concat(typeof(EBIS.BusinessObject.Intervention).Assembly.GetTypes()))
+            {
+                var manager = type.GetProperty("ResourceManager", BindingFlags.Public | BindingFlags.Static)?.GetValue(null) as ResourceManager;
+                Assert.True(manager == null || manager.GetResourceSet(System.Globalization.CultureInfo.InvariantCulture, true, false) != null, type.FullName);
+            }
+        }
+    }
+}
