@@ -1,6 +1,7 @@
 using FenteVel.BusinessObject;
 using FenteVel.Entities;
 using Hermes.BusinessObject;
+using Transaction = Hermes.BusinessObject.Transaction;
 using DaldeZo.Library.WebApi.Client;
 using System;
 using System.Collections.Generic;

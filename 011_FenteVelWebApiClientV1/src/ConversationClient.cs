@@ -25,7 +25,7 @@ namespace FenteVel.WebApi.Client.V1
             {
                 IncludeRead = true,
                 IncludeOverview = true,
-                SortDescriptor = new List<SortDescriptor>() { new SortDescriptor() { MemberName = nameof(Conversation.UpdatedDate), SortDescriptorDirection = SortDescriptorDirection.Descending } }
+                SortDescriptor = new List<SortDescriptor>() { new SortDescriptor() { MemberName = nameof(FenteVel.Entities.ConversationEntity.UpdatedDate), SortDescriptorDirection = SortDescriptorDirection.Descending } }
             };
 
             // Reuses the Search action; the cancellation token is not passed, so this call cannot

@@ -1,6 +1,4 @@
 using DaldeZo.Library.Sort;
-using DaldeZo.Library.WebApi.Client.Proxy;
-using DaldeZo.Library.WebApi.Client.Tools;
 using System;
 using System.Collections.Generic;
 using System.Text.Json;
@@ -221,12 +219,12 @@ namespace FenteVel.WebApi.Client.V1 {
         Task<KeyValuePair<Guid, string>> GetReassignedBooking(Guid bookingId, CancellationToken? cancellationToken = null);
 
         /// <summary>
-        /// The tuple returns the file content together with a Content-Disposition header value and
-        /// an extension, so the caller can save the file under the server's chosen name.
+        /// The tuple returns the file content together with its content type and the file name,
+        /// so the caller can save the file under the server's chosen name.
         /// </summary>
-        Task<(byte[] fileBytes, string contentDispositionHeader, string fileExtension)> Export(BookingSearchParameter bookingSearchParameter, CancellationToken? cancellationToken = null);
+        Task<(byte[] fileBytes, string contentType, string fileName)> Export(BookingSearchParameter bookingSearchParameter, CancellationToken? cancellationToken = null);
 
-        Task<(byte[] fileBytes, string contentDispositionHeader, string fileExtension)> ExportMaintenance(BookingSearchParameter bookingSearchParameter, CancellationToken? cancellationToken = null);
+        Task<(byte[] fileBytes, string contentType, string fileName)> ExportMaintenance(BookingSearchParameter bookingSearchParameter, CancellationToken? cancellationToken = null);
 
         Task<Booking> SwitchConfirmBooking(Guid personId, BookingCreateConfirmParameter bookingCreateConfirmParameter, CancellationToken? cancellationToken = null);
 

@@ -1,5 +1,4 @@
 using FenteVel.BusinessObject;
-using DaldeZo.Library.WebApi.Client.Proxy;
 using System.Threading;
 using System.Threading.Tasks;
 using Booking = FenteVel.BusinessObject.Booking;

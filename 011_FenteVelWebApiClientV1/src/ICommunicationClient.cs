@@ -1,6 +1,5 @@
 using FenteVel.BusinessObject;
 using FenteVel.Entities;
-using DaldeZo.Library.WebApi.Client.Proxy;
 using System.Collections.Generic;
 using System.Threading;
 using System.Threading.Tasks;

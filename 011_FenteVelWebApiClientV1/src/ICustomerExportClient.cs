@@ -1,5 +1,3 @@
-using FenteVel.BusinessObject.CustomerExport;
-
 using DaldeZo.Library.WebApi.Client;
 
 using System;

@@ -3,6 +3,7 @@ using FenteVel.BusinessObject;
 using FenteVel.BusinessObject.BookingManagement;
 using ENvoice.Entities;
 using ENvoice.BusinessObject;
+using Invoice = FenteVel.BusinessObject.Invoice;
 using DaldeZo.Library.WebApi.Client;
 using System;
 using System.Collections.Generic;

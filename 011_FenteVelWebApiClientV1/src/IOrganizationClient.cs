@@ -1,6 +1,5 @@
 using FenteVel.BusinessObject;
 using FenteVel.BusinessObject.Account;
-using FenteVel.BusinessObject.CustomerExport;
 using FenteVel.Entities;
 
 using DaldeZo.Library.WebApi.Client;
@@ -131,7 +130,7 @@ namespace FenteVel.WebApi.Client.V1
         /// <summary>
         /// Returns file bytes, content type and file name for a download.
         /// </summary>
-        Task<(byte[] fileContents, string contentType, string fileName)> Export(OrganizationSearchParameter organizationSearchParameter, CancellationToken? cancellationToken = null);
+        Task<(byte[] FileContents, string ContentType, string Name)> Export(OrganizationSearchParameter organizationSearchParameter, CancellationToken? cancellationToken = null);
 
         
         /// <summary>

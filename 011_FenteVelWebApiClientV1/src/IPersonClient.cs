@@ -215,7 +215,7 @@ namespace FenteVel.WebApi.Client.V1
         /// <param name="personSearchParameter"></param>
         /// <param name="cancellationToken"></param>
         /// <returns></returns>
-        Task<(byte[] exportBytes, string filename, string fileType)> ExportSubscriber(PersonSearchParameter personSearchParameter, CancellationToken? cancellationToken = default);
+        Task<(byte[] fileContent, string mediaType, string filename)> ExportSubscriber(PersonSearchParameter personSearchParameter, CancellationToken? cancellationToken = default);
 
         /// <summary>
         /// Lancer l'exportation en html des personnes supervisers (avec filtre)
@@ -223,7 +223,7 @@ namespace FenteVel.WebApi.Client.V1
         /// <param name="personSearchParameter"></param>
         /// <param name="cancellationToken"></param>
         /// <returns></returns>
-        Task<(byte[] exportBytes, string filename, string fileType)> ExportSupervisor(PersonSearchParameter personSearchParameter, CancellationToken? cancellationToken = default);
+        Task<(byte[] fileContent, string mediaType, string filename)> ExportSupervisor(PersonSearchParameter personSearchParameter, CancellationToken? cancellationToken = default);
 
         /// <summary>
         /// Lance l'exportation de l'abonné, supersviseur ou administrateur

@@ -1,6 +1,5 @@
 using FenteVel.BusinessObject;
 using FenteVel.BusinessObject.BookingManagement;
-using FenteVel.BusinessObject.Generic;
 using System;
 using System.Collections.Generic;
 using DaldeZo.Library.WebApi.Client;

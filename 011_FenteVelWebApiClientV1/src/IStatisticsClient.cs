@@ -1,5 +1,6 @@
 using Apollon.BusinessObject;
 using FenteVel.BusinessObject;
+using Parking = FenteVel.BusinessObject.Parking;
 using FenteVel.BusinessObject.Tco;
 using System;
 using System.Collections.Generic;
@@ -56,9 +57,9 @@ namespace FenteVel.WebApi.Client.V1
         Task<TcoYearlySummary> SearchTcoYearlySummary(StatisticsFilters filters, CancellationToken? cancellationToken = default);
         Task<string> SearchTcoAsString(StatisticsSearchFilters filters, CancellationToken? cancellationToken = default);
         /// <summary>
-        /// Returns the file bytes together with a suggested file name and MIME type for download.
+        /// Returns the file bytes together with their MIME type and a suggested file name for download.
         /// </summary>
-        Task<(byte[] BodyRaw, string FileName, string MimeType)> ExportSubscriberRawData(StatisticsSearchFiltersExtended filters, CancellationToken? cancellationToken = default);
+        Task<(byte[] BodyRaw, string MimeType, string FileName)> ExportSubscriberRawData(StatisticsSearchFiltersExtended filters, CancellationToken? cancellationToken = default);
         Task<bool> AnyPostParameterInProgress(CancellationToken? cancellationToken = default);
         Task<string> Search(PostParameterSearchParameter postParameterSearchParameter, CancellationToken? cancellationToken = default);
         /// <summary>

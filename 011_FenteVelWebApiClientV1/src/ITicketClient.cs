@@ -20,8 +20,8 @@ namespace FenteVel.WebApi.Client.V1
         /// </summary>
         Task<string> List(bool urgent, int take, CancellationToken? cancellationToken = default);
         /// <summary>
-        /// Export yields file bytes with a suggested name and MIME type.
+        /// Export yields file bytes with their MIME type and a suggested name.
         /// </summary>
-        Task<(byte[] BodyRaw, string FileName, string MimeType)> Export(TicketSearchParameter ticketSearchParameter, CancellationToken? cancellationToken = null);
+        Task<(byte[] content, string contentType, string filename)> Export(TicketSearchParameter ticketSearchParameter, CancellationToken? cancellationToken = null);
     }
 }

@@ -14,12 +14,12 @@ namespace FenteVel.WebApi.Client.V1
         Task<string> SearchAsString(TransactionSearchParameter transactionSearchParameter, CancellationToken? cancellationToken = default);
         Task<bool> HasBookingPaymentAuthorizationFailed(Guid bookingId, CancellationToken? cancellationToken = default);
         Task<bool> HasBookingHasTransaction(Guid bookingId, CancellationToken? cancellationToken = default);
-        Task<(byte[] BodyRaw, string FileName, string MimeType)> Export(TransactionSearchParameter transactionSearchParameter, CancellationToken? cancellationToken = default);
+        Task<(byte[] content, string contentType, string filename)> Export(TransactionSearchParameter transactionSearchParameter, CancellationToken? cancellationToken = default);
         /// <summary>
         /// Refund returns a success flag, the new refund transaction id and an error message
         /// instead of throwing on refusal.
         /// </summary>
-        Task<(bool Result, int HermesRefundTransactionId, string ErrorMessage)> Refund(int hermesTransactionId, decimal amount, Guid contratId, Guid? bookingId, CancellationToken? cancellationToken = default);
+        Task<(bool success, int refundTransactionId, string refundErrorMessage)> Refund(int hermesTransactionId, decimal amount, Guid contratId, Guid? bookingId, CancellationToken? cancellationToken = default);
         /// <summary>
         /// withRefundId asks for each transaction to carry its refund id.
         /// </summary>

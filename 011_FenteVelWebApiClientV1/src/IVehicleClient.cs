@@ -88,8 +88,8 @@ namespace FenteVel.WebApi.Client.V1
         /// </summary>
         Task<List<VehicleBookingGeolocation>> ListGeolocationByBookingInProgressOrConfirmed(bool? isCarpooling = null, CancellationToken? cancellationToken = default);
         Task<List<VehicleBookingGeolocation>> ListGeolocationByListId(List<Guid> vehicleIds, CancellationToken? cancellationToken = default);
-        Task<(byte[] BodyRaw, string FileName, string MimeType)> Export(VehicleSearchParameter vehicleSearchParameter, CancellationToken? cancellationToken = default);
-        Task<(byte[] BodyRaw, string FileName, string MimeType)> ExportInterventions(VehicleSearchParameter vehicleSearchParameter, CancellationToken? cancellationToken = default);
+        Task<(byte[] content, string contentType, string fileName)> Export(VehicleSearchParameter vehicleSearchParameter, CancellationToken? cancellationToken = default);
+        Task<(byte[] content, string contentType, string fileName)> ExportInterventions(VehicleSearchParameter vehicleSearchParameter, CancellationToken? cancellationToken = default);
         Task<List<VehicleBookingGeolocation>> ListGeolocationCarpooling(Guid? personId = null, CancellationToken? cancellationToken = default);
         /// <summary>
         /// Synchronous and void, so the import cannot be awaited or cancelled.

@@ -1,5 +1,6 @@
 using FenteVel.BusinessObject;
 using ENvoice.BusinessObject;
+using Invoice = FenteVel.BusinessObject.Invoice;
 using ENvoice.Entities;
 using DaldeZo.Library.WebApi.Client;
 using System;

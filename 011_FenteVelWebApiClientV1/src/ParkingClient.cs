@@ -1,6 +1,5 @@
 using FenteVel.BusinessObject;
 using LORMEVEX.BusinessObject;
-using Hermes.BusinessObject.VehicleManagement;
 using DaldeZo.Library.WebApi.Client;
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,6 @@
 using Apollon.BusinessObject;
 using FenteVel.BusinessObject;
+using Parking = FenteVel.BusinessObject.Parking;
 using FenteVel.BusinessObject.Tco;
 using DaldeZo.Library.WebApi.Client;
 using System;

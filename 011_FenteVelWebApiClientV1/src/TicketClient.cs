@@ -1,6 +1,5 @@
 using FenteVel.BusinessObject;
 using DaldeZo.Library.WebApi.Client;
-using DaldeZo.Library.WebApi.Client.Exceptions;
 using System;
 
 using System.Net.Http;

@@ -250,7 +250,7 @@ namespace FenteVel.WebApi.Client.V1
             return JsonSerializerExtended.Deserialize<List<VehicleBookingGeolocation>>(await WebApiClient.Post("ListGeolocationByListId", vehicleIds, cancellationToken));
         }
 
-        public async Task<(Byte[] content, String fileName, String contentType)> Export(VehicleSearchParameter vehicleSearchParameter, CancellationToken? cancellationToken = null)
+        public async Task<(Byte[] content, String contentType, String fileName)> Export(VehicleSearchParameter vehicleSearchParameter, CancellationToken? cancellationToken = null)
         {
             // Returns the file bytes together with the name and content type, so the caller can
             // save or stream the file unchanged.
@@ -276,7 +276,7 @@ namespace FenteVel.WebApi.Client.V1
         }
         
         
-        public async Task<(Byte[] content, String fileName, String contentType)> ExportInterventions(VehicleSearchParameter vehicleSearchParameter, CancellationToken? cancellationToken = null)
+        public async Task<(Byte[] content, String contentType, String fileName)> ExportInterventions(VehicleSearchParameter vehicleSearchParameter, CancellationToken? cancellationToken = null)
         {
             return await WebApiClient.PostFileContent("ExportInterventions", vehicleSearchParameter, cancellationToken);
         }

@@ -85,7 +85,7 @@ namespace LORMEVEX.WebApi.Client.V1
         /// <param name="distanceUnit">The distance unit.</param>
         /// <param name="roundtrip">if set to <c>true</c> [roundtrip].</param>
         /// <returns></returns>
-        Task<DistanceTime> GetDistanceAndTimeBetweenLocations(int startLocationId, int destinationLocationId, int maxDistance = 0, DistanceUnit distanceUnit = DistanceUnit.KILOMETER, bool roundtrip = false);
+        Task<DistanceTime> GetDistanceAndTimeBetweenLocations(int startLocationId, int destinationLocationId, int maxDistance = 0, DistanceUnit distanceUnit = DistanceUnit.Kilometer, bool roundtrip = false);
 
         /// <summary>
         /// Gets the distance and time between two points
@@ -96,7 +96,7 @@ namespace LORMEVEX.WebApi.Client.V1
         /// <param name="distanceUnit"></param>
         /// <param name="roundtrip"></param>
         /// <returns></returns>
-        Task<DistanceTime> GetDistanceAndTimeBetweenPoints(KeyValuePair<decimal, decimal> start, KeyValuePair<decimal, decimal> destination, int maxDistance = 0, DistanceUnit distanceUnit = DistanceUnit.KILOMETER, bool roundtrip = false);
+        Task<DistanceTime> GetDistanceAndTimeBetweenPoints(KeyValuePair<decimal, decimal> start, KeyValuePair<decimal, decimal> destination, int maxDistance = 0, DistanceUnit distanceUnit = DistanceUnit.Kilometer, bool roundtrip = false);
 
         /// <summary>
         /// Gets the distance and time between point and location
@@ -107,7 +107,7 @@ namespace LORMEVEX.WebApi.Client.V1
         /// <param name="distanceUnit"></param>
         /// <param name="roundtrip"></param>
         /// <returns></returns>
-        Task<DistanceTime> GetDistanceAndTimeBetweenPointAndLocation(int locationId, KeyValuePair<decimal, decimal> point, int maxDistance = 0, DistanceUnit distanceUnit = DistanceUnit.KILOMETER, bool roundtrip = false);
+        Task<DistanceTime> GetDistanceAndTimeBetweenPointAndLocation(int locationId, KeyValuePair<decimal, decimal> point, int maxDistance = 0, DistanceUnit distanceUnit = DistanceUnit.Kilometer, bool roundtrip = false);
 
         /// <summary>
         /// Lists the location.

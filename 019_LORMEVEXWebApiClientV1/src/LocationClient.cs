@@ -145,9 +145,9 @@ namespace LORMEVEX.WebApi.Client.V1
         /// <param name="distanceUnit">The distance unit.</param>
         /// <param name="roundtrip">if set to <c>true</c> [roundtrip].</param>
         /// <returns></returns>
-        public async Task<DistanceTime> GetDistanceAndTimeBetweenLocations(int startLocationId, int destinationLocationId, int maxDistance = 0, DistanceUnit distanceUnit = DistanceUnit.KILOMETER, bool roundtrip = false)
+        public async Task<DistanceTime> GetDistanceAndTimeBetweenLocations(int startLocationId, int destinationLocationId, int maxDistance = 0, DistanceUnit distanceUnit = DistanceUnit.Kilometer, bool roundtrip = false)
         {
-            // All five values are positional path segments. The defaults of 0, KILOMETER and false
+            // All five values are positional path segments. The defaults of 0, Kilometer and false
             // are sent explicitly, so the server always receives the full set.
             return JsonSerializer.Deserialize<DistanceTime>(await WebApiClient.Get("GetDistanceAndTimeBetweenLocations", startLocationId.ToString(), destinationLocationId.ToString(), maxDistance.ToString(), distanceUnit.ToString(), roundtrip.ToString()));
         }
@@ -161,7 +161,7 @@ namespace LORMEVEX.WebApi.Client.V1
         /// <param name="distanceUnit">The distance unit.</param>
         /// <param name="roundtrip">if set to <c>true</c> [roundtrip].</param>
         /// <returns></returns>
-        public async Task<DistanceTime> GetDistanceAndTimeBetweenPoints(KeyValuePair<decimal, decimal> start, KeyValuePair<decimal, decimal> destination, int maxDistance = 0, DistanceUnit distanceUnit = DistanceUnit.KILOMETER, bool roundtrip = false)
+        public async Task<DistanceTime> GetDistanceAndTimeBetweenPoints(KeyValuePair<decimal, decimal> start, KeyValuePair<decimal, decimal> destination, int maxDistance = 0, DistanceUnit distanceUnit = DistanceUnit.Kilometer, bool roundtrip = false)
         {
             // Start comes first and destination second. The server receives an ordered two-element
             // list, so swapping them reverses the direction of travel.
@@ -180,7 +180,7 @@ namespace LORMEVEX.WebApi.Client.V1
         /// <param name="distanceUnit">The distance unit.</param>
         /// <param name="roundtrip">if set to <c>true</c> [roundtrip].</param>
         /// <returns></returns>
-        public async Task<DistanceTime> GetDistanceAndTimeBetweenPointAndLocation(int locationId, KeyValuePair<decimal, decimal> point, int maxDistance = 0, DistanceUnit distanceUnit = DistanceUnit.KILOMETER, bool roundtrip = false)
+        public async Task<DistanceTime> GetDistanceAndTimeBetweenPointAndLocation(int locationId, KeyValuePair<decimal, decimal> point, int maxDistance = 0, DistanceUnit distanceUnit = DistanceUnit.Kilometer, bool roundtrip = false)
         {
             // The location id is first in the path, followed by the same option segments as the
             // point-to-point call. A single point is sent as the body.

@@ -1,4 +1,5 @@
 using TalraLor.BusinessObject;
+using TalraLor.Entities;
 using DaldeZo.Library.WebApi.Client;
 using System;
 using System.Collections.Generic;

@@ -245,7 +245,7 @@ namespace LORMEVEX.WebApi.Client.V1.Admin
         /// <param name="distanceUnit">The distance unit.</param>
         /// <param name="roundtrip">if set to <c>true</c> [roundtrip].</param>
         /// <returns></returns>
-        public async Task<DistanceTime> GetDistanceAndTimeBetweenLocations(int startLocationId, int destinationLocationId, int maxDistance = 0, DistanceUnit distanceUnit = DistanceUnit.KILOMETER, bool roundtrip = false)
+        public async Task<DistanceTime> GetDistanceAndTimeBetweenLocations(int startLocationId, int destinationLocationId, int maxDistance = 0, DistanceUnit distanceUnit = DistanceUnit.Kilometer, bool roundtrip = false)
         {
             // All options are sent explicitly as path segments, defaults included.
             return JsonSerializer.Deserialize<DistanceTime>(await WebApiClient.Get("GetDistanceAndTimeBetweenLocations", startLocationId.ToString(), destinationLocationId.ToString(), maxDistance.ToString(), distanceUnit.ToString(), roundtrip.ToString()));
@@ -260,7 +260,7 @@ namespace LORMEVEX.WebApi.Client.V1.Admin
         /// <param name="distanceUnit">The distance unit.</param>
         /// <param name="roundtrip">if set to <c>true</c> [roundtrip].</param>
         /// <returns></returns>
-        public async Task<DistanceTime> GetDistanceAndTimeBetweenPoints(KeyValuePair<decimal, decimal> start, KeyValuePair<decimal, decimal> destination, int maxDistance = 0, DistanceUnit distanceUnit = DistanceUnit.KILOMETER, bool roundtrip = false)
+        public async Task<DistanceTime> GetDistanceAndTimeBetweenPoints(KeyValuePair<decimal, decimal> start, KeyValuePair<decimal, decimal> destination, int maxDistance = 0, DistanceUnit distanceUnit = DistanceUnit.Kilometer, bool roundtrip = false)
         {
             // The list order is start, then destination.
             var listPoint = new List<KeyValuePair<decimal, decimal>> { start, destination };
@@ -278,7 +278,7 @@ namespace LORMEVEX.WebApi.Client.V1.Admin
         /// <param name="distanceUnit">The distance unit.</param>
         /// <param name="roundtrip">if set to <c>true</c> [roundtrip].</param>
         /// <returns></returns>
-        public async Task<DistanceTime> GetDistanceAndTimeBetweenPointAndLocation(int locationId, KeyValuePair<decimal, decimal> point, int maxDistance = 0, DistanceUnit distanceUnit = DistanceUnit.KILOMETER, bool roundtrip = false)
+        public async Task<DistanceTime> GetDistanceAndTimeBetweenPointAndLocation(int locationId, KeyValuePair<decimal, decimal> point, int maxDistance = 0, DistanceUnit distanceUnit = DistanceUnit.Kilometer, bool roundtrip = false)
         {
             // Concatenation gives the same segments as explicit ToString calls: location id, max
             // distance, unit name, and then the roundtrip flag.

@@ -31,11 +31,11 @@ namespace Hermes.WebApi.Client.V5
         Task<FormResult> PayWeb(int cardId, decimal amount, string cardEmail, string returnUrl, short pantheonCustomerId, int quantity, string firstname, string lastname, string address1, string address2, string city, string zipcode, string countryCode);
         Task<int> Pay(int cardId, decimal amount, short pantheonCustomerId);
         [System.Obsolete("This method is obsolete, use the other method Refund instead.")]
-        Task<(bool RefundWaitingConfirmation, int RefundTransactionId, string Message)> Refund(int transactionId, decimal amount);
+        Task<(bool Success, int Status, string TransactionId)> Refund(int transactionId, decimal amount);
         /// <summary>
         /// Replacement for the obsolete Refund; returns the same named tuple.
         /// </summary>
-        Task<(bool RefundWaitingConfirmation, int RefundTransactionId, string Message)> Refund(int transactionId, decimal amount, short pantheonCustomerId);
+        Task<(bool Success, int Status, string TransactionId)> Refund(int transactionId, decimal amount, short pantheonCustomerId);
         Task<int> Authorize(int cardId, decimal amount);
         /// <summary>
         /// Replaced by AuthorizePendingTransaction, which also takes the customer id.

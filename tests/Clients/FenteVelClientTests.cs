@@ -1,0 +1,50 @@
+using System;
+using System.Collections.Generic;
+using System.Net;
+using System.Threading.Tasks;
+using DaldeZo.Library.WebApi.Client;
+using FenteVel.WebApi.Client.V1;
+using FenteVel.WebApi.Route.V1;
+using Xunit;
+
+namespace FenteVel.Tests.Clients
+{
+    public class FenteVelClientTests
+    {
+        private static readonly Guid Id = Guid.NewGuid();
+
+        [Fact]
+        public async Task Calls_reach_the_route_constants_with_verb_token_and_body_and_read_business_objects()
+        {
+            using var server = new Loopback((200, $"{{\"Id\":\"{Id}\",\"Code\":\"B-7\"}}"), (200, ""),
+                (200, $"{{\"Key\":41,\"Value\":[{{\"Id\":\"{Id}\",\"Subject\":\"Hello\",\"Read\":true}}]}}"));
+            var expiry = DateTime.Now.AddHours(1);
+            var notifications = new NotificationClient(server.Uri, "tok", expiry);
+
+            var booking = await new BookingClient(server.Uri, "tok", expiry).GetBooking(Id);
+            await notifications.SetRead(new List<Guid> { Id });
+            var page = await notifications.ListCurrentNotification(true, 20, 10);
+
+            Assert.Equal((Id, "B-7"), (booking.Id, booking.Code));
+            Assert.Equal((41, Id, "Hello", true), (page.Key, page.Value[0].Id, page.Value[0].Subject, page.Value[0].Read));
+            Assert.Equal(new[]
+            {
+                new Loopback.Request("GET", $"/{BookingRoute.RoutePrefix}/{BookingRoute.GetBooking}/{Id}", "Bearer tok", ""),
+                new Loopback.Request("POST", $"/{NotificationRoute.RoutePrefix}/{NotificationRoute.SetRead}", "Bearer tok", $"[\"{Id}\"]"),
+                new Loopback.Request("GET", $"/{NotificationRoute.RoutePrefix}/{NotificationRoute.ListCurrentNotification}/True/20/10", "Bearer tok", ""),
+            }, server.Seen);
+        }
+
+        [Fact]
+        public async Task Error_answer_raises_WebApiException_with_its_errors()
+        {
+            using var server = new Loopback((400, "{\"Id\":\"Unknown notification\"}"));
+
+            var exception = await Assert.ThrowsAsync<WebApiException>(() => new NotificationClient(server.Uri, "tok", DateTime.Now.AddHours(1)).Delete(Id));
+
+            Assert.Equal(HttpStatusCode.BadRequest, exception.StatusCode);
+            Assert.Equal("Unknown notification", exception.Errors["Id"]);
+            Assert.Equal($"DELETE /{NotificationRoute.RoutePrefix}/{NotificationRoute.Delete}/{Id}", server.Seen[0].Method + " " + server.Seen[0].Url);
+        }
+    }
+}
