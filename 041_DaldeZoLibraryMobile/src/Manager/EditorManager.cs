@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using DaldeZo.Library.Mobile.Helpers;
-using DaldeZo.Library.Notify;
 using Object = System.Object;
 
 namespace DaldeZo.Library.Mobile.Manager
@@ -91,7 +90,7 @@ namespace DaldeZo.Library.Mobile.Manager
 			return this.EditedObject.GetPropertyValue<TProperty>(propertyName);
 		}
 
-		public TProperty GetEditedProperty<TProperty>(out TProperty backingField, [CallerMemberName] string propertyName = null)
+		public TProperty GetEditedProperty<TProperty>(ref TProperty backingField, [CallerMemberName] string propertyName = null)
 		{
 			this.CheckPropertyName(propertyName);
 
@@ -103,7 +102,7 @@ namespace DaldeZo.Library.Mobile.Manager
 			return backingField;
 		}
 
-		public TProperty GetEditedProperty<TProperty>(out TProperty backingField, TProperty defaultValue, [CallerMemberName] string propertyName = null)
+		public TProperty GetEditedProperty<TProperty>(ref TProperty backingField, TProperty defaultValue, [CallerMemberName] string propertyName = null)
 		{
 			this.CheckPropertyName(propertyName);
 

@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using DaldeZo.Library.Mobile.Helpers;
-using DaldeZo.Library.Mobile.Logging;
 
 namespace DaldeZo.Library.Mobile.Manager
 {

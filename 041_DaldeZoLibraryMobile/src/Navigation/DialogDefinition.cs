@@ -14,6 +14,13 @@ namespace DaldeZo.Library.Mobile.Navigation
 		{
 			this.ResultType = resultType ?? typeof(bool);
 		}
+
+		/// <summary>
+		/// For a view that sets its own binding context.
+		/// </summary>
+		public DialogDefinition(string key, Type viewType) : this(key, viewType, (Type)null)
+		{
+		}
 		
 		public Type ResultType { get; }
 	}

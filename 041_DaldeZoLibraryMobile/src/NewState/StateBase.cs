@@ -1,6 +1,5 @@
 using System;
 using System.Threading.Tasks;
-using DaldeZo.Library.Mobile.Cache;
 using DaldeZo.Library.Mobile.Device;
 using DaldeZo.Library.Mobile.Manager;
 

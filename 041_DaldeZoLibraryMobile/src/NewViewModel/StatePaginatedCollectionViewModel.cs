@@ -1,4 +1,3 @@
-using DaldeZo.Library.Notify.Notifier;
 using DaldeZo.Library.Mobile.Manager;
 using DaldeZo.Library.Mobile.Model.Collections;
 using System.Collections.Generic;

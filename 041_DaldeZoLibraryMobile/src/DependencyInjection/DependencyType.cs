@@ -1,0 +1,8 @@
+namespace DaldeZo.Library.Mobile.DependencyInjection
+{
+	public enum DependencyType
+	{
+		Transient,
+		Singleton
+	}
+}

@@ -1,0 +1,9 @@
+namespace DaldeZo.Library.Mobile.Device
+{
+	public enum DevicePlatform
+	{
+		Unknown,
+		Android,
+		iOS
+	}
+}

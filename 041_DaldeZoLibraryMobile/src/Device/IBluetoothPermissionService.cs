@@ -1,0 +1,11 @@
+using System.Threading.Tasks;
+
+namespace DaldeZo.Library.Mobile.Device
+{
+	public interface IBluetoothPermissionService
+	{
+		Task<PermissionStatus> CheckBluetoothPermissionStatus();
+
+		Task<PermissionStatus> RequestBluetoothPermission();
+	}
+}

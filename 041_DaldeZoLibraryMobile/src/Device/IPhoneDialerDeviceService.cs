@@ -1,0 +1,7 @@
+namespace DaldeZo.Library.Mobile.Device
+{
+	public interface IPhoneDialerDeviceService
+	{
+		void Open(string number);
+	}
+}

@@ -1,0 +1,12 @@
+namespace DaldeZo.Library.Mobile.Device
+{
+	public enum PermissionStatus
+	{
+		Unknown,
+		Denied,
+		Disabled,
+		Granted,
+		Restricted,
+		Limited
+	}
+}

@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace DaldeZo.Library.Mobile.Model.Edition
+{
+	/// <summary>
+	/// Pending editions by property name.
+	/// </summary>
+	public class PropertiesEditions : Dictionary<string, ValueEdition>
+	{
+	}
+}

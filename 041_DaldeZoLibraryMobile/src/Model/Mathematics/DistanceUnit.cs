@@ -1,0 +1,8 @@
+namespace DaldeZo.Library.Mobile.Model.Mathematics
+{
+	public enum DistanceUnit
+	{
+		Meter,
+		Kilometer
+	}
+}

@@ -1,0 +1,12 @@
+namespace DaldeZo.Library.Mobile.Model.Money
+{
+	public enum Currency
+	{
+		Unknown,
+		Euro,
+		UsDollar,
+		PoundStirling,
+		JapaneseYen,
+		SwissFranc
+	}
+}

@@ -1,0 +1,8 @@
+namespace DaldeZo.Library.Mobile.NewState
+{
+	public enum StateChangeType
+	{
+		Set,
+		Empty
+	}
+}

@@ -1,0 +1,60 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Input;
+using DaldeZo.Library.Mobile.Command;
+using DaldeZo.Library.Mobile.DependencyInjection;
+using DaldeZo.Library.Mobile.NewViewModel;
+
+namespace DaldeZo.Library.Mobile.ViewModel
+{
+	/// <summary>
+	/// Base of the old-generation cells: the item shown and what a tap runs.
+	/// </summary>
+	public abstract class CellViewModelBase : ViewModelBase, ICellObservable
+	{
+		private ICommand _tapCommand;
+
+		/// <param name="handleActivityVisibility">Whether the cell shows the activity indicator while it starts.</param>
+		protected CellViewModelBase(object data = null, bool handleActivityVisibility = true)
+			: base(CommandMode.Default, null, handleActivityVisibility)
+		{
+			this.Data = data;
+		}
+
+		public object Data { get; }
+
+		public ICommand TapCommand
+		{
+			get => this._tapCommand;
+			set => this.SetProperty(ref this._tapCommand, value);
+		}
+	}
+
+	public abstract class CellViewModelBase<TData> : CellViewModelBase
+	{
+		protected CellViewModelBase(TData data, bool handleActivityVisibility = true) : base(data, handleActivityVisibility)
+		{
+		}
+
+		public new TData Data => (TData)base.Data;
+	}
+
+	public static class CellViewModelExtensions
+	{
+		/// <summary>
+		/// One cell per item, built by the injector with the item; each cell gets
+		/// <paramref name="tapCommand"/> when one is given.
+		/// </summary>
+		public static List<CellViewModelBase> ToCellViewModel<TCell, TData>(this IEnumerable<TData> items, ICommand tapCommand = null)
+			where TCell : CellViewModelBase<TData>
+		{
+			return items.Select(item =>
+			{
+				CellViewModelBase cell = Injector.GetInstance<TCell>(item);
+				if (tapCommand != null)
+					cell.TapCommand = tapCommand;
+				return cell;
+			}).ToList();
+		}
+	}
+}
