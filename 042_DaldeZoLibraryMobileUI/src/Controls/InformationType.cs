@@ -1,4 +1,3 @@
-using DaldeZo.Library.Mobile.UI.Base;
 using Rg.Plugins.Popup.Pages;
 using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.Forms.Xaml;
@@ -12,6 +11,7 @@ namespace DaldeZo.Library.Mobile.UI.Controls
     {
         Information,
         Confirmation,
-        Error
+        Error,
+        Warning
     }
 }

@@ -215,6 +215,12 @@ namespace DaldeZo.Library.Mobile.UI.Controls
 
         #endregion
 
+        public RenvatorImageButton()
+        {
+            InitializeComponent();
+            InternalTapGestureRecognizer.Tapped += OnInternalTapped;
+        }
+
         /// <summary>
         /// Calls the base first, so bindings and other listeners see the change before the visual
         /// state is recomputed.

@@ -55,6 +55,19 @@ namespace DaldeZo.Library.Mobile.UI.Controls
 
         public RenvatorImageTextButton() : base()
         {
+            // The spinner lies over the whole image and text grid of the base control.
+            _activityIndicator = new RenvatorActivityIndicator { IsVisible = false };
+            _activityIndicator.SetBinding(ActivityIndicator.ColorProperty, new Binding(nameof(ActivityIndicatorColor), source: this));
+            _activityIndicator.SetBinding(HeightRequestProperty, new Binding(nameof(ActivityIndicatorHeightRequest), source: this));
+            _activityIndicator.SetBinding(WidthRequestProperty, new Binding(nameof(ActivityIndicatorWidthRequest), source: this));
+            _activityIndicator.SetBinding(HorizontalOptionsProperty, new Binding(nameof(ActivityIndicatorHorizontalOptions), source: this));
+            _activityIndicator.SetBinding(VerticalOptionsProperty, new Binding(nameof(ActivityIndicatorVerticalOptions), source: this));
+            Grid.SetRowSpan(_activityIndicator, 3);
+            Grid.SetColumnSpan(_activityIndicator, 3);
+            ThisRenvatorImageTextGrid.Children.Add(_activityIndicator);
+
+            InitializeComponent();
+            InternalTapGestureRecognizer.Tapped += OnInternalTapGestureRecognizerTapped;
         }
 
         public Color ActivityIndicatorColor
@@ -164,7 +177,7 @@ namespace DaldeZo.Library.Mobile.UI.Controls
     {
     }
 
-    public class RenvatorPicker : Picker
+    public class RenvatorPicker : Xamarin.Forms.Picker
     {
     }
 }

@@ -1,5 +1,4 @@
 using DaldeZo.Library.Mobile.Command;
-using DaldeZo.Library.Mobile.NewModel;
 using DaldeZo.Library.Mobile.NewViewModel;
 using System;
 using System.Collections;
@@ -135,7 +134,7 @@ namespace DaldeZo.Library.Mobile.UI.Controls
             // The width is one share per item, so 4 items give 0.25. An empty list counts as one,
             // so the division never uses zero.
             var width = 1d / (_internalItemsSource.Count == 0 ? 1 : _internalItemsSource.Count);
-            AbsoluteLayout.SetLayoutBounds(InternalSelectionFrame, new Rect(0, 0, width, 1));
+            AbsoluteLayout.SetLayoutBounds(InternalSelectionFrame, new Rectangle(0, 0, width, 1));
             InternalSelectionFrame.IsVisible = true;
         }
 

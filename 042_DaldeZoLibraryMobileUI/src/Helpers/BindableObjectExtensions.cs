@@ -14,6 +14,15 @@ namespace DaldeZo.Library.Mobile.UI.Helpers
             return viewModel is not null;
         }
         
+        /// <summary>
+        /// The same test on a binding context itself.
+        /// </summary>
+        public static bool TryGetViewModel<T>(this object bindingContext, out T? viewModel) where T : class, IViewModel
+        {
+            viewModel = bindingContext as T;
+            return viewModel is not null;
+        }
+
         public static bool TryGetViewModel(this BindableObject bindableObject, out IViewModel? viewModel)
         {
             viewModel = bindableObject.BindingContext as IViewModel;

@@ -9,7 +9,7 @@ namespace DaldeZo.Library.Mobile.UI.Helpers
     public static class VisualStateHelper
     {
         public static readonly BindableProperty VisualStateProperty =
-            BindableProperty.CreateAttached("VisualState", typeof(string), typeof(VisualStateHelper), propertyChanged: VisualStatePropertyChanged);
+            BindableProperty.CreateAttached("VisualState", typeof(string), typeof(VisualStateHelper), null, propertyChanged: VisualStatePropertyChanged);
 
         public static string GetVisualState(BindableObject view) => (string)view.GetValue(VisualStateProperty);
         public static void SetVisualState(BindableObject view, string value) => view.SetValue(VisualStateProperty, value);

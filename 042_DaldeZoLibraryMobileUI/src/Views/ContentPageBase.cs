@@ -2,6 +2,7 @@ using DaldeZo.Library.Mobile.NewViewModel;
 using DaldeZo.Library.Mobile.UI.Helpers;
 using DaldeZo.Library.Mobile.Command;
 using DaldeZo.Library.Mobile.ViewModel;
+using PageViewModelBase = DaldeZo.Library.Mobile.ViewModel.PageViewModelBase;
 using DaldeZo.Library.Mobile.DependencyInjection;
 using System.Collections.Generic;
 using System.Windows.Input;

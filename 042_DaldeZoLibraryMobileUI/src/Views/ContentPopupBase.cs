@@ -5,6 +5,7 @@ using DaldeZo.Library.Mobile.DependencyInjection;
 using DaldeZo.Library.Mobile.NewViewModel;
 using DaldeZo.Library.Mobile.UI.Helpers;
 using DaldeZo.Library.Mobile.ViewModel;
+using PopupViewModelBase = DaldeZo.Library.Mobile.ViewModel.PopupViewModelBase;
 using Rg.Plugins.Popup.Pages;
 using Xamarin.Forms;
 

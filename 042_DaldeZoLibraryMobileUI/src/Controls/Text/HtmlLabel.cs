@@ -105,7 +105,7 @@ namespace DaldeZo.Library.Mobile.UI.Controls.Text
 
             // The round trip ends on the same TextType but raises change notifications, so the
             // text is reapplied after each iOS size change.
-            if (Device.RuntimePlatform != "iOS") { return; }
+            if (Xamarin.Forms.Device.RuntimePlatform != "iOS") { return; }
             var currentTextType = TextType;
             TextType = currentTextType == TextType.Html ? TextType.Text : TextType.Html;
             TextType = currentTextType;

@@ -1,0 +1,11 @@
+using Xamarin.Forms;
+
+namespace DaldeZo.Library.Mobile.UI.Controls
+{
+    /// <summary>
+    /// Adds no members and behaves exactly like the CarouselView it derives from.
+    /// </summary>
+    public class RenvatorCarousel : CarouselView
+    {
+    }
+}

@@ -1,0 +1,236 @@
+// Stand-in for the FenteVel Web API: the routing of "{prefix}/{action}/{segment}..." calls, the JSON settings and the error answers.
+using System.Globalization;
+using System.Text;
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using DaldeZo.Library.QuantityUnits;
+using UnitsNet;
+
+namespace FenteVelServer
+{
+    /// <summary>
+    /// An answer other than 200: 400 carries {"Field":"message"} (what WebApiException reads), 401 and
+    /// 404 carry the same shape with one entry.
+    /// </summary>
+    public class ApiException : Exception
+    {
+        public ApiException(int statusCode, string field, string message) : base(message)
+        {
+            StatusCode = statusCode;
+            Errors = new Dictionary<string, string> { { field, message } };
+        }
+
+        public int StatusCode { get; }
+
+        public Dictionary<string, string> Errors { get; }
+
+        public static ApiException Bad(string field, string message) => new ApiException(400, field, message);
+
+        public static ApiException NotFound(string what) => new ApiException(404, what, what + " not found.");
+    }
+
+    public static class Json
+    {
+        /// <summary>
+        /// The client's JsonSerializerExtended uses System.Text.Json with its defaults: member names as
+        /// declared, enums as numbers. Quantities take the {"QuantityName","UnitName","Value"} shape of
+        /// 043's converter.
+        /// </summary>
+        public static readonly JsonSerializerOptions Options = CreateOptions();
+
+        private static JsonSerializerOptions CreateOptions()
+        {
+            var options = new JsonSerializerOptions { PropertyNameCaseInsensitive = true };
+            options.Converters.Add(new LenientQuantityConverter());
+            return options;
+        }
+
+        public static string Serialize(object value) => JsonSerializer.Serialize(value, value?.GetType() ?? typeof(object), Options);
+
+        public static T Deserialize<T>(string value) => JsonSerializer.Deserialize<T>(value, Options);
+
+        /// <summary>
+        /// Writes as 043's converter does; reads its shape, and also the shape a client without that
+        /// converter would send ({"Value":..,"Unit":..}), so a body is never refused for its quantities.
+        /// </summary>
+        private class LenientQuantityConverter : JsonConverter<IQuantity>
+        {
+            private readonly QuantityJsonConverter _converter = new QuantityJsonConverter();
+
+            public override bool CanConvert(Type typeToConvert) => typeof(IQuantity).IsAssignableFrom(typeToConvert);
+
+            public override IQuantity Read(ref Utf8JsonReader reader, Type typeToConvert, JsonSerializerOptions options)
+            {
+                using var document = JsonDocument.ParseValue(ref reader);
+                var root = document.RootElement;
+                if (root.ValueKind != JsonValueKind.Object)
+                {
+                    return null;
+                }
+                if (root.TryGetProperty("QuantityName", out _))
+                {
+                    var bytes = Encoding.UTF8.GetBytes(root.GetRawText());
+                    var inner = new Utf8JsonReader(bytes);
+                    inner.Read();
+                    return _converter.Read(ref inner, typeToConvert, options);
+                }
+                var type = Nullable.GetUnderlyingType(typeToConvert) ?? typeToConvert;
+                var info = Quantity.Infos.FirstOrDefault(i => i.ValueType == type);
+                if (info == null || !root.TryGetProperty("Value", out var value))
+                {
+                    return null;
+                }
+                var unit = root.TryGetProperty("Unit", out var unitValue) && unitValue.ValueKind == JsonValueKind.Number
+                    ? (System.Enum)System.Enum.ToObject(info.UnitType, unitValue.GetInt32())
+                    : info.BaseUnitInfo.Value;
+                return Quantity.From(value.GetDouble(), unit);
+            }
+
+            public override void Write(Utf8JsonWriter writer, IQuantity value, JsonSerializerOptions options)
+                => _converter.Write(writer, value, options);
+        }
+    }
+
+    /// <summary>
+    /// One call: the segments after the action, the body, and the signed-in account.
+    /// </summary>
+    public class Call
+    {
+        public HttpContext Http { get; init; }
+
+        public string[] Segments { get; init; }
+
+        public string RawBody { get; init; }
+
+        public Account Me { get; set; }
+
+        public Session Session { get; set; }
+
+        public T Body<T>()
+        {
+            if (string.IsNullOrWhiteSpace(RawBody))
+            {
+                return default;
+            }
+            try
+            {
+                return Json.Deserialize<T>(RawBody);
+            }
+            catch (JsonException exception)
+            {
+                throw ApiException.Bad("Body", exception.Message);
+            }
+        }
+
+        public string Text(int index) => index < Segments.Length ? Segments[index] : null;
+
+        public bool Has(int index) => index < Segments.Length && Segments[index].Length > 0;
+
+        public Guid Id(int index) => Guid.TryParse(Text(index), out var value) ? value : throw ApiException.Bad("Id", $"Segment {index + 1} is not an id.");
+
+        public Guid? OptionalId(int index) => Guid.TryParse(Text(index), out var value) ? value : null;
+
+        public int Int(int index) => int.TryParse(Text(index), NumberStyles.Integer, CultureInfo.InvariantCulture, out var value) ? value : throw ApiException.Bad("Value", $"Segment {index + 1} is not a number.");
+
+        public bool Bool(int index) => bool.TryParse(Text(index), out var value) ? value : throw ApiException.Bad("Value", $"Segment {index + 1} is not True or False.");
+
+        public DateTime Date(int index) => DateTime.TryParse(Text(index), CultureInfo.InvariantCulture, DateTimeStyles.None, out var value) ? value : throw ApiException.Bad("Date", $"Segment {index + 1} is not a date.");
+
+        public TEnum Enum<TEnum>(int index) where TEnum : struct => System.Enum.TryParse<TEnum>(Text(index), true, out var value) ? value : throw ApiException.Bad("Value", $"Segment {index + 1} is not a {typeof(TEnum).Name}.");
+    }
+
+    /// <summary>
+    /// Calls are found by verb and "{prefix}/{action}" (the 012 route constants); the rest of the path
+    /// are the segments. Every call runs under the state's lock, its answer serialized there too.
+    /// </summary>
+    public class Router
+    {
+        /// <summary>
+        /// What a call with no result returns: an empty 200.
+        /// </summary>
+        public static readonly object NoContent = new object();
+
+        private readonly Dictionary<string, (Func<Call, object> Handler, bool Anonymous)> _routes = new(StringComparer.OrdinalIgnoreCase);
+        private readonly Store _store;
+        private readonly Tokens _tokens;
+
+        public Router(Store store, Tokens tokens)
+        {
+            _store = store;
+            _tokens = tokens;
+        }
+
+        public IEnumerable<string> Routes => _routes.Keys;
+
+        public void Get(string prefix, string action, Func<Call, object> handler, bool anonymous = false) => Add("GET", prefix, action, handler, anonymous);
+
+        public void Post(string prefix, string action, Func<Call, object> handler, bool anonymous = false) => Add("POST", prefix, action, handler, anonymous);
+
+        public void Put(string prefix, string action, Func<Call, object> handler, bool anonymous = false) => Add("PUT", prefix, action, handler, anonymous);
+
+        public void Delete(string prefix, string action, Func<Call, object> handler, bool anonymous = false) => Add("DELETE", prefix, action, handler, anonymous);
+
+        private void Add(string verb, string prefix, string action, Func<Call, object> handler, bool anonymous)
+            => _routes[verb + " " + prefix.Trim('/') + "/" + action] = (handler, anonymous);
+
+        public bool CanHandle(HttpContext context) => Find(context, out _, out _);
+
+        private bool Find(HttpContext context, out (Func<Call, object> Handler, bool Anonymous) route, out string[] segments)
+        {
+            var parts = (context.Request.Path.Value ?? string.Empty).Trim('/').Split('/');
+            // "V1/Booking/GetBooking" has three parts, "V1/ODE/..." too; the longest known prefix wins.
+            for (int length = Math.Min(parts.Length, 4); length >= 2; length--)
+            {
+                var key = context.Request.Method + " " + string.Join('/', parts.Take(length));
+                if (_routes.TryGetValue(key, out route))
+                {
+                    segments = parts.Skip(length).Select(Uri.UnescapeDataString).ToArray();
+                    return true;
+                }
+            }
+            route = default;
+            segments = null;
+            return false;
+        }
+
+        public async Task Handle(HttpContext context)
+        {
+            Find(context, out var route, out var segments);
+            string body;
+            using (var reader = new StreamReader(context.Request.Body, Encoding.UTF8))
+            {
+                body = await reader.ReadToEndAsync();
+            }
+            int status = 200;
+            string answer;
+            lock (_store)
+            {
+                try
+                {
+                    var call = new Call { Http = context, Segments = segments, RawBody = body };
+                    var session = _tokens.Read(context.Request.Headers.Authorization.ToString());
+                    if (session != null)
+                    {
+                        call.Session = session;
+                        call.Me = _store.Accounts.FirstOrDefault(a => a.Person.Id == session.PersonId);
+                    }
+                    if (!route.Anonymous && call.Me == null)
+                    {
+                        throw new ApiException(401, "Authorization", "A valid token is required.");
+                    }
+                    var result = route.Handler(call);
+                    answer = ReferenceEquals(result, NoContent) ? string.Empty : Json.Serialize(result);
+                }
+                catch (ApiException exception)
+                {
+                    status = exception.StatusCode;
+                    answer = Json.Serialize(exception.Errors);
+                }
+            }
+            context.Response.StatusCode = status;
+            context.Response.ContentType = "application/json; charset=utf-8";
+            await context.Response.WriteAsync(answer);
+            _store.Hub.Flush();
+        }
+    }
+}
