@@ -226,6 +226,12 @@ namespace FenteVelServer
                     status = exception.StatusCode;
                     answer = Json.Serialize(exception.Errors);
                 }
+                catch (Exception exception)
+                {
+                    Console.Error.WriteLine($"{context.Request.Method} {context.Request.Path}: {exception}");
+                    status = 500;
+                    answer = Json.Serialize(new Dictionary<string, string> { { "Server", exception.Message } });
+                }
             }
             context.Response.StatusCode = status;
             context.Response.ContentType = "application/json; charset=utf-8";

@@ -42,6 +42,11 @@ namespace FenteVelServer
     /// </summary>
     public class Seed
     {
+        /// <summary>
+        /// The day the seed's dates were written for: at load they move by the days since, so a booking
+        /// written for tomorrow is always tomorrow.
+        /// </summary>
+        public DateTime Today { get; set; }
         public Site Site { get; set; }
         public SiteParameter SiteParameter { get; set; }
         public Customer Customer { get; set; }
@@ -141,6 +146,7 @@ namespace FenteVelServer
             // The seed may write enums by name; the wire keeps numbers.
             options.Converters.Add(new JsonStringEnumConverter());
             var seed = JsonSerializer.Deserialize<Store>(File.ReadAllText(path), options);
+            seed.Shift(DateTime.Today - seed.Today.Date);
             seed.Link();
             return seed;
         }
@@ -188,6 +194,43 @@ namespace FenteVelServer
         }
 
         public Parking ParkingFromLocationId(int locationId) => Parkings.FirstOrDefault(p => p.Location?.Id == locationId || p.LocationBase?.Id == locationId);
+
+        private void Shift(TimeSpan shift)
+        {
+            DateTime Move(DateTime date) => date == default ? date : date + shift;
+            DateTime? MoveNullable(DateTime? date) => date is DateTime value ? Move(value) : null;
+            foreach (var booking in Bookings)
+            {
+                booking.CreatedDate = Move(booking.CreatedDate);
+                booking.TheoreticalStartDateLocal = Move(booking.TheoreticalStartDateLocal);
+                booking.TheoreticalEndDateLocal = Move(booking.TheoreticalEndDateLocal);
+                booking.TheoreticalStartDateUniversal = Endpoints.BookingEndpoints.ToUniversal(booking.TheoreticalStartDateLocal);
+                booking.TheoreticalEndDateUniversal = Endpoints.BookingEndpoints.ToUniversal(booking.TheoreticalEndDateLocal);
+                booking.EffectiveStartDateLocal = MoveNullable(booking.EffectiveStartDateLocal);
+                booking.EffectiveEndDateLocal = MoveNullable(booking.EffectiveEndDateLocal);
+                booking.EffectiveStartDateUniversal = booking.EffectiveStartDateLocal is DateTime start ? Endpoints.BookingEndpoints.ToUniversal(start) : null;
+                booking.EffectiveEndDateUniversal = booking.EffectiveEndDateLocal is DateTime end ? Endpoints.BookingEndpoints.ToUniversal(end) : null;
+                foreach (var step in booking.JourneySteps ?? new List<JourneyStep>())
+                {
+                    step.OutboundDate = Move(step.OutboundDate);
+                    step.OutboundDateUniversal = Endpoints.BookingEndpoints.ToUniversal(step.OutboundDate);
+                    step.ReturnDate = MoveNullable(step.ReturnDate);
+                    step.ReturnDateUniversal = step.ReturnDate is DateTime date ? Endpoints.BookingEndpoints.ToUniversal(date) : null;
+                }
+            }
+            foreach (var invoice in Invoices.Where(i => i.Data != null))
+            {
+                invoice.Data.CreatedDate = Move(invoice.Data.CreatedDate);
+            }
+            foreach (var item in Notifications.Select(n => n.EditedBy).Concat(News.Select(n => n.EditedBy)).Concat(Anomalies.Select(a => a.EditedBy)))
+            {
+                item.CreatedDate = Move(item.CreatedDate);
+            }
+            foreach (var message in Conversations.SelectMany(c => c.Messages ?? new List<Message>()))
+            {
+                message.CreatedDate = Move(message.CreatedDate);
+            }
+        }
 
         private void Link()
         {
@@ -270,6 +313,8 @@ namespace FenteVelServer
             person.DefaultParkingName = person.DefaultParking?.Location?.Name ?? person.DefaultParking?.LocationBase?.Name;
             person.DefaultContractName = person.DefaultContract?.Name;
             person.ListPersonDriverLicenseType = person.ListPersonDriverLicense?.Select(l => l.Type).Distinct().ToList() ?? new List<VehicleModelType>();
+            // The vehicle a person holds (eFleet).
+            person.Vehicle = Vehicles.FirstOrDefault(v => v.PersonId == person.Id);
         }
 
         /// <summary>

@@ -57,6 +57,11 @@ namespace FenteVelServer.Endpoints
             };
         }
 
+        /// <summary>
+        /// A vehicle in the shared fleet: active, in service, and not held by one person (eFleet).
+        /// </summary>
+        public static bool IsShared(Vehicle vehicle) => vehicle.Active && !vehicle.IsOutOfFleet && vehicle.PersonId == null && !vehicle.IsEFleet;
+
         private static Organization OrganizationOf(Store store, BookingCreateParameter parameter)
             => store.Contract(parameter.Contract)?.Organization ?? store.Parking(parameter.Parking)?.Organization;
 
@@ -105,13 +110,13 @@ namespace FenteVelServer.Endpoints
             var start = parameter.TheoreticalStartDate;
             var end = parameter.TheoreticalEndDate;
             return store.Vehicles
-                .Where(v => v.Parking?.Id == parking?.Id && v.Active && !v.IsOutOfFleet && v.VehicleBookingMode != VehicleBookingModeEnum.OnDemand
+                .Where(v => v.Parking?.Id == parking?.Id && IsShared(v) && v.VehicleBookingMode != VehicleBookingModeEnum.OnDemand
                             && (parameter.Seats == null || (v.Registration?.Seats ?? 0) >= parameter.Seats)
                             && (parameter.RateCategory == null || v.RateCategory?.Id == parameter.RateCategory))
                 .Select(v =>
                 {
                     var rate = FindRate(store, parameter.RateType, v, parking);
-                    var conflicts = Conflicts(store, v.Id, start, end, null);
+                    var conflicts = Conflicts(store, v.Id, start, end, null, driver.Person.Id);
                     return new BookingVehicle
                     {
                         Vehicle = v,
@@ -175,7 +180,7 @@ namespace FenteVelServer.Endpoints
                                ?? throw ApiException.Bad(nameof(BookingCreateParameter.Contract), "Choose one of your contracts.");
                 var parking = store.ParkingsOf(driver).FirstOrDefault(p => p.Id == parameter.Parking && p.Organization?.Id == contract.OrganizationId)
                               ?? throw ApiException.Bad(nameof(BookingCreateParameter.Parking), "This parking is not open to this contract.");
-                var vehicle = store.Vehicles.FirstOrDefault(v => v.Id == parameter.Vehicle && v.Parking?.Id == parking.Id && v.Active && !v.IsOutOfFleet)
+                var vehicle = store.Vehicles.FirstOrDefault(v => v.Id == parameter.Vehicle && v.Parking?.Id == parking.Id && IsShared(v))
                               ?? throw ApiException.Bad(nameof(BookingCreateParameter.Vehicle), "This vehicle cannot be booked at this parking.");
                 var rate = FindRate(store, parameter.RateType, vehicle, parking);
                 if (rate == null || rate.RateType?.ContractPackage?.Id != contract.ContractPackageId)

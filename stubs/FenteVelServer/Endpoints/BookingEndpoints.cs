@@ -36,7 +36,10 @@ namespace FenteVelServer.Endpoints
 
         #region Rules
 
-        public static DateTime Now => DateTime.Now;
+        /// <summary>
+        /// Local time, as the app writes its dates (no zone).
+        /// </summary>
+        public static DateTime Now => DateTime.SpecifyKind(DateTime.Now, DateTimeKind.Unspecified);
 
         public static DateTime ToUniversal(DateTime local) => DateTime.SpecifyKind(local, DateTimeKind.Local).ToUniversalTime();
 
@@ -64,19 +67,24 @@ namespace FenteVelServer.Endpoints
         public static DateTime BlockedUntil(Booking booking)
             => booking.Status == BookingStatus.InProgress && Now > booking.TheoreticalEndDateLocal ? Now : booking.TheoreticalEndDateLocal;
 
-        public static List<Booking> Conflicts(Store store, Guid vehicleId, DateTime start, DateTime end, Guid? excludedBookingId)
+        /// <summary>
+        /// The bookings that keep the vehicle over the dates (with the customer's gap between
+        /// bookings); the unconfirmed holds of holdsOf, a person choosing again, are left out.
+        /// </summary>
+        public static List<Booking> Conflicts(Store store, Guid vehicleId, DateTime start, DateTime end, Guid? excludedBookingId, Guid? holdsOf = null)
         {
             var gap = Gap(store);
             return store.Bookings.Where(b => b.Vehicle?.Id == vehicleId && b.Id != excludedBookingId && Blocks(b)
+                                             && !(b.Status == BookingStatus.NotConfirmed && b.Person?.Id == holdsOf)
                                              && b.TheoreticalStartDateLocal < end + gap && start < BlockedUntil(b) + gap)
                         .OrderBy(b => b.TheoreticalStartDateLocal).ToList();
         }
 
         /// <summary>
-        /// The person's own bookings (as driver) that overlap the dates.
+        /// Whether the person drives another confirmed or running booking over the dates.
         /// </summary>
         public static bool PersonOverlaps(Store store, Guid personId, DateTime start, DateTime end, Guid? excludedBookingId)
-            => store.Bookings.Any(b => b.Person?.Id == personId && b.Id != excludedBookingId && Blocks(b)
+            => store.Bookings.Any(b => b.Person?.Id == personId && b.Id != excludedBookingId && b.Status is BookingStatus.Confirmed or BookingStatus.InProgress
                                        && b.TheoreticalStartDateLocal < end && start < BlockedUntil(b));
 
         /// <summary>

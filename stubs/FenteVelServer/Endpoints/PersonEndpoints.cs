@@ -117,16 +117,24 @@ namespace FenteVelServer.Endpoints
                 throw ApiException.Bad(nameof(Person.LastName), "The last name is required.");
             }
             var person = account.Person;
-            if (sent.DefaultParking != null && person.DefaultParking?.Id != sent.DefaultParking.Id)
+            var parking = person.DefaultParking;
+            if (sent.DefaultParking != null && parking?.Id != sent.DefaultParking.Id)
             {
-                person.DefaultParking = store.ParkingsOf(account).FirstOrDefault(p => p.Id == sent.DefaultParking.Id)
-                                        ?? throw ApiException.Bad(nameof(Person.DefaultParking), "This parking is not open to you.");
+                parking = store.ParkingsOf(account).FirstOrDefault(p => p.Id == sent.DefaultParking.Id)
+                          ?? throw ApiException.Bad(nameof(Person.DefaultParking), "This parking is not open to you.");
             }
-            if (sent.DefaultContract != null && person.DefaultContract?.Id != sent.DefaultContract.Id)
+            var contract = person.DefaultContract;
+            if (sent.DefaultContract != null && contract?.Id != sent.DefaultContract.Id)
             {
-                person.DefaultContract = store.ContractsOf(account).FirstOrDefault(c => c.Id == sent.DefaultContract.Id)
-                                         ?? throw ApiException.Bad(nameof(Person.DefaultContract), "This contract is not yours.");
+                contract = store.ContractsOf(account).FirstOrDefault(c => c.Id == sent.DefaultContract.Id)
+                           ?? throw ApiException.Bad(nameof(Person.DefaultContract), "This contract is not yours.");
             }
+            if (contract?.Organization?.RegistrationActivityCenterEnabled == true && string.IsNullOrWhiteSpace(sent.ActivityCenter))
+            {
+                throw ApiException.Bad(nameof(Person.ActivityCenter), contract.Organization.ActivityCenterDescription + " is required.");
+            }
+            person.DefaultParking = parking;
+            person.DefaultContract = contract;
             if (sent.Language != null)
             {
                 person.Language = store.Languages.FirstOrDefault(l => l.Id == sent.Language.Id || l.Code == sent.Language.Code) ?? person.Language;

@@ -174,7 +174,7 @@ namespace FenteVelServer.Endpoints
             router.Get(prefix, ParkingRoute.ListCurrentParking, call => store.ParkingsOf(call.Me));
 
             router.Get(prefix, ParkingRoute.ListCurrentParkingForBooking, call =>
-                store.ParkingsOf(call.Me).Where(p => store.Vehicles.Any(v => v.Parking?.Id == p.Id && v.Active && !v.IsOutOfFleet && v.VehicleBookingMode != VehicleBookingModeEnum.OnDemand)).ToList());
+                store.ParkingsOf(call.Me).Where(p => store.Vehicles.Any(v => v.Parking?.Id == p.Id && BookingEndpoints.IsShared(v) && v.VehicleBookingMode != VehicleBookingModeEnum.OnDemand)).ToList());
 
             router.Get(prefix, ParkingRoute.GetParkingFromLocationId, call => store.ParkingFromLocationId(call.Int(0)));
 
@@ -257,7 +257,7 @@ namespace FenteVelServer.Endpoints
                 var end = start.AddMinutes(store.Customer?.OnDemandBookingDuration is short minutes && minutes > 0 ? minutes : 60);
                 var parkings = store.ParkingsOf(call.Me).Select(p => p.Id).ToHashSet();
                 var vehicles = store.Vehicles
-                    .Where(v => v.Active && !v.IsOutOfFleet && v.Parking != null && parkings.Contains(v.Parking.Id)
+                    .Where(v => BookingEndpoints.IsShared(v) && v.Parking != null && parkings.Contains(v.Parking.Id)
                                 && (exclusive ? v.VehicleBookingMode == VehicleBookingModeEnum.OnDemand : v.IsOnDemand || v.VehicleBookingMode == VehicleBookingModeEnum.OnDemand))
                     .Select(v => (Vehicle: v, Latitude: v.Latitude ?? v.Parking.LocationBase?.Latitude, Longitude: v.Longitude ?? v.Parking.LocationBase?.Longitude))
                     .Where(x => x.Latitude != null && x.Longitude != null)
