@@ -12,7 +12,6 @@ using FenteVel.Mobile.Managers.VirtualKey;
 using DaldeZo.Library.EnumTranslation;
 using DaldeZo.Library.Mobile.Device;
 using DaldeZo.Library.Mobile.ErrorHandler;
-using DaldeZo.Library.Mobile.Model.Tasks;
 using DaldeZo.Library.Mobile.Navigation;
 using DaldeZo.Library.WebApi.Client;
 using Microsoft.AppCenter.Crashes;
@@ -164,10 +163,6 @@ public class ErrorHandler : IErrorHandler
             // Reported to crash tracking but never shown to the user.
             case TallatraSessionInitException tallatraSessionInitException:
                 Crashes.TrackError(tallatraSessionInitException);
-                return;
-            
-            // A cancelled pending semaphore wait is expected and ignored.
-            case SemaphorePendingCancelledException:
                 return;
 
             default:

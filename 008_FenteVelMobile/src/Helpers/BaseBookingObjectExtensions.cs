@@ -27,12 +27,11 @@ namespace FenteVel.Mobile.Helpers
                 ? AppResources.Calendar_ComputedDates
                 : bookingDatesErrorMesssage;
 
-            // The popup is opened under the "Message" key and shifted up; the returned task
-            // completes as the dialog service's call does.
+            // The popup is opened under the "Message" key; the returned task completes as the
+            // dialog service's call does.
             return dialogViewService.ShowPopupAsync(
                             "Message",
-                            new FenteVelPopupParameter(AppResources.GlobalAttention, bookingDatesErrorMesssage ?? AppResources.Calendar_ComputedDates, AppResources.GlobalErrorActionText),
-                            shiftUp: true);
+                            new FenteVelPopupParameter(AppResources.GlobalAttention, bookingDatesErrorMesssage ?? AppResources.Calendar_ComputedDates, AppResources.GlobalErrorActionText));
         }
     }
 }

@@ -3,7 +3,7 @@ using FenteVel.BusinessObject;
 using FenteVel.BusinessObject.BookingManagement;
 using FenteVel.Mobile.Managers;
 using DaldeZo.Library.Mobile.DependencyInjection;
-using DaldeZo.Library.Mobile.Model.Currency;
+using DaldeZo.Library.Mobile.Model.Money;
 using DaldeZo.Library.Mobile.Model.Money;
 using UnitsNet;
 

@@ -1,7 +1,7 @@
 using FenteVel.BusinessObject;
 using FenteVel.Entities;
 using FenteVel.Mobile.Features.Bookings;
-using FenteVel.Mobile.Model.BookingActions;
+using TalraLor.BusinessObject.HousingTypeExtensions;
 using TalraLor.Entities;
 using DaldeZo.Library.Mobile.Model.Mathematics;
 using DaldeZo.Library.Mobile.Model.Money;
@@ -25,7 +25,7 @@ public static class BookingExtensions
         return booking.CarSharingMode switch
         {
             VehicleCarSharingModeEnum.OneWay => ItineraryType.OneWay,
-            VehicleCarSharingModeEnum.TwoWay => booking.Destination == null ? ItineraryType.NotConfirmedTwoWays : ItineraryType.TwoWays,
+            VehicleCarSharingModeEnum.RoundTrip => booking.Destination == null ? ItineraryType.RoundTrip : ItineraryType.RoundTripWithDestination,
             _ => throw new ArgumentOutOfRangeException()
         };
     }
@@ -49,13 +49,13 @@ public static class BookingExtensions
 
     public static bool IsBookingQuanoNoTallatra(this Booking booking)
     {
-        return booking != null && booking.Vehicle?.HousingType == HousingTypeEntityEnum.QuanoNoVehicle ;
+        return booking != null && booking.Vehicle?.HousingType == HousingTypeEntityEnum.QuanoNoTallatra ;
     }
 
     public static bool IsCarpoolingAndHasConfirmedPassengers(this Booking booking)
     {
         // Throws if Passengers is null; one confirmed passenger is enough.
-        return booking.IsCarpooling && booking.Passengers.Any(p => p.Status == PassengerStatus.Confirmed);
+        return booking.IsCarpooling && booking.Passengers.Any(p => p.Status == PassengerStatus.Accepted);
     }
     
     public static bool IsEndDatePendingConfirmation(this Booking booking)
@@ -77,9 +77,17 @@ public static class BookingExtensions
         return !booking.Status.HasPassed() && booking.ExpectedTheoreticalStartDateUniversal - DateTime.UtcNow < TimeSpan.FromMinutes(booking.ToleranceDelay);
     }
 
+    /// <summary>
+    /// The keys of the vehicle are picked up from, and put back into, a key cabinet.
+    /// </summary>
+    public static bool IsKeyCabinet(this Booking booking)
+    {
+        return booking?.Vehicle?.HousingType.GetCategoryType() == CategoryType.KeyCabinet;
+    }
+
     public static bool IsMaintenance(this Booking booking)
     {
-        return booking?.Type is BookingType.Maintenance or BookingType.Repair;
+        return booking?.Type is BookingType.Maintenance or BookingType.RecurrentMaintenance;
     }
 
     public static bool IsMaxBookingDurationPassed(this Booking booking)
@@ -93,7 +101,7 @@ public static class BookingExtensions
     
     public static bool IsPastBooking(this Booking booking)
     {
-        return booking.Status is BookingStatus.Declined or BookingStatus.Completed;
+        return booking.Status is BookingStatus.Refused or BookingStatus.Completed;
     }
 
     /// <summary>

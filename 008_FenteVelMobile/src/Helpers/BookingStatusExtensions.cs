@@ -11,7 +11,7 @@ public static class BookingStatusExtensions
     /// </summary>
     public static bool HasPassed(this BookingStatus status)
     {
-        return status is BookingStatus.Declined or BookingStatus.Completed or BookingStatus.Ongoing;
+        return status is BookingStatus.Refused or BookingStatus.Completed or BookingStatus.InProgress;
     }
 
     #endregion

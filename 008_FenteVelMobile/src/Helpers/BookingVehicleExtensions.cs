@@ -10,13 +10,13 @@ public static class BookingVehicleExtensions
     /// </summary>
     public static DateTime? GetChargeEndDate(this BookingVehicle? bookingVehicle)
     {
-        return bookingVehicle?.Planning?.FirstOrDefault(n => n.State == BookingPlanningState.End)?.ChargeEnd;
+        return bookingVehicle?.Planning?.FirstOrDefault(n => n.State == BookingPlanningState.Charging)?.ChargeEnd;
     }
 
     public static DateTime? GetChargeStartDate(this BookingVehicle? bookingVehicle)
     {
         // Reads the start of the charge from the End-state entry too.
-        return bookingVehicle?.Planning?.FirstOrDefault(n => n.State == BookingPlanningState.End)?.ChargeStart;
+        return bookingVehicle?.Planning?.FirstOrDefault(n => n.State == BookingPlanningState.Charging)?.ChargeStart;
     }
     
     public static string GetFormattedPrice(this BookingVehicle bookingVehicle)

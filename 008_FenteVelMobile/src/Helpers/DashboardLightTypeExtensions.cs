@@ -15,12 +15,12 @@ public static class DashboardLightTypeExtensions
     {
         return dashboardLightType switch
         {
-            TypeAnomalyImage.OilLevelLight => "resource://FenteVel.Mobile.Image.OilLevelLight.svg?assembly=FenteVel.Mobile",
-            TypeAnomalyImage.BatteryLevelLight => "resource://FenteVel.Mobile.Image.BatteryLevelLight.svg?assembly=FenteVel.Mobile",
-            TypeAnomalyImage.MaintenanceLight => "resource://FenteVel.Mobile.Image.MaintenanceLight.svg?assembly=FenteVel.Mobile",
-            TypeAnomalyImage.MotorLight => "resource://FenteVel.Mobile.Image.MotorLight.svg?assembly=FenteVel.Mobile",
-            TypeAnomalyImage.PressureLight => "resource://FenteVel.Mobile.Image.PressureLight.svg?assembly=FenteVel.Mobile",
-            TypeAnomalyImage.Other => "resource://FenteVel.Mobile.Image.OtherLight.svg?assembly=FenteVel.Mobile",
+            TypeAnomalyImage.OilLevel => "resource://FenteVel.Mobile.Image.OilLevelLight.svg?assembly=FenteVel.Mobile",
+            TypeAnomalyImage.Battery => "resource://FenteVel.Mobile.Image.BatteryLevelLight.svg?assembly=FenteVel.Mobile",
+            TypeAnomalyImage.Maintenance => "resource://FenteVel.Mobile.Image.MaintenanceLight.svg?assembly=FenteVel.Mobile",
+            TypeAnomalyImage.Engine => "resource://FenteVel.Mobile.Image.MotorLight.svg?assembly=FenteVel.Mobile",
+            TypeAnomalyImage.TirePressure => "resource://FenteVel.Mobile.Image.PressureLight.svg?assembly=FenteVel.Mobile",
+            TypeAnomalyImage.Others => "resource://FenteVel.Mobile.Image.OtherLight.svg?assembly=FenteVel.Mobile",
             _ => "resource://FenteVel.Mobile.Image.Warning.svg?assembly=FenteVel.Mobile"
         };
     }

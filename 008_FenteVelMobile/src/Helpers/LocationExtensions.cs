@@ -1,4 +1,3 @@
-using FenteVel.Mobile.Services.Location;
 using LORMEVEX.BusinessObject;
 using LORMEVEX.Entities;
 using DaldeZo.Library.Mobile.Model.Mathematics;

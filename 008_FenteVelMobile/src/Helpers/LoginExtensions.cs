@@ -8,7 +8,7 @@ public static class LoginExtensions
     /// <summary>
     /// The doubled braces leave "{0}" in the template, and the reset code is put there later.
     /// </summary>
-    private static readonly string RelativeResetPasswordUri = $"/account/resetpassword?code={{0}}&PersonConnectionType={PersonConnectionType.Mobile}";
+    private static readonly string RelativeResetPasswordUri = $"/account/resetpassword?code={{0}}&PersonConnectionType={PersonConnectionType.Application}";
     
     public static bool IsSso(this Login login)
     {

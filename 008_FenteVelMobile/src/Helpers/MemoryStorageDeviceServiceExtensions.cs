@@ -1,11 +1,11 @@
-using FenteVel.WebApi.Client.AsyncRequest;
 using DaldeZo.Library.Mobile.Device;
 using DaldeZo.Library.Mobile.Manager;
 using System.Collections.Generic;
-using Model = DaldeZo.Library.Mobile.Model;
 
 namespace FenteVel.Mobile.Helpers
 {
+	using Model = DaldeZo.Library.Mobile.Model;
+
 	/// <summary>
 	/// Extension methods that give each cached object in the device memory storage its own typed
 	/// getter and setter, so screens share loaded data without repeating key strings or type

@@ -204,7 +204,7 @@ public class AuthenticationManager
     {
         string pushToken = await _secureStorageDeviceService.GetPushTokenAsync().ConfigureAwait(false);
 
-        return new Login(username, password, _configuration.GetFenteVelFrontUrl(), true, true, PersonConnectionType.Mobile, _deviceInfoService.Platform.ToPersonConnectionDeviceType(), _deviceInfoService.Id, _deviceInfoService.Model, _deviceInfoService.VersionString, _appInfoDeviceService.VersionString, pushToken)
+        return new Login(username, password, _configuration.GetFenteVelFrontUrl(), true, true, PersonConnectionType.Application, _deviceInfoService.Platform.ToPersonConnectionDeviceType(), _deviceInfoService.Id, _deviceInfoService.Model, _deviceInfoService.VersionString, _appInfoDeviceService.VersionString, pushToken)
         {
             SsoDefinitionId = ssoDefinitionId
         };

@@ -66,11 +66,11 @@ namespace FenteVel.Mobile.Managers
             TaskCompletionSources = new Dictionary<string, TimeoutTaskCompletionSource<bool>>()
             {
                 { ConnectBluetoothMessageKey, null },
-                { HubEvent.OpeningBookingFailure.ToString(), null },
-                { HubEvent.OpeningBookingSuccess.ToString(), null },
-                { HubEvent.ClosingBookingSuccess.ToString(), null },
-                { HubEvent.OpeningDoorOpen.ToString(), null },
-                { HubEvent.OpeningDoorClosed.ToString(), null }
+                { "OpeningBookingFailure", null },
+                { HubEvent.BookingStart.ToString(), null },
+                { HubEvent.BookingStop.ToString(), null },
+                { HubEvent.BookingOpenDoor.ToString(), null },
+                { HubEvent.BookingCloseDoor.ToString(), null }
             };
 
             // Unsubscribed in DisposeManagedResources. Without that, the shared BookingsManager
@@ -87,11 +87,11 @@ namespace FenteVel.Mobile.Managers
 
         protected override string BluetoothIdentifier => Booking?.BluetoothIdentifier;
 
-        protected override HubEvent CloseHubEvent => HubEvent.OpeningDoorClosed;
+        protected override HubEvent CloseHubEvent => HubEvent.BookingCloseDoor;
 
         protected override string ObjectId => Booking?.Id.ToString();
 
-        protected override HubEvent OpenHubEvent => HubEvent.OpeningDoorOpen;
+        protected override HubEvent OpenHubEvent => HubEvent.BookingOpenDoor;
 
         /// <summary>
         /// Unlike the neighbouring properties, this dereferences Booking without a null check.
@@ -107,7 +107,7 @@ namespace FenteVel.Mobile.Managers
         public async Task<bool> StartBookingIfNeededAsync()
         {
             // An already started booking needs no request.
-            if (Booking?.Status == BookingStatus.Started)
+            if (Booking?.Status == BookingStatus.InProgress)
             {
                 return true;
             }
@@ -132,7 +132,7 @@ namespace FenteVel.Mobile.Managers
                     // for a success event that will never come.
                     _bookingApiService.StartCurrentBookingAsync(Booking, geographicalLocation).SafeFireAndForget(async (e) => 
                     {
-                        await CloseMessageAsync(HubEvent.OpeningBookingSuccess);
+                        await CloseMessageAsync(HubEvent.BookingStart);
                     });
                 }
                 else
@@ -144,7 +144,7 @@ namespace FenteVel.Mobile.Managers
 
             // Waits until OnBookingStarted completes the OpeningBookingSuccess slot, or until the
             // wait fails.
-            var connectionResult = await OpenMessageAsync(HubEvent.OpeningBookingSuccess, VehicleOpeningResources.StartingBookingPopupTitle, VehicleOpeningResources.StartingBookingPopupDescription);
+            var connectionResult = await OpenMessageAsync(HubEvent.BookingStart, VehicleOpeningResources.StartingBookingPopupTitle, VehicleOpeningResources.StartingBookingPopupDescription);
             
             // Booking can be replaced by a refresh during the wait.
             if (!connectionResult || Booking == null)
@@ -159,7 +159,7 @@ namespace FenteVel.Mobile.Managers
             {
                 switch (categoryType)
                 {
-                    case CategoryType.Bicycle:
+                    case CategoryType.BikeTerminal:
                         await DialogViewService.ShowPopupAsync("Bottom", new BottomPopupParameter(BookingsResources.BikeTerminalUnlocked, BookingsResources.BikeTerminalUnlockedText, AppResources.GlobalErrorActionText, null, MessageType.Normal));
                         break;
                     case CategoryType.Padlock:
@@ -192,7 +192,7 @@ namespace FenteVel.Mobile.Managers
 
             // Completed by OnBookingStopped. For key cabinet bookings that handler never completes
             // this slot.
-            return await OpenMessageAsync(HubEvent.ClosingBookingSuccess, BookingsResources.StoppingBookingPopupTitle, BookingsResources.StoppingBookingPopupDescription);
+            return await OpenMessageAsync(HubEvent.BookingStop, BookingsResources.StoppingBookingPopupTitle, BookingsResources.StoppingBookingPopupDescription);
         }
 
         protected override Task CloseByApiAsync()
@@ -223,7 +223,7 @@ namespace FenteVel.Mobile.Managers
             Booking = await _bookingsManager.GetBookingFromApiAsync(Booking.Id).ConfigureAwait(false);
             var b = Booking;
             // Door lock state is only read for bookings that are started or confirmed.
-            if (b != null && (b.Status == BookingStatus.Started || b.Status == BookingStatus.Confirmed))
+            if (b != null && (b.Status == BookingStatus.InProgress || b.Status == BookingStatus.Confirmed))
             {
                 await RetrieveVehicleIsDoorLockedAsync();
             }
@@ -298,7 +298,7 @@ namespace FenteVel.Mobile.Managers
 
                 if (!Booking.IsKeyCabinet())
                 {
-                    CloseMessageAsync(HubEvent.ClosingBookingSuccess).SafeFireAndForget();
+                    CloseMessageAsync(HubEvent.BookingStop).SafeFireAndForget();
                 }
             }
         }
@@ -320,13 +320,13 @@ namespace FenteVel.Mobile.Managers
                 // A successful start clears the geolocation failure count and marks the booking
                 // started locally, without waiting for a refresh.
                 GeolocationFailureCounter = 0;
-                Booking.Status = BookingStatus.Started;
+                Booking.Status = BookingStatus.InProgress;
                 SetOpeningState(true);
                 // Key cabinet bookings refresh instead of closing the waiting popup.
                 if (!Booking.IsKeyCabinet())
                 {
                     // Not awaited.
-                    CloseMessageAsync(HubEvent.OpeningBookingSuccess);
+                    CloseMessageAsync(HubEvent.BookingStart);
                 }
                 else
                 {

@@ -61,7 +61,7 @@ namespace FenteVel.Mobile.Managers
         public async Task CancelBookingAsync(Booking booking)
         {
             await _bookingApiService.CancelCurrentBookingAsync(booking).ConfigureAwait(false);
-            booking.Status = BookingStatus.Deleted;
+            booking.Status = BookingStatus.Cancelled;
 
             PartialList<Booking>? futureBookings = (await _nextBookingsState.GetValueAsync()).Value;
 
@@ -95,7 +95,7 @@ namespace FenteVel.Mobile.Managers
                 ? Task.FromResult(new BookingExtendParameter {
                     Booking = booking.Id, TheoreticalEndDate = booking.TheoreticalEndDateLocal
                 })
-                : booking?.Status != BookingStatus.Ongoing
+                : booking?.Status != BookingStatus.InProgress
                     ? null!
                     : _bookingApiService.GetCurrentBookingExtendCheckDateAsync(booking, newEndDate, newReturnDate);
         }
@@ -111,7 +111,7 @@ namespace FenteVel.Mobile.Managers
                 bookingEditor.ApplyChanges();
                 // Changes are applied to the object even when the booking is not ongoing, and in
                 // that case no server call is made.
-                if (booking?.Status is BookingStatus.Ongoing)
+                if (booking?.Status is BookingStatus.InProgress)
                 {
                     Booking updatedBooking = await _bookingApiService
                         .ExtendCurrentBookingAsync(booking, newDate, editedReturnDate).ConfigureAwait(false);
@@ -166,8 +166,8 @@ namespace FenteVel.Mobile.Managers
 
             // Both dates come from the first planning entry in the InCharge state. If there is no
             // such entry, both are null.
-            DateTime? start = planning.Value.FirstOrDefault(n => n.State == BookingPlanningState.InCharge)?.ChargeStart;
-            DateTime? end = planning.Value.FirstOrDefault(n => n.State == BookingPlanningState.InCharge)?.ChargeEnd;
+            DateTime? start = planning.Value.FirstOrDefault(n => n.State == BookingPlanningState.Charging)?.ChargeStart;
+            DateTime? end = planning.Value.FirstOrDefault(n => n.State == BookingPlanningState.Charging)?.ChargeEnd;
             return (start, end);
         }
 
@@ -219,8 +219,8 @@ namespace FenteVel.Mobile.Managers
                 if (booking.IsImminent())
                 {
                     nextBookingStatus = booking.Status == BookingStatus.Confirmed
-                        ? NextBookingStatus.BookingToStart
-                        : NextBookingStatus.BookingToEnd;
+                        ? NextBookingStatus.OnGoing
+                        : NextBookingStatus.OnGoingNotConfirmed;
                 }
             }
 
@@ -268,7 +268,7 @@ namespace FenteVel.Mobile.Managers
                 throw new InvalidOperationException("Impossible to retrieve start date for booking");
             }
 
-            if (booking?.Status != BookingStatus.Ongoing)
+            if (booking?.Status != BookingStatus.InProgress)
             {
                 return false;
             }

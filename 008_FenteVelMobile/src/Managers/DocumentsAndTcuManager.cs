@@ -174,17 +174,17 @@ namespace FenteVel.Mobile.Managers
                 // Server-side privacy policy documents are replaced by a single entry that has no
                 // content, which stands for the URL. The entry is added only on the first page so
                 // it is not duplicated.
-                foreach (var organizationDocument in organizationDocuments.Where(d => d.FileType == Entities.OrganizationFileType.PrivacyPolicy).ToArray())
+                foreach (var organizationDocument in organizationDocuments.Where(d => d.FileType == Entities.OrganizationFileType.DataProtectionPrivacyPolicy).ToArray())
                 {
                     organizationDocuments.Remove(organizationDocument);
                 }
 
                 if (skip == 0)
                 {
-                    organizationDocuments.Add(new OrganizationDocumentation()
+                    organizationDocuments.Insert(new OrganizationDocumentation()
                     {
-                        FileType = Entities.OrganizationFileType.PrivacyPolicy,
-                    });
+                        FileType = Entities.OrganizationFileType.DataProtectionPrivacyPolicy,
+                    }, organizationDocuments.Count);
                 }
             }
 

@@ -41,7 +41,7 @@ namespace FenteVel.Mobile.Managers
         {
             // NotInformed means the organisation sets no requirement, so no licence is fetched and
             // no dialog shows.
-            if (licenseRequired == DriverLicenseRequiredForBooking.NotInformed)
+            if (licenseRequired == DriverLicenseRequiredForBooking.No)
             {
                 return true;
             }
@@ -53,14 +53,14 @@ namespace FenteVel.Mobile.Managers
                 return await MissingDriverLicenseUserActionResult(licenseRequired);
             }
 
-            if (licenseRequired == DriverLicenseRequiredForBooking.MandatoryDrivingLicenseDigitalCopy && !driverLicense.HasDigitalCopy())
+            if (licenseRequired == DriverLicenseRequiredForBooking.YesWithDigitalCopy && !driverLicense.HasDigitalCopy())
             {
                 return await MissingDriverLicenseDigitalCopyActionResult();
             }
 
             // An AM category licence still lets the booking continue, but only once the member
             // confirms the limitation dialog.
-            if (driverLicense.Category == PersonDriverLicenseCategory.AM &&
+            if (driverLicense.Category == PersonDriverLicenseCategory.BEA &&
                 !await _dialogViewService.ShowPopupAsync<MissingDriverLicensePopupParameter, bool>("MissingDriverLicense",
                     new(DriverLicenseWarning.DriverLicenseLimitation)))
             {
@@ -104,7 +104,7 @@ namespace FenteVel.Mobile.Managers
                 return false;
             }
 
-            if ((await _personManager.GetCurrentPersonCarDriverLicenseAsync()).Category == PersonDriverLicenseCategory.AM)
+            if ((await _personManager.GetCurrentPersonCarDriverLicenseAsync()).Category == PersonDriverLicenseCategory.BEA)
             {
                 if(!await _dialogViewService.ShowPopupAsync<MissingDriverLicensePopupParameter, bool>("MissingDriverLicense",
                     new(DriverLicenseWarning.DriverLicenseLimitation)))
@@ -132,12 +132,12 @@ namespace FenteVel.Mobile.Managers
 
             // After a licence is added, the digital-copy rule is checked again and may lead on to
             // the digital-copy flow.
-            if (licenseRequired == DriverLicenseRequiredForBooking.MandatoryDrivingLicenseDigitalCopy && !(await _personManager.GetCurrentPersonCarDriverLicenseAsync()).HasDigitalCopy())
+            if (licenseRequired == DriverLicenseRequiredForBooking.YesWithDigitalCopy && !(await _personManager.GetCurrentPersonCarDriverLicenseAsync()).HasDigitalCopy())
             {
                 return await MissingDriverLicenseDigitalCopyActionResult();
             }
 
-            if ((await _personManager.GetCurrentPersonCarDriverLicenseAsync()).Category == PersonDriverLicenseCategory.AM)
+            if ((await _personManager.GetCurrentPersonCarDriverLicenseAsync()).Category == PersonDriverLicenseCategory.BEA)
             {
                 if (!await _dialogViewService.ShowPopupAsync<MissingDriverLicensePopupParameter, bool>("MissingDriverLicense",
                     new(DriverLicenseWarning.DriverLicenseLimitation)))

@@ -49,7 +49,7 @@ namespace FenteVel.Mobile.Managers
         /// <summary>
         /// Donne l'état dommages/inventaire d'une réservation.
         /// </summary>
-        Task<( bool hasInventory, bool hasAnomaly )> HasInventoryDone( Booking booking );
+        Task<( bool hasCheckInInventory, bool hasCheckOutInventory )> HasInventoryDone( Booking booking );
 
         /// <summary>
         /// Permet de savoir si on fait un inventaire ou un CheckIn ou CheckOut.

@@ -2,7 +2,6 @@ using FenteVel.BusinessObject;
 using FenteVel.Mobile.Model;
 using DaldeZo.Library.Mobile.Manager;
 using DaldeZo.Library.Notify;
-using DaldeZo.Library.Notify.Clearable;
 
 namespace FenteVel.Mobile.Managers
 {

@@ -68,7 +68,7 @@ public partial class InventoryManager : IInventoryManager
         var anomalyEntity = new AnomalyEntity
         {
             Comment = comment,
-            Localization = currentInventoryVehicle.VehicleType == Wheeler.Entities.VehicleModelType.Scooter ? AnomalyLocalization.Vehicle : NewAnomalyLocalization.Value,
+            Localization = currentInventoryVehicle.VehicleType == Wheeler.Entities.VehicleModelType.Scooter ? AnomalyLocalization.CenterView : NewAnomalyLocalization.Value,
             VehicleId = currentInventoryVehicle.Id,
             CreatedDate = DateTime.Now,
             IsBlocking = isBlocking,
@@ -86,7 +86,7 @@ public partial class InventoryManager : IInventoryManager
 
         // Admin anomalies are sent at once; the other types are held in NewAnomalies until
         // SubmitNewInventoryAsync.
-        if (NewInventoryType == InventoryType.Admin)
+        if (NewInventoryType == InventoryType.Manager)
         {
             await _anomalyApiService.CreateOrUpdate(newAnomaly);
         }
@@ -102,7 +102,7 @@ public partial class InventoryManager : IInventoryManager
 
         // E-fleet vehicles and admin inspections use the person's default contract; other
         // inspections use the contract of the booking.
-        var defaultContract = CurrentInventoryVehicle()?.IsEFleet == true || NewInventoryType == InventoryType.Admin ? person?.DefaultContract : NewInventoryBooking?.Contract;
+        var defaultContract = CurrentInventoryVehicle()?.IsEFleet == true || NewInventoryType == InventoryType.Manager ? person?.DefaultContract : NewInventoryBooking?.Contract;
 
         return defaultContract?.Organization?.AllowBlockingDamage == true;
     }
@@ -136,15 +136,15 @@ public partial class InventoryManager : IInventoryManager
         return NewInventoryType switch
         {
             InventoryType.CheckIn or InventoryType.CheckOut => NewInventoryBooking.Vehicle,
-            InventoryType.Personal => _personManager.Vehicle,
-            InventoryType.Admin => _currentAdminVehicle,
+            InventoryType.EFleetSubscriber => _personManager.Vehicle,
+            InventoryType.Manager => _currentAdminVehicle,
             _ => throw new InvalidOperationException(),
         };
     }
 
     public async Task<int> GetNewAnomaliesCount(BusinessObject.VehicleBase vehicle)
     {
-        return (await _anomalyApiService.Search(vehicle, new List<AnomalyState> { AnomalyState.Open }))?.Count ?? 0;
+        return (await _anomalyApiService.Search(vehicle, new List<AnomalyState> { AnomalyState.New }))?.Count ?? 0;
     }
 
     public async Task<(bool hasCheckInInventory, bool hasCheckOutInventory)> HasInventoryDone(BusinessObject.Booking booking)
@@ -271,7 +271,7 @@ public partial class InventoryManager : IInventoryManager
     /// </summary>
     public Task StartNewManagerInventory(BusinessObject.VehicleBase vehicle)
     {
-        NewInventoryType = InventoryType.Admin;
+        NewInventoryType = InventoryType.Manager;
         _currentAdminVehicle = vehicle;
         return Task.CompletedTask;
     }
@@ -305,7 +305,7 @@ public partial class InventoryManager : IInventoryManager
                       .CreateOrUpdate(NewInventoryBooking, NewInventoryType.Value, _newAnomalyInteriorNote.Value, _newAnomalyExteriorNote.Value, NewAnomalies, EnergyPercentage, Kilometers).ConfigureAwait(false);
                 break;
             }
-            case InventoryType.Personal:
+            case InventoryType.EFleetSubscriber:
                 await _anomalyApiService.CreateRange(NewAnomalies);
                 break;
         }
@@ -324,6 +324,19 @@ public partial class InventoryManager : IInventoryManager
     private void OnBookingUpdated(BusinessObject.Booking booking)
     {
         OnBookingUpdated(booking, forceRaiseBookingUpdated: false);
+    }
+
+    /// <summary>
+    /// A change of another booking than the inventory's is ignored unless forced, as when a booking
+    /// is given to the inventory.
+    /// </summary>
+    private void OnBookingUpdated(BusinessObject.Booking booking, bool forceRaiseBookingUpdated)
+    {
+        if (!forceRaiseBookingUpdated && (booking == null || booking.Id != NewInventoryBooking?.Id))
+            return;
+
+        NewInventoryBooking = booking;
+        BookingUpdated?.Invoke();
     }
 
     public event Action BookingUpdated;

@@ -218,7 +218,7 @@ namespace FenteVel.Mobile.Managers
 
             // The server-provided parameter starts with type Undefined, and the booking window is
             // recomputed locally as NotBefore plus two years rather than taken from the server.
-            BookingCreateParameter.Type = BookingType.Undefined;
+            BookingCreateParameter.Type = BookingType.Application;
             BookingCreateParameter.NotAfter = GetMaximumDateTimeFromMinimumDateTime(BookingCreateParameter.NotBefore);
         }
 
@@ -383,7 +383,7 @@ namespace FenteVel.Mobile.Managers
         {
             // The notice is sent on behalf of the assisted driver when there is one, otherwise on
             // behalf of the current person.
-            return _bookingApiService.SendNotificationToManager(CommunicationType.ContractRunOut, new UnsuccessfulResearch
+            return _bookingApiService.SendNotificationToManager(CommunicationType.BookingUnsuccessfulSearch, new UnsuccessfulResearch
             {
                 ContractId = Contract.Id,
                 PersonId = AssistedDriver?.Id ?? _personManager.State.Value.Id,
@@ -414,7 +414,7 @@ namespace FenteVel.Mobile.Managers
                 // id is set here and later sent with the confirmation.
                 assistedBookingCreateParameter.DriverId = assistedDriver.Id;
                 BookingCreateParameter = assistedBookingCreateParameter;
-                BookingCreateParameter.Type = BookingType.Undefined;
+                BookingCreateParameter.Type = BookingType.Application;
             }
         }
 
@@ -511,8 +511,8 @@ namespace FenteVel.Mobile.Managers
             {
                 Email = email,
                 NumberPlaces = 1,
-                TripType = IntermediateDestination != null ? TripType.OneStop : TripType.NoStop,
-                Status = PassengerStatus.Pending
+                TripType = IntermediateDestination != null ? TripType.Outbound : TripType.RoundTrip,
+                Status = PassengerStatus.PendingValidation
             }).ToList();
         }
 

@@ -97,7 +97,7 @@ namespace FenteVel.Mobile.Managers
         /// </summary>
         public override async Task StartCreationAsync()
         {
-            if (GeographicalLocation == default)
+            if (GeographicalLocation.Equals(default(DaldeZo.Library.Mobile.Model.Mathematics.GeographicalLocation)))
             {
                 throw new ArgumentException("Set GeographicalLocation before starting on demand booking.");
             }
@@ -118,7 +118,7 @@ namespace FenteVel.Mobile.Managers
             }
 
             // If there is an ongoing booking, also add all in-bounds vehicle
-            var isOngoingBooking = Vehicles != null && BookingCreateParameter?.ListInBoundsVehicle != null && await _bookingsManager.GetNextBookingStatus() != Model.NextBookingStatus.Free;
+            var isOngoingBooking = Vehicles != null && BookingCreateParameter?.ListInBoundsVehicle != null && await _bookingsManager.GetNextBookingStatus() != Model.NextBookingStatus.None;
             if (isOngoingBooking)
             {
                 // Skips in-bounds vehicles whose Id is already listed, so no vehicle shows up
@@ -187,7 +187,7 @@ namespace FenteVel.Mobile.Managers
             var onDemandType = _personManager.State?.Value?.DefaultContract?.Organization?.OnDemandType;
             // Throws when the person, default contract or organisation is missing rather than
             // treating on demand as off.
-            return (onDemandType ?? throw new InvalidOperationException("Impossible to retrieve onDemandType")) is OrganizationOnDemandType.Full or OrganizationOnDemandType.Exclusive;
+            return (onDemandType ?? throw new InvalidOperationException("Impossible to retrieve onDemandType")) is OrganizationOnDemandType.Enabled or OrganizationOnDemandType.Exclusive;
         }
 
         /// <summary>
@@ -209,7 +209,7 @@ namespace FenteVel.Mobile.Managers
         {
             // Each email becomes a one-way request for one place; null or empty input gives an
             // empty list.
-            return PassengersEmails == null || !PassengersEmails.Any() ? new List<Passenger>() : PassengersEmails.Select(email => new Passenger { Email = email, NumberPlaces = 1, TripType = TripType.OneWay, Status = PassengerStatus.Request }).ToList();
+            return PassengersEmails == null || !PassengersEmails.Any() ? new List<Passenger>() : PassengersEmails.Select(email => new Passenger { Email = email, NumberPlaces = 1, TripType = TripType.Outbound, Status = PassengerStatus.PendingValidation }).ToList();
         }
     }
 }

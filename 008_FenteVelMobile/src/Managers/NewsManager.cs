@@ -73,7 +73,7 @@ namespace FenteVel.Mobile.Managers
                 return Task.FromResult<News?>(null);
             }
 
-            return _newsApiService.GetNewsFromOrganization(currentOrganization.Value);
+            return _newsApiService.GetNewsFromOrganization(currentOrganization.Value, Entities.NewsType.Subscriber);
         }
     }
 }

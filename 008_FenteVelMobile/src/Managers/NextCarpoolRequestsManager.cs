@@ -38,7 +38,7 @@ namespace FenteVel.Mobile.Managers
         protected override Task<PartialList<CarpoolingBooking>> GetPartialStateFromApiAsync(int skip)
         {
             // Pages of 10, holding only requests still in Booking or Confirmed status.
-            return _bookingApiService.ListCurrentCarpoolingRequests(new List<BookingStatus> { BookingStatus.Booking, BookingStatus.Confirmed }, skip, 10);
+            return _bookingApiService.ListCurrentCarpoolingRequests(new List<BookingStatus> { BookingStatus.NotConfirmed, BookingStatus.Confirmed }, skip, 10);
         }
 
         private void OnCarpoolRequestUpdated(object? sender, CarpoolingBooking? updatedCarpoolRequest)

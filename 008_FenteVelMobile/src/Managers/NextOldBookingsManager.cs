@@ -92,7 +92,7 @@ namespace FenteVel.Mobile.Managers
             Booking currentBookingItem = StateList.FirstOrDefault(x => x.Id == newBooking.Id);
 
             // Booking is not yet present in the list and has an appropriate status
-            if (currentBookingItem is null && newBooking.Status is not BookingStatus.Stopped and not Entities.BookingStatus.Refused)
+            if (currentBookingItem is null && newBooking.Status is not BookingStatus.Completed and not Entities.BookingStatus.Refused)
             {
                 // A new booking goes to the top of the list, at index zero.
                 base.InsertItem(newBooking, 0);
@@ -100,7 +100,7 @@ namespace FenteVel.Mobile.Managers
             }
 
             // Booking present and the status requires the removal of the item from the list
-            if (currentBookingItem is not null && newBooking.Status is BookingStatus.Stopped or BookingStatus.Refused)
+            if (currentBookingItem is not null && newBooking.Status is BookingStatus.Completed or BookingStatus.Refused)
             {
                 base.RemoveItem(currentBookingItem);
                 return;

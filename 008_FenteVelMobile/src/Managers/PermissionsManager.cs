@@ -84,7 +84,7 @@ namespace FenteVel.Mobile.Managers
             {
                 // Only LocationInUse has a settings screen here, and any other permission throws
                 // after the popup has already been shown.
-                case Permission.LocationInUse:
+                case Permission.LocationWhenInUse:
                     _geolocationDeviceService.ShowLocationSettingsUi();
 
                     break;

@@ -26,7 +26,7 @@ namespace FenteVel.Mobile.Managers
         public static async Task<bool> CheckOrRequestLocationInUsePermission(this IPermissionsManager permissionsManager, string missingPermissionText = null, string geolocationDisabledText = null)
         {
             // Define with this bool if the operation is a success or not -> Future pruposes might bring mor context
-            bool granted = await permissionsManager.IsPermissionGrantedAndRequestIfNot(Permission.LocationInUse);
+            bool granted = await permissionsManager.IsPermissionGrantedAndRequestIfNot(Permission.LocationWhenInUse);
             // The redirect only informs the user, so the result stays false even if permission is
             // granted in the settings afterwards.
             if (!granted)
@@ -48,7 +48,7 @@ namespace FenteVel.Mobile.Managers
                     // Try redirect user to settings asking him to enable location use -> 
                     await permissionsManager.TryRedirectUserToFeatureSettings(AppResources.GeolocationDisabled_Title,
                                                                      geolocationDisabledText ?? AppResources.GeolocationDisabled_Description,
-                                                                     Permission.LocationInUse);
+                                                                     Permission.LocationWhenInUse);
                 }
             }
 

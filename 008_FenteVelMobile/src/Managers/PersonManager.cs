@@ -42,9 +42,10 @@ namespace FenteVel.Mobile.Managers
         }
 
         public static readonly PersonRoleType[] BookingAssistantRoles = new[]{
-            PersonRoleType.AdministratorBookingAssistant,
-            PersonRoleType.EmployeeBookingAssistant,
-            PersonRoleType.OwnerBookingAssistant,
+            PersonRoleType.BookingAssistant_Organization,
+            PersonRoleType.BookingAssistant_Contract,
+            PersonRoleType.BookingAssistant_Subscriber,
+            PersonRoleType.BookingAssistant_Site,
         };
 
         /// <summary>
@@ -57,7 +58,7 @@ namespace FenteVel.Mobile.Managers
         public SolutionType? CurrentSolutionType => State?.Value?.SolutionType;
 
         public bool NeedDriverLicencePhoto =>
-            State?.Value?.DefaultContract?.Organization?.DriverLicenseRequiredForBooking == DriverLicenseRequiredForBooking.MobileApplicationForEach;
+            State?.Value?.DefaultContract?.Organization?.DriverLicenseRequiredForBooking == DriverLicenseRequiredForBooking.OnBookingConfirmation;
 
         public Vehicle Vehicle => State?.Value?.Vehicle;
         /// <summary>
@@ -176,9 +177,9 @@ namespace FenteVel.Mobile.Managers
             // Missing when there is no default parking and the person is not an organization
             // subscriber, or when the parking's organization makes the activity center mandatory
             // and none is set.
-            return (person.DefaultParking is null && !person.ListRole.Contains(PersonRoleType.OrganizationSubscriber))
+            return (person.DefaultParking is null && !person.ListRole.Contains(PersonRoleType.Subscriber))
                 || (person.DefaultParking is not null
-                && person.DefaultParking.Organization.ActivityCenterFormat == OrganizationActivityCenterFormat.Mandatory
+                && person.DefaultParking.Organization.ActivityCenterFormat == OrganizationActivityCenterFormat.ACSubscriber
                 && string.IsNullOrWhiteSpace(person.ActivityCenter));
         }
 

@@ -34,10 +34,10 @@ namespace FenteVel.Mobile.Managers
 
         protected override Task<PartialList<CarpoolingBooking>> GetPartialStateFromApiAsync(int skip)
         {
-            // Only absent, cancelled and completed requests are fetched, so the list holds past
+            // Only refused, cancelled and completed requests are fetched, so the list holds past
             // requests and never open ones. The page size of 10 is fixed here; skip counts entries
             // already loaded, so the third page uses skip 20.
-            return _bookingApiService.ListCurrentCarpoolingRequests(new List<BookingStatus> { BookingStatus.Absent, BookingStatus.Canceled, BookingStatus.Completed }, skip, 10);
+            return _bookingApiService.ListCurrentCarpoolingRequests(new List<BookingStatus> { BookingStatus.Refused, BookingStatus.Cancelled, BookingStatus.Completed }, skip, 10);
         }
     }
 }

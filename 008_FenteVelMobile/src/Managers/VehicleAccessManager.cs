@@ -8,7 +8,6 @@ using FenteVel.Mobile.Services.Device.Ble;
 using DaldeZo.Library.Mobile;
 using DaldeZo.Library.Mobile.Device;
 using DaldeZo.Library.Mobile.ErrorHandler;
-using DaldeZo.Library.Mobile.Extensions;
 using DaldeZo.Library.Mobile.Helpers;
 using DaldeZo.Library.Mobile.Model.Mathematics;
 using DaldeZo.Library.Mobile.Navigation;
@@ -57,8 +56,8 @@ namespace FenteVel.Mobile.Managers
             TaskCompletionSources = new()
             {
                 { ConnectBluetoothMessageKey, null },
-                { HubEvent.VehicleOpened.ToString(), null },
-                { HubEvent.VehicleClosed.ToString(), null },
+                { HubEvent.VehicleOpenDoor.ToString(), null },
+                { HubEvent.VehicleCloseDoor.ToString(), null },
                 { HubEvent.VehicleImmobilizerEnabled.ToString(), null },
                 { HubEvent.VehicleImmobilizerDisabled.ToString(), null }
             };
@@ -74,14 +73,14 @@ namespace FenteVel.Mobile.Managers
 
         protected override string BluetoothIdentifier => _bluetoothIdentifier;
 
-        protected override HubEvent CloseHubEvent => HubEvent.VehicleClosed;
+        protected override HubEvent CloseHubEvent => HubEvent.VehicleCloseDoor;
 
         /// <summary>
         /// Returns an empty string rather than null while no vehicle is held.
         /// </summary>
         protected override string ObjectId => _vehicle?.Id.ToString() ?? string.Empty;
 
-        protected override HubEvent OpenHubEvent => HubEvent.VehicleOpened;
+        protected override HubEvent OpenHubEvent => HubEvent.VehicleOpenDoor;
 
         protected override string StateHousingNumber => _vehicle?.HousingNumber ?? string.Empty;
 

@@ -6,6 +6,7 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using FenteVel.BusinessObject;
 using FenteVel.Mobile.Control.Page;
+using FenteVel.Mobile.Exceptions;
 using FenteVel.Mobile.Features.Vehicle.Resources;
 using FenteVel.Mobile.Features.VehicleOpening.Resources;
 using FenteVel.Mobile.Helpers;
@@ -111,7 +112,7 @@ namespace FenteVel.Mobile.Managers
         /// <summary>
         /// True only when the vehicle is connected and housed in OderCloud.
         /// </summary>
-        private bool IsVehicleConnectedByOde => Vehicle?.IsConnected == true && Vehicle.HousingType == HousingTypeEntityEnum.OderCloud;
+        private bool IsVehicleConnectedByOde => Vehicle?.IsConnected == true && Vehicle.HousingType == HousingTypeEntityEnum.ODE;
 
         protected abstract string BluetoothIdentifier { get; }
 
@@ -608,6 +609,16 @@ namespace FenteVel.Mobile.Managers
             {
                 OnUpdate();
             }
+        }
+
+        /// <summary>
+        /// A wait that got no event within its time fails, and the user is told; the text says
+        /// whether the vehicle could have been reached over Bluetooth instead.
+        /// </summary>
+        private void OnTaskTimeout(string messageKey)
+        {
+            CloseMessageAsync(messageKey, true, false).SafeFireAndForget();
+            _errorHandler.HandleErrorAsync(new VehicleActionTimeoutException(CanConnectByBluetooth)).SafeFireAndForget();
         }
 
 

@@ -16,6 +16,10 @@ namespace FenteVel.Mobile.Managers
         /// <summary>
         /// Directement via l'appareil Bluetooth
         /// </summary>
-        Ble
+        Ble,
+        /// <summary>
+        /// Through the keyless SDK's own Bluetooth link (QuanoNo Tallatra vehicles)
+        /// </summary>
+        QuanoNoBluetooth
     }
 }

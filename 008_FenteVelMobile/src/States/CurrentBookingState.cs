@@ -70,7 +70,7 @@ public class CurrentBookingState : StateBase<Booking?>
         _lastStoppedBookingId = _lastCurrentBookingId;
         // Clears listeners at once, then reloads with forceRefresh in the background without
         // awaiting.
-        RaiseValueUpdated(StateChangeType.Empty);
+        RaiseValueUpdated(StateChangeType.Empty, null);
         GetValueAsync(true)
            .SafeFireAndForget();
     }

@@ -2,7 +2,6 @@ using FenteVel.Mobile.i18n;
 using DaldeZo.Library.Mobile.Command;
 using DaldeZo.Library.Mobile.Helpers;
 using DaldeZo.Library.Mobile.Navigation;
-using DaldeZo.Library.Mobile.Navigation.Navigators;
 using DaldeZo.Library.Mobile.NewViewModel;
 using System;
 using System.ComponentModel;
@@ -107,14 +106,14 @@ namespace FenteVel.Mobile.Common.DateTimePicker
             {
                 case DateSelectionType.Start:
                     StartTimePickerButtonViewModel.ViewState = SelectionType.Selected;
-                    EndTimePickerButtonViewModel.ViewState = SelectionType.NotSelected;
+                    EndTimePickerButtonViewModel.ViewState = SelectionType.Unselected;
                     // Loads the wheels with the chosen button's time. If that button has no value,
                     // GetValueOrDefault gives midnight.
                     TimePickerViewModel.ChangeTime(StartTimePickerButtonViewModel.DateTime.GetValueOrDefault());
                     break;
 
                 case DateSelectionType.End:
-                    StartTimePickerButtonViewModel.ViewState = SelectionType.NotSelected;
+                    StartTimePickerButtonViewModel.ViewState = SelectionType.Unselected;
                     EndTimePickerButtonViewModel.ViewState = SelectionType.Selected;
                     TimePickerViewModel.ChangeTime(EndTimePickerButtonViewModel.DateTime.GetValueOrDefault());
                     break;

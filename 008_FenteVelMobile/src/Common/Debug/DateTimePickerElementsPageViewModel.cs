@@ -1,6 +1,5 @@
 using FenteVel.Mobile.Common.DateTimePicker;
 using FenteVel.Mobile.Common.DateTimePicker.Calendar;
-using FenteVel.Mobile.Constants;
 using DaldeZo.Library.Mobile.Command;
 using DaldeZo.Library.Mobile.Navigation;
 using DaldeZo.Library.Mobile.NewViewModel;
@@ -38,7 +37,7 @@ namespace FenteVel.Mobile.Common.Debug
         public DateTime StartDateTime { get => _startDateTime; set => SetProperty(ref _startDateTime, value); }
 
         public DateTimePickerElementsPageViewModel(INavigationViewService navigationViewService)
-            : base(navigationMode: CommandMode.Async, popMode: CommandMode.Async, true)
+            : base(startCommandMode: CommandMode.Async, resumeCommandMode: CommandMode.Async, true)
         {
             _navigationViewService = navigationViewService;
 

@@ -73,7 +73,7 @@ namespace FenteVel.Mobile.Common.Html
             IBrowserDeviceService browserDeviceService,
             IEmailDeviceService emailDeviceService,
             IPhoneDialerDeviceService phoneDialerDeviceService)
-            :base(navigationMode: CommandMode.AllExecutionsBackground, popMode: CommandMode.AllExecutionsBackground, navHistory: true)
+            :base(startCommandMode: CommandMode.AllExecutionsBackground, resumeCommandMode: CommandMode.AllExecutionsBackground, handleActivityVisibility: true)
         {
             _browserDeviceService = browserDeviceService;
             _emailDeviceService = emailDeviceService;

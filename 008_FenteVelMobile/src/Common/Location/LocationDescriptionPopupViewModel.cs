@@ -45,7 +45,7 @@ namespace FenteVel.Mobile.Common.Location
         public LocationDescriptionPopupViewModel(
             IDialogViewService dialogViewService,
             IParkingsManager parkingsManager)
-            : base(navigationMode: CommandMode.Background, popMode: CommandMode.Background, navHistory: false)
+            : base(startCommandMode: CommandMode.Background, resumeCommandMode: CommandMode.Background, handleActivityVisibility: false)
         {
             _parkingsManager = parkingsManager;
             // The close command rejects extra taps while a close is already running.

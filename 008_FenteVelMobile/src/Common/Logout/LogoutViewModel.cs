@@ -44,7 +44,7 @@ namespace FenteVel.Mobile.Common.Logout
         public LogoutViewModel(AuthenticationManager authenticationManager,
             INavigationViewService navigationViewService,
             IDialogViewService dialogViewService)
-            : base(navigationMode:CommandMode.Background, popMode:CommandMode.Background, true)
+            : base(startCommandMode: CommandMode.Background, resumeCommandMode: CommandMode.Background, true)
         {
             // Each of these dependencies is used only by the commands created below.
             _authenticationManager = authenticationManager;

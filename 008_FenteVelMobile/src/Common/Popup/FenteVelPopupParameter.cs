@@ -23,7 +23,7 @@ public sealed partial record FenteVelPopupParameter : PopupParameter<PopupType, 
     /// rather than an empty one.
     /// </summary>
     public FenteVelPopupParameter(string title, string description, PopupType viewState, params string[] buttonsDefinitions)
-        : this(
+        : base(
             title, 
             description,
             viewState,
@@ -44,7 +44,7 @@ public sealed partial record FenteVelPopupParameter : PopupParameter<PopupType, 
     /// Each tuple pairs a button's text with its style, in order.
     /// </summary>
     public FenteVelPopupParameter(string title, string description, PopupType viewState, params (string, FenteVel.Mobile.Common.Button.ButtonType)[] buttonsDefinitions)
-        : this(
+        : base(
             title,
             description,
             viewState,

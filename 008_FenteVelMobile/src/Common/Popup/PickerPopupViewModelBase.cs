@@ -1,4 +1,4 @@
-using FenteVel.Mobile.Navigation;
+using DaldeZo.Library.Mobile.Navigation;
 using DaldeZo.Library.Mobile.Command;
 using DaldeZo.Library.Mobile.NewViewModel;
 using System.Collections;

@@ -2,7 +2,6 @@ using DaldeZo.Library.Mobile.Command;
 using DaldeZo.Library.Mobile.Navigation;
 using DaldeZo.Library.Mobile.NewViewModel;
 using FenteVel.Mobile.Common.Button;
-using DaldeZo.Library.Mobile.ViewModel;
 using FenteVel.Mobile.i18n;
 
 namespace FenteVel.Mobile.Common.Popup

@@ -25,7 +25,7 @@ public class ActivityCenterByBookingSelectorViewModel : ActivityCenterSelectorVi
         _organizationApiService = organizationApiService;
     }
 
-    public bool HasActivityCenter => _organizationActivityCenterFormat == OrganizationActivityCenterFormat.ByBooking && IsSetUp;
+    public bool HasActivityCenter => _organizationActivityCenterFormat == OrganizationActivityCenterFormat.ACBooking && IsSetUp;
 
     /// <summary>
     /// The base call refreshes the person first, because the fallback branch reads Person.
@@ -61,7 +61,7 @@ public class ActivityCenterByBookingSelectorViewModel : ActivityCenterSelectorVi
 
         // Only the ByBooking format fills the list and raises HasActivityCenter; other formats
         // leave the selector empty.
-        if (_organizationActivityCenterFormat == OrganizationActivityCenterFormat.ByBooking)
+        if (_organizationActivityCenterFormat == OrganizationActivityCenterFormat.ACBooking)
         {
             Description = description;
             SetPredefinedList(activityCenters);

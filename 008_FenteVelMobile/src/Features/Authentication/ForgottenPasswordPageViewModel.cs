@@ -25,7 +25,7 @@ namespace FenteVel.Mobile.Features.Authentication
 
         public ForgottenPasswordPageViewModel(AuthenticationManager authenticationManager, INavigationViewService navigationViewService,
             IDialogViewService dialogViewService, UsernameViewModel usernameViewModel)
-            : base(CommandMode.Busy, CommandMode.Busy, willBeUsedForMultiplePages: true)
+            : base(CommandMode.Busy, CommandMode.Busy)
         {
             _authenticationManager = authenticationManager;
             _navigationViewService = navigationViewService;

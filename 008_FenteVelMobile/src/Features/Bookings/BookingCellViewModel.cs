@@ -41,7 +41,7 @@ public class BookingCellViewModel : CellObservableBase
 
     public bool CanBeUpdatedOrCancelled => !CannotBeUpdatedOrCancelled;
 
-    public bool CannotBeUpdatedOrCancelled => Booking.Status is Entities.BookingStatus.BookingInProgress or Entities.BookingStatus.BeingCancelled;
+    public bool CannotBeUpdatedOrCancelled => Booking.Status is Entities.BookingStatus.InProgress or Entities.BookingStatus.CancelInProgress;
 
     public CurrencyType? CurrencyType => _customerManager.State?.Value?.CurrencyType;
 
@@ -51,7 +51,7 @@ public class BookingCellViewModel : CellObservableBase
     /// P2P and carpooling bookings never show a price, even when one is set; a null or zero price
     /// also hides it.
     /// </summary>
-    public bool HasPrice => PriceDisplay > 0m && Booking is not { Type: Entities.BookingType.P2P or Entities.BookingType.Carpooling };
+    public bool HasPrice => PriceDisplay > 0m && Booking is not { Type: Entities.BookingType.Loaned or Entities.BookingType.Carpooling };
 
     public bool IsOutboundTripNewRequestCountVisible => _outboundTripNewRequestCount > 0;
 
@@ -70,7 +70,7 @@ public class BookingCellViewModel : CellObservableBase
     /// <summary>
     /// Swapped or refused bookings show the charged price, all others the theoretical one.
     /// </summary>
-    public decimal? PriceDisplay => Booking.Status is Entities.BookingStatus.SwappedToNew or Entities.BookingStatus.Refused
+    public decimal? PriceDisplay => Booking.Status is Entities.BookingStatus.Completed or Entities.BookingStatus.Refused
                                     ? Booking.Price
                                     : Booking.TheoreticalPrice;
 

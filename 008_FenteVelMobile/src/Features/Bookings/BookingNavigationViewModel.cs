@@ -6,6 +6,7 @@ using FenteVel.Mobile.Features.KeyCabinet;
 using FenteVel.Mobile.Features.KeyCabinet.Resources;
 using FenteVel.Mobile.Managers;
 using FenteVel.Mobile.Managers.VirtualKey;
+using FenteVel.Mobile.Model;
 using FenteVel.Mobile.Helpers;
 using DaldeZo.Library.Mobile.Command;
 using DaldeZo.Library.Mobile.Device;
@@ -57,18 +58,18 @@ public class BookingNavigationViewModel : ViewModelBase
         {
             // An organizer-validated key-cabinet booking only shows the PIN pickup instructions
             // and stops there.
-            if (booking.IsKeyCabinet() && booking.Status == BookingStatus.ValidatedOrganizer)
+            if (booking.IsKeyCabinet() && booking.Status == BookingStatus.Confirmed)
             {
                 KeyCabinetStartInstructionPopupParameter popupCode = new KeyCabinetStartInstructionPopupParameter(
                     booking.PinCode,
                     KeyCabinetResources.KeyCabinetStartBookingInstructionMessage);
-                await _dialogViewService.ShowPopupAsync(nameof(ViewModels.KeyCabinetStartInstruction), popupCode);
+                await _dialogViewService.ShowPopupAsync(nameof(DialogViewType.KeyCabinetStartInstruction), popupCode);
             }
             else
             {
                 // Validated bookings on lockable-housing vehicles skip this block and go straight
                 // to the inventory logic.
-                if (booking.Status == BookingStatus.Validated && booking.Vehicle.HousingType != TalraLor.Entities.HousingTypeEntityEnum.Car_Lockable)
+                if (booking.Status == BookingStatus.Confirmed && booking.Vehicle.HousingType != TalraLor.Entities.HousingTypeEntityEnum.Car_Lockable)
                 {
                     // Dereferences the customer state without null checks, so it must be loaded
                     // before an imminent validated booking is opened.
@@ -81,14 +82,14 @@ public class BookingNavigationViewModel : ViewModelBase
                             MessageType.Normal);
                         // The progress popup stays open for the whole update and is closed before
                         // the result is checked, so a failure does not leave it on screen.
-                        await _dialogViewService.ShowPopupAsync(nameof(ViewModels.Bottom), updatingBookingParam);
+                        await _dialogViewService.ShowPopupAsync(nameof(DialogViewType.Bottom), updatingBookingParam);
 
                         UpdateVehicleResult result = await _bookingsManager.UpdateVehicleUsingVirtualKey(booking);
                         await _dialogViewService.ClosePopupAsync();
 
                         // A failed reconnect is tolerated and the flow continues to the inventory
                         // step; every other non-success result aborts with an exception.
-                        if(result != UpdateVehicleResult.Succeeded && result != UpdateVehicleResult.FailedToReconnect)
+                        if(result != UpdateVehicleResult.Success && result != UpdateVehicleResult.FailedToReconnect)
                         {
                             throw new UpdateVehicleException(result);
                         }
@@ -97,7 +98,7 @@ public class BookingNavigationViewModel : ViewModelBase
                     {
                         // Validated bookings that cannot use the virtual key show details only and
                         // never start the inventory.
-                        await _navigationViewService.PushAsync(nameof(ViewModels.NextBooking), true, booking.Id);
+                        await _navigationViewService.PushAsync(nameof(PageType.NextBooking), true, booking.Id);
                         return;
                     }
                 }
@@ -105,18 +106,18 @@ public class BookingNavigationViewModel : ViewModelBase
                 (bool HasDone, bool IsKeyCabinet) inventoryCheck = await _inventoryManager.HasInventoryDone(booking);
                 //Check if the inventory has already done, and verify if the user need to park the vehicle at the Key Cabinet.
                 if (_bookingsManager.IsCurrentTimeOverToleranceForInventory(booking)
-                    || (inventoryCheck.HasDone && booking.Status == BookingStatus.BookingInProgress))
+                    || (inventoryCheck.HasDone && booking.Status == BookingStatus.InProgress))
                 {
                     // Both the booking and the inventory must point to a key cabinet before the
                     // return instructions are shown instead of vehicle access.
                     if (booking.IsKeyCabinet() && inventoryCheck.IsKeyCabinet)
                     {
-                        await _dialogViewService.ShowPopupAsync(nameof(ViewModels.KeyCabinetStopInstruction), booking.PinCode);
+                        await _dialogViewService.ShowPopupAsync(nameof(DialogViewType.KeyCabinetStopInstruction), booking.PinCode);
                     }
                     else
                     {
                         BookingVehicleAccessManager bookingVehicleAccessManager = _bookingsManager.GetBookingVehicleAccessManagerForBooking(booking);
-                        await _navigationViewService.PushModalAsync(nameof(ViewModels.BookingAccess), true, bookingVehicleAccessManager);
+                        await _navigationViewService.PushModalAsync(nameof(PageType.BookingAccess), true, bookingVehicleAccessManager);
                     }
                 }
                 else
@@ -130,13 +131,13 @@ public class BookingNavigationViewModel : ViewModelBase
         }
         else
         {
-            await _navigationViewService.PushAsync(nameof(ViewModels.NextBooking), true, booking.Id);
+            await _navigationViewService.PushAsync(nameof(PageType.NextBooking), true, booking.Id);
         }
     }
 
     public Task NavigateToBookingDetailsAsync(Guid bookingId)
     {
-        return _navigationViewService.PushAsync(nameof(ViewModels.NextBooking), true, bookingId);
+        return _navigationViewService.PushAsync(nameof(PageType.NextBooking), true, bookingId);
     }
 
     private async Task StartInventoryNavigation()
@@ -144,11 +145,11 @@ public class BookingNavigationViewModel : ViewModelBase
         bool hasAdvices = await _inventoryManager.ShouldShowInventoryAdvicesForCurrentUser();
         if (hasAdvices)
         {
-            await _navigationViewService.PushModalAsync(nameof(ViewModels.InventoryAdvices), true, InventoryType.AtBegining);
+            await _navigationViewService.PushModalAsync(nameof(PageType.InventoryAdvices), true, InventoryType.CheckIn);
         }
         else
         {
-            await _inventoryManager.StartAndNavigateToInventory(InventoryType.AtBegining);
+            await _inventoryManager.StartAndNavigateToInventory(InventoryType.CheckIn);
         }
     }
     #endregion

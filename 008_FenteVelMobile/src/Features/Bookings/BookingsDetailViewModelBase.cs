@@ -15,7 +15,6 @@ using FenteVel.Mobile.Helpers;
 using FenteVel.Mobile.i18n;
 using FenteVel.Mobile.Managers;
 using FenteVel.Mobile.Model;
-using FenteVel.Mobile.Resources.Common;
 using Pantheon.BusinessObject;
 using DaldeZo.Library.Mobile.Command;
 using DaldeZo.Library.Mobile.Device;
@@ -31,7 +30,7 @@ namespace FenteVel.Mobile.Features.Bookings
     /// Base for the booking detail screens. Derived screens supply IsNotFree, OnBookingSet and
     /// SetItinerarySteps, and all three are driven by the Booking setter.
     /// </summary>
-    public abstract class BookingsDetailViewModelBase : PageViewModelBase
+    public abstract class BookingsDetailViewModelBase : DaldeZo.Library.Mobile.ViewModel.PageViewModelBase
     {
         #region Fields
 
@@ -268,7 +267,7 @@ namespace FenteVel.Mobile.Features.Bookings
 
         public bool HasCarbonEmissionEstimation => Booking?.CarbonDioxide is not null;
 
-        public bool IsBookingOnDemand => Booking != null && (Booking.Type == BookingType.OnDemandContract || Booking.Type == BookingType.CarpoolingContract);
+        public bool IsBookingOnDemand => Booking != null && (Booking.Type == BookingType.OnDemand || Booking.Type == BookingType.Carpooling);
 
         public abstract bool IsNotFree { get; }
 
@@ -301,6 +300,7 @@ namespace FenteVel.Mobile.Features.Bookings
                     case ItineraryType.OneWay:
                         return BookingsResources.OneWay;
                     case ItineraryType.RoundTrip:
+                    case ItineraryType.RoundTripWithDestination:
                     case ItineraryType.Unknown:
                         return BookingsResources.RoundTrip;
                     default:

@@ -14,7 +14,7 @@ namespace FenteVel.Mobile.Features.Carpooling
 		/// </summary>
 		public static IEnumerable<Passenger> GetOutboundPassengers( this IEnumerable<Passenger> allPassengers)
 		{
-			return allPassengers.Where( p => p.TripType == TripType.Outbound || p.TripType == TripType.Round );
+			return allPassengers.Where( p => p.TripType == TripType.Outbound || p.TripType == TripType.RoundTrip );
 		}
 
 		/// <summary>
@@ -23,7 +23,7 @@ namespace FenteVel.Mobile.Features.Carpooling
 		/// </summary>
 		public static IEnumerable<Passenger> GetOutboundPassengersPerPlace( this IEnumerable<Passenger> allPassengers )
 		{
-			var outboundPassengers = allPassengers.Where( p => p.TripType == TripType.Outbound || p.TripType == TripType.Round );
+			var outboundPassengers = allPassengers.Where( p => p.TripType == TripType.Outbound || p.TripType == TripType.RoundTrip );
 			var passengersByPlace = new List<Passenger>();
 
 			foreach ( var passenger in outboundPassengers )
@@ -54,7 +54,7 @@ namespace FenteVel.Mobile.Features.Carpooling
 		{
 			var outboundCount = 0;
 			var returnCount = 0;
-			foreach ( var passenger in allPassengers.Where( passenger => passenger.Status == PassengerStatus.New ) )
+			foreach ( var passenger in allPassengers.Where( passenger => passenger.Status == PassengerStatus.PendingValidation ) )
 			{
 				switch ( passenger.TripType )
 				{
@@ -64,7 +64,7 @@ namespace FenteVel.Mobile.Features.Carpooling
 					case TripType.Return:
 						returnCount++;
 						break;
-					case TripType.Round:
+					case TripType.RoundTrip:
 						break;
 				}
 			}
@@ -74,12 +74,12 @@ namespace FenteVel.Mobile.Features.Carpooling
 
 		public static IEnumerable<Passenger> GetReturnPassengers( this IEnumerable<Passenger> allPassengers )
 		{
-			return allPassengers.Where( p => p.TripType == TripType.Return || p.TripType == TripType.Round );
+			return allPassengers.Where( p => p.TripType == TripType.Return || p.TripType == TripType.RoundTrip );
 		}
 
 		public static IEnumerable<Passenger> GetReturnPassengersPerPlace( this IEnumerable<Passenger> allPassengers )
 		{
-			var returnPassengers = allPassengers.Where( p => p.TripType == TripType.Return || p.TripType == TripType.Round );
+			var returnPassengers = allPassengers.Where( p => p.TripType == TripType.Return || p.TripType == TripType.RoundTrip );
 			var passengersByPlace = new List<Passenger>();
 
 			foreach ( var passenger in returnPassengers )
@@ -99,7 +99,7 @@ namespace FenteVel.Mobile.Features.Carpooling
 		{
 			switch ( tripType )
 			{
-				case TripType.Round:
+				case TripType.RoundTrip:
 					return Resources.CarpoolResources.RoundTripType;
 				case TripType.Outbound:
 					return Resources.CarpoolResources.OutboundTripType;
@@ -128,7 +128,7 @@ namespace FenteVel.Mobile.Features.Carpooling
 
 			if ( tripTypeDescription == Resources.CarpoolResources.RoundTripType)
 			{
-				return TripType.Round;
+				return TripType.RoundTrip;
 			}
 
 			throw new ArgumentException(nameof(tripTypeDescription));

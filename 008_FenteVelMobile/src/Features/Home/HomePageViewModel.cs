@@ -2,7 +2,6 @@ using System;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using FenteVel.BusinessObject;
-using FenteVel.BusinessObject.Managers;
 using FenteVel.Entities;
 using FenteVel.Mobile.Common.Popup;
 using FenteVel.Mobile.Common.SegmentedControl;
@@ -169,8 +168,8 @@ namespace FenteVel.Mobile.Features.Home
                 // Hidden until a person is loaded. Afterwards it needs a known principal role and
                 // a non-free-floating solution.
                 if (Person is null) return false;
-                return Person.PrincipalRole != PersonRoleType.Unknown &&
-                       Person.SolutionType != SolutionType.FreeFloatingCarSharing;
+                return Person.PrincipalRole != PersonRoleType.Subscriber &&
+                       Person.SolutionType != SolutionType.EFleet;
             }
         }
 
@@ -531,7 +530,7 @@ namespace FenteVel.Mobile.Features.Home
                 throw new NoAllocatedVehicleForEfleetInventoryException();
             }
 
-            await _inventoryManager.StartNewInventoryIfNeededAsync(InventoryType.BookedBy);
+            await _inventoryManager.StartNewInventoryIfNeededAsync(InventoryType.EFleetSubscriber);
             await _navigationViewService.NewPushModalAsync(nameof(PageType.Inventory));
         }
 
@@ -608,7 +607,7 @@ namespace FenteVel.Mobile.Features.Home
             else if (pinViewModel is OnDemandVehiclePinViewModel vehiclePinViewModel)
             {
                 // Any next booking, even a future one, blocks picking an on-demand vehicle.
-                if (_nextBookingStatus != NextBookingStatus.NoBooking)
+                if (_nextBookingStatus != NextBookingStatus.None)
                 {
                     _dialogViewService.ShowToast(OnDemandResources.OnDemandBookingImpossibleBecauseBookingOnGoing);
                     return;
@@ -683,7 +682,7 @@ namespace FenteVel.Mobile.Features.Home
 
             // With no booking, the map and carousel are forced into OnDemand if they are not
             // already, and the carousel is shown.
-            if (_nextBookingStatus == NextBookingStatus.NoBooking)
+            if (_nextBookingStatus == NextBookingStatus.None)
             {
                 if (!Equals(MapViewModel.ViewState, MapViewState.OnDemand))
                 {
@@ -733,7 +732,7 @@ namespace FenteVel.Mobile.Features.Home
                 newViewState = _personManager.CurrentSolutionType switch
                 {
                     null => HomeViewState.Unknown,
-                    SolutionType.FreeFloatingCarSharing => HomeViewState.EFleet,
+                    SolutionType.EFleet => HomeViewState.EFleet,
                     _ => Person?.IsFullOnDemand() == true ? HomeViewState.OnDemand : HomeViewState.Subscriber
                 };
             }

@@ -17,6 +17,7 @@ using DaldeZo.Library.Mobile.Command;
 using DaldeZo.Library.Mobile.DependencyInjection;
 using DaldeZo.Library.Mobile.Navigation;
 using DaldeZo.Library.Mobile.ViewModel;
+using PopupParameter = DaldeZo.Library.Mobile.ViewModel.PopupParameter;
 using DaldeZo.Library.Notify;
 using FenteVel.Mobile.Managers;
 using FenteVel.Mobile.Features.Vehicle.Connecting;
@@ -31,30 +32,30 @@ namespace FenteVel.Mobile.Features.Inventory
         private int _dashboardLightsCount;
         private int _exteriorNote;
         private LocalizedAnomaliesViewModel _frontLeftAnomalies;
-        private List<Anomaly> _frontLeftNewAnomalies;
-        private List<Anomaly> _frontLeftOldAnomalies;
+        private List<BusinessObject.Anomaly> _frontLeftNewAnomalies;
+        private List<BusinessObject.Anomaly> _frontLeftOldAnomalies;
         private LocalizedAnomaliesViewModel _frontRightAnomalies;
-        private List<Anomaly> _frontRightNewAnomalies;
-        private List<Anomaly> _frontRightOldAnomalies;
+        private List<BusinessObject.Anomaly> _frontRightNewAnomalies;
+        private List<BusinessObject.Anomaly> _frontRightOldAnomalies;
         private int _interiorNote;
         private bool _isInventorySent;
         private LocalizedAnomaliesViewModel _leftRearAnomalies;
-        private List<Anomaly> _leftRearNewAnomalies;
-        private List<Anomaly> _leftRearOldAnomalies;
+        private List<BusinessObject.Anomaly> _leftRearNewAnomalies;
+        private List<BusinessObject.Anomaly> _leftRearOldAnomalies;
         private LocalizedAnomaliesViewModel _middleLeftAnomalies;
-        private List<Anomaly> _middleLeftNewAnomalies;
-        private List<Anomaly> _middleLeftOldAnomalies;
+        private List<BusinessObject.Anomaly> _middleLeftNewAnomalies;
+        private List<BusinessObject.Anomaly> _middleLeftOldAnomalies;
         private LocalizedAnomaliesViewModel _middleRightAnomalies;
-        private List<Anomaly> _middleRightNewAnomalies;
-        private List<Anomaly> _middleRightOldAnomalies;
-        private List<Anomaly> _newAnomalies;
+        private List<BusinessObject.Anomaly> _middleRightNewAnomalies;
+        private List<BusinessObject.Anomaly> _middleRightOldAnomalies;
+        private List<BusinessObject.Anomaly> _newAnomalies;
         private string _newAnomaliesCountLabel;
         private Booking _nextBooking;
-        private List<Anomaly> _oldAnomalies;
+        private List<BusinessObject.Anomaly> _oldAnomalies;
         private string _oldAnomaliesCountLabel;
         private LocalizedAnomaliesViewModel _rightRearAnomalies;
-        private List<Anomaly> _rightRearNewAnomalies;
-        private List<Anomaly> _rightRearOldAnomalies;
+        private List<BusinessObject.Anomaly> _rightRearNewAnomalies;
+        private List<BusinessObject.Anomaly> _rightRearOldAnomalies;
 
         public InventoryPageViewModel(INavigationViewService navigationViewService,
             IDialogViewService dialogViewService, IInventoryManager inventoryManager) : base(navigationViewService,
@@ -323,7 +324,7 @@ namespace FenteVel.Mobile.Features.Inventory
             {
                 // Bikes have no zone picker, so every bike report is started at FrontLeft and the
                 // user goes straight to the add screen.
-                InventoryManager.StartNewAnomaly(AnomalyLocalization.FrontLeft);
+                InventoryManager.StartNewAnomaly(Entities.AnomalyLocalization.FrontLeftView);
                 await NavigationViewService.PushInModalAsync("AddAnomaly");
             }
             else
@@ -391,70 +392,70 @@ namespace FenteVel.Mobile.Features.Inventory
 
         private void InitializeLocalizedAnomalies()
         {
-            _frontLeftOldAnomalies = new List<Anomaly>();
-            _frontLeftNewAnomalies = new List<Anomaly>();
-            _frontRightOldAnomalies = new List<Anomaly>();
-            _frontRightNewAnomalies = new List<Anomaly>();
-            _middleLeftOldAnomalies = new List<Anomaly>();
-            _middleLeftNewAnomalies = new List<Anomaly>();
-            _middleRightOldAnomalies = new List<Anomaly>();
-            _middleRightNewAnomalies = new List<Anomaly>();
-            _leftRearOldAnomalies = new List<Anomaly>();
-            _leftRearNewAnomalies = new List<Anomaly>();
-            _rightRearOldAnomalies = new List<Anomaly>();
-            _rightRearNewAnomalies = new List<Anomaly>();
+            _frontLeftOldAnomalies = new List<BusinessObject.Anomaly>();
+            _frontLeftNewAnomalies = new List<BusinessObject.Anomaly>();
+            _frontRightOldAnomalies = new List<BusinessObject.Anomaly>();
+            _frontRightNewAnomalies = new List<BusinessObject.Anomaly>();
+            _middleLeftOldAnomalies = new List<BusinessObject.Anomaly>();
+            _middleLeftNewAnomalies = new List<BusinessObject.Anomaly>();
+            _middleRightOldAnomalies = new List<BusinessObject.Anomaly>();
+            _middleRightNewAnomalies = new List<BusinessObject.Anomaly>();
+            _leftRearOldAnomalies = new List<BusinessObject.Anomaly>();
+            _leftRearNewAnomalies = new List<BusinessObject.Anomaly>();
+            _rightRearOldAnomalies = new List<BusinessObject.Anomaly>();
+            _rightRearNewAnomalies = new List<BusinessObject.Anomaly>();
 
             // The old reports may be absent, and then every zone gets an empty old list.
             if (_oldAnomalies != null)
             {
-                foreach (Anomaly anomaly in _oldAnomalies)
+                foreach (BusinessObject.Anomaly anomaly in _oldAnomalies)
                 {
                     // Reports with any other localization belong to no zone view model, but they
                     // still count toward the totals below.
                     switch (anomaly.Localization)
                     {
-                        case AnomalyLocalization.FrontLeft :
+                        case Entities.AnomalyLocalization.FrontLeftView :
                             _frontLeftOldAnomalies.Add(anomaly);
                             break;
-                        case AnomalyLocalization.FrontRight :
+                        case Entities.AnomalyLocalization.FrontRightView :
                             _frontRightOldAnomalies.Add(anomaly);
                             break;
-                        case AnomalyLocalization.MiddleLeft :
+                        case Entities.AnomalyLocalization.MiddleLeftView :
                             _middleLeftOldAnomalies.Add(anomaly);
                             break;
-                        case AnomalyLocalization.MiddleRight :
+                        case Entities.AnomalyLocalization.MiddleRightView :
                             _middleRightOldAnomalies.Add(anomaly);
                             break;
-                        case AnomalyLocalization.LeftRear :
+                        case Entities.AnomalyLocalization.LeftRearView :
                             _leftRearOldAnomalies.Add(anomaly);
                             break;
-                        case AnomalyLocalization.RightRear :
+                        case Entities.AnomalyLocalization.RightRearView :
                             _rightRearOldAnomalies.Add(anomaly);
                             break;
                     }
                 }
             }
 
-            foreach (Anomaly anomaly in _newAnomalies)
+            foreach (BusinessObject.Anomaly anomaly in _newAnomalies)
             {
                 switch (anomaly.Localization)
                 {
-                    case AnomalyLocalization.FrontLeft:
+                    case Entities.AnomalyLocalization.FrontLeftView:
                         _frontLeftNewAnomalies.Add(anomaly);
                         break;
-                    case AnomalyLocalization.FrontRight:
+                    case Entities.AnomalyLocalization.FrontRightView:
                         _frontRightNewAnomalies.Add(anomaly);
                         break;
-                    case AnomalyLocalization.MiddleLeft:
+                    case Entities.AnomalyLocalization.MiddleLeftView:
                         _middleLeftNewAnomalies.Add(anomaly);
                         break;
-                    case AnomalyLocalization.MiddleRight:
+                    case Entities.AnomalyLocalization.MiddleRightView:
                         _middleRightNewAnomalies.Add(anomaly);
                         break;
-                    case AnomalyLocalization.LeftRear:
+                    case Entities.AnomalyLocalization.LeftRearView:
                         _leftRearNewAnomalies.Add(anomaly);
                         break;
-                    case AnomalyLocalization.RightRear:
+                    case Entities.AnomalyLocalization.RightRearView:
                         _rightRearNewAnomalies.Add(anomaly);
                         break;
                 }
@@ -480,8 +481,8 @@ namespace FenteVel.Mobile.Features.Inventory
         {
             // Only Damage and DashboardLight types are counted, so reports of any other type
             // appear in neither figure.
-            int newAnomaliesCount = _newAnomalies.Count(a => a.TypeAnomaly.TypeAnomalyLocalization == TypeAnomalyLocalization.Damage);
-            newDashboardLightsCount = _newAnomalies.Count(a => a.TypeAnomaly.TypeAnomalyLocalization == TypeAnomalyLocalization.DashboardLight);
+            int newAnomaliesCount = _newAnomalies.Count(a => a.TypeAnomaly.TypeAnomalyLocalization == TypeAnomalyLocalization.VehicleViews);
+            newDashboardLightsCount = _newAnomalies.Count(a => a.TypeAnomaly.TypeAnomalyLocalization == TypeAnomalyLocalization.DashboardViews);
 
             // The label has the form "damages - lights", with separate wording for 0, 1 and more.
             // For example, 0 damages and 3 lights gives the no-damage text, then " - ", then the
@@ -492,9 +493,9 @@ namespace FenteVel.Mobile.Features.Inventory
 
         private void InitializeOldAnomaliesCount(out int oldDashboardLightsCount)
         {
-            int? oldAnomaliesCount = _oldAnomalies?.Count(a => a.TypeAnomaly.TypeAnomalyLocalization == TypeAnomalyLocalization.Damage);
+            int? oldAnomaliesCount = _oldAnomalies?.Count(a => a.TypeAnomaly.TypeAnomalyLocalization == TypeAnomalyLocalization.VehicleViews);
             // With no old reports the light count falls back to 0, so the sum above stays defined.
-            oldDashboardLightsCount = _oldAnomalies?.Count(a => a.TypeAnomaly.TypeAnomalyLocalization == TypeAnomalyLocalization.DashboardLight) ?? 0;
+            oldDashboardLightsCount = _oldAnomalies?.Count(a => a.TypeAnomaly.TypeAnomalyLocalization == TypeAnomalyLocalization.DashboardViews) ?? 0;
 
             OldAnomaliesCountLabel =
                 $"{(oldAnomaliesCount == 0 ? InventoryResources.NoOldDamage : (oldAnomaliesCount == 1 ? InventoryResources.OneOldDamage : string.Format(InventoryResources.SeveralOldDamagesFormat, oldAnomaliesCount)))} - {(oldDashboardLightsCount == 0 ? InventoryResources.NoOldDashboardLight : (oldDashboardLightsCount == 1 ? InventoryResources.OneOldDashboardLight : string.Format(InventoryResources.SeveralOldDashboardLightsFormat, oldDashboardLightsCount)))}";
@@ -525,7 +526,7 @@ namespace FenteVel.Mobile.Features.Inventory
                 "Bottom",
                 new BottomPopupParameter(BookingsResources.CarpoolingBookingReviewPopupTitle,
                     BookingsResources.CarpoolingBookingReviewPopupText, BookingsResources.CarpoolingBookingReviewButtonText,
-                    NewBookingResources.Leave, hasCloseButton: true), true);
+                    NewBookingResources.Leave, canBeClosed: true), true);
 
             // Leaving or closing the popup skips the declaration.
             if (declareAbsentPassengers)

@@ -109,8 +109,8 @@ public abstract class InvoicesCollectionViewModelBase<TListManager> : CompleteCo
                                                         InvoicesResources.NoCardForCurrentContractMessage,
                                                         InvoicesResources.AddCard,
                                                         NewBookingResources.Leave,
-                                                        positiveButtonCommand: null,
-                                                        negativeButtonCommand: null,
+                                                        validateCommand: null,
+                                                        cancelCommand: null,
                                                         MessageType.Warning, null));
 
         if (tryToPayInvoice)

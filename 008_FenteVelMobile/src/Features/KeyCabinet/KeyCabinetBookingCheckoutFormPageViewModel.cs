@@ -145,7 +145,7 @@ namespace FenteVel.Mobile.Features.KeyCabinet
             // to BookingAccess.
             if (await _dialogViewService.ShowPopupAsync<PopupParameter, bool>("Default", popupParameter))
             {
-                _inventoryManager.CancelNewInventory(discardKeyCabinetClosing: true);
+                _inventoryManager.CancelNewInventory(false);
                 await _navigationViewService.PopToAsync("BookingAccess");
             }
         }

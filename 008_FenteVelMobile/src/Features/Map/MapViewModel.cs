@@ -4,17 +4,12 @@ using FenteVel.BusinessObject;
 using FenteVel.BusinessObject.BookingManagement;
 using FenteVel.Mobile.Common;
 using FenteVel.Mobile.Common.Popup;
-using FenteVel.Mobile.Features.Geolocation;
 using FenteVel.Mobile.Features.Home;
 using FenteVel.Mobile.Features.NewBooking.LocationSelection;
 using FenteVel.Mobile.Features.OnDemand.Resources;
 using FenteVel.Mobile.Helpers;
 using FenteVel.Mobile.Managers;
 using FenteVel.Mobile.Model;
-using FenteVel.Mobile.Models.NewBooking;
-using FenteVel.Mobile.Resources.Styles.Sizes;
-using DaldeZo.Library.API.Map.Constants;
-using DaldeZo.Library.Mobile.Collections;
 using DaldeZo.Library.Mobile.Command;
 using DaldeZo.Library.Mobile.Device;
 using DaldeZo.Library.Mobile.Helpers;
@@ -400,13 +395,13 @@ public class MapViewModel : ViewModelBase
         // vehicle can be booked shows the "not available for booking" warning.
         if (_newOnDemandBookingManager.Vehicles == null || _newOnDemandBookingManager.Vehicles.Count == 0)
         {
-            await _dialogViewService.ShowPopupAsync(FenteVelConstants.DialogService.BottomMessage.Tag,
+            await _dialogViewService.ShowPopupAsync(nameof(DialogViewType.BottomMessage),
                 new FenteVelPopupParameter(string.Empty, OnDemandResources.OnDemandNoVehicleNearbyToastText, PopupType.Warning, AppResources.GlobalErrorActionText));
 
         }
         else if (_newOnDemandBookingManager.Vehicles.All(v => !v.CanBook))
         {
-            await _dialogViewService.ShowPopupAsync(FenteVelConstants.DialogService.BottomMessage.Tag,
+            await _dialogViewService.ShowPopupAsync(nameof(DialogViewType.BottomMessage),
                 new FenteVelPopupParameter(string.Empty, OnDemandResources.OnDemandNoVehiclesAvailableForBookingToastText, PopupType.Warning, AppResources.GlobalErrorActionText));
         }
     }

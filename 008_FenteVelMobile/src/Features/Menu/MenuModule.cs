@@ -10,9 +10,8 @@ namespace FenteVel.Mobile.Features.Menu
 		public MenuModule()
 		{
 			// Both are transient, so each resolve gives a new page view model and a new menu cell.
-			DependencyDefinitions
-			   .AddTransient<MenuPageViewModel>()
-			   .AddTransient<MenuCellObservable>();
+			DependencyDefinitions.AddTransient<MenuPageViewModel>();
+			DependencyDefinitions.AddTransient<MenuCellObservable>();
 		}
 
 		#endregion

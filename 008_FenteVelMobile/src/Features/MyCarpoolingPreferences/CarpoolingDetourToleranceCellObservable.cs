@@ -24,12 +24,12 @@ namespace FenteVel.Mobile.Features.MyCarpoolingPreferences
 			Km = carpoolingDetourTolerance.GetCustomAttribute<CarpoolingToleranceKilometersAttribute>()
 				.CarpoolingToleranceKilometers;
 			// The None level shows no kilometre text.
-			KmDescription = carpoolingDetourTolerance == CarpoolingDetourTolerance.None
+			KmDescription = carpoolingDetourTolerance == CarpoolingDetourTolerance.Level0
 				? string.Empty
 				: string.Format(MyCarpoolingPreferencesResources.CarpoolingDetourToleranceKmFormat, Km);
 			// IsFirst and IsLast assume None and VeryHigh are the lowest and highest levels.
-			IsFirst = carpoolingDetourTolerance == CarpoolingDetourTolerance.None;
-			IsLast = carpoolingDetourTolerance == CarpoolingDetourTolerance.VeryHigh;
+			IsFirst = carpoolingDetourTolerance == CarpoolingDetourTolerance.Level0;
+			IsLast = carpoolingDetourTolerance == CarpoolingDetourTolerance.Level3;
 			TapCommand = selectCarpoolingDetourTolerance;
 		}
 

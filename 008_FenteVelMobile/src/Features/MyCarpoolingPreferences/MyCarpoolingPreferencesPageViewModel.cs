@@ -55,7 +55,7 @@ namespace FenteVel.Mobile.Features.MyCarpoolingPreferences
 					SelectCarpoolingDetourTolerance);
 			// One cell per enum value, all sharing the same selection command, in the order the
 			// enum values are returned.
-			CarpoolingDetourTolerances = EnumHelpers.GetValues<CarpoolingDetourTolerance>()
+			CarpoolingDetourTolerances = EnumExtensions.GetValues<CarpoolingDetourTolerance>()
 				.Select(cdt => new CarpoolingDetourToleranceCellObservable(cdt, selectCarpoolingDetourToleranceCommand)).ToArray();
 		}
 
@@ -88,7 +88,7 @@ namespace FenteVel.Mobile.Features.MyCarpoolingPreferences
 				// Only one cell is shown as selected: the previous one returns to Default before
 				// the new one is marked.
 				if (_carpoolingDetourTolerance is not null)
-					_carpoolingDetourTolerance.ViewState = SelectionType.Default;
+					_carpoolingDetourTolerance.ViewState = SelectionType.Unselected;
 
 				_carpoolingDetourTolerance = value;
 				OnPropertyChanged(nameof(SelectedCarpoolingDetourTolerance));
@@ -102,7 +102,7 @@ namespace FenteVel.Mobile.Features.MyCarpoolingPreferences
 				// Level None uses a fixed description because it has no kilometre distance to
 				// format.
 				SelectedCarpoolingDetourToleranceLevelDescription =
-					_carpoolingDetourTolerance.CarpoolingDetourTolerance == CarpoolingDetourTolerance.None
+					_carpoolingDetourTolerance.CarpoolingDetourTolerance == CarpoolingDetourTolerance.Level0
 						? MyCarpoolingPreferencesResources.CarpoolingDetourToleranceLevel0Description
 						: string.Format(
 							MyCarpoolingPreferencesResources.CarpoolingDetourToleranceLevelDescriptionFormat,

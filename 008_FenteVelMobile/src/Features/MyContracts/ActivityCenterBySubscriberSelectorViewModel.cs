@@ -45,7 +45,7 @@ namespace FenteVel.Mobile.Features.MyContracts
         /// A predefined list exists only when the organization's format is Predefined; before any
         /// load this is false.
         /// </summary>
-        public bool HasActivityCenter => _organizationActivityCenters?.ActivityCenterFormat == Entities.OrganizationActivityCenterFormat.Predefined;
+        public bool HasActivityCenter => _organizationActivityCenters?.ActivityCenterFormat == Entities.OrganizationActivityCenterFormat.ACSubscriber;
 
         public Guid? OrganizationId
         {

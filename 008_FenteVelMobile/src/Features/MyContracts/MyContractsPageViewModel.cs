@@ -14,6 +14,7 @@ using DaldeZo.Library.Mobile.Model.Collections;
 using DaldeZo.Library.Mobile.Navigation;
 using DaldeZo.Library.Mobile.NewViewModel;
 using DaldeZo.Library.Mobile.ViewModel;
+using PopupParameter = DaldeZo.Library.Mobile.ViewModel.PopupParameter;
 using DaldeZo.Library.Notify;
 
 namespace FenteVel.Mobile.Features.MyContracts;
@@ -21,7 +22,7 @@ namespace FenteVel.Mobile.Features.MyContracts;
 /// <summary>
 /// ViewModel du formulaire de modification d'un formulaire de personne.
 /// </summary>
-public class MyContractsPageViewModel : PageViewModelBase
+public class MyContractsPageViewModel : DaldeZo.Library.Mobile.ViewModel.PageViewModelBase
 {
   private readonly ContractsManager _contractsManager;
 
@@ -70,7 +71,7 @@ public class MyContractsPageViewModel : PageViewModelBase
     EditContractCommand = CommandFactory.CreateCommand<ContractBase>(EditContractAsync);
 
     Person = _personManager.State?.Value;
-    _parkingsList = _parkingsManager.State?.Value?.ToList(true);
+    _parkingsList = _parkingsManager.State?.Value?.ToList();
 
     ActivityCenterBySubscriberSelectorViewModel = activityCenterBySubscriberSelectorViewModel;
   }
@@ -398,7 +399,7 @@ public class MyContractsPageViewModel : PageViewModelBase
   private void OnParkingsUpdated()
   {
     // On récupère la nouvelle liste des parkings.
-    _parkingsList = _parkingsManager.State?.Value?.ToList(true);
+    _parkingsList = _parkingsManager.State?.Value?.ToList();
 
     // Si un contrat est déjà sélectionné, on le remet à jour.
     if (_defaultContract is not null)

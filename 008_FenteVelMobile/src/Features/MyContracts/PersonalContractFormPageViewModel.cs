@@ -12,7 +12,6 @@ using DaldeZo.Library.Mobile.Manager;
 using DaldeZo.Library.Mobile.Model;
 using DaldeZo.Library.Mobile.Navigation;
 using DaldeZo.Library.Mobile.NewViewModel;
-using DaldeZo.Library.Mobile.Validation;
 
 namespace FenteVel.Mobile.Features.MyContracts
 {

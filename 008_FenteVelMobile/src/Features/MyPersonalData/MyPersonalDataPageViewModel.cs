@@ -6,14 +6,12 @@ using System.Windows.Input;
 using FenteVel.BusinessObject;
 using FenteVel.BusinessObject.Account;
 using FenteVel.Entities;
-using FenteVel.Mobile.Features.MyPersonalData.Cultures;
 using FenteVel.Mobile.Features.MyPersonalData.DriverLicenses;
 using FenteVel.Mobile.Features.MyPersonalData.Resources;
 using FenteVel.Mobile.Helpers;
 using FenteVel.Mobile.Managers;
 using FenteVel.Mobile.Services;
 using FenteVel.Mobile.Services.Api;
-using FenteVel.Mobile.Shell.Assets.Resources.Strings;
 using DaldeZo.Library.Collection;
 using DaldeZo.Library.Country;
 using DaldeZo.Library.Mobile.Command;
@@ -354,14 +352,14 @@ namespace FenteVel.Mobile.Features.MyPersonalData
             _navigationViewService.NewPushModalAsync("ChangePassword");
 
         /// <summary>
-        /// Only "miss", compared without regard to case, selects Feminine. Any other value,
-        /// including an unknown one, selects Masculine. Nothing changes while Person is null.
+        /// Only "miss", compared without regard to case, selects Miss. Any other value,
+        /// including an unknown one, selects Mister. Nothing changes while Person is null.
         /// </summary>
         private Task CivilityClickedAsync(string selectedGenderType)
         {
             if (Person != null)
             {
-                GenderType = selectedGenderType.ToLowerInvariant() == "miss" ? PersonGenderType.Feminine : PersonGenderType.Masculine;
+                GenderType = selectedGenderType.ToLowerInvariant() == "miss" ? PersonGenderType.Miss : PersonGenderType.Mister;
             }
 
             return Task.CompletedTask;

@@ -19,7 +19,7 @@ namespace FenteVel.Mobile.Features.OnDemand
 
         protected INavigationViewService NavigationViewService { get; }
 
-        protected OnDemandPathPageViewModelBase(INavigationViewService navigationViewService, IDialogViewService dialogViewService, INewOnDemandBookingManager newOnDemandBookingManager, CommandMode startCommandMode)
+        protected OnDemandPathPageViewModelBase(INavigationViewService navigationViewService, IDialogViewService dialogViewService, INewOnDemandBookingManager newOnDemandBookingManager, CommandMode startCommandMode = CommandMode.Default)
             : base(startCommandMode)
         {
             _dialogViewService = dialogViewService;

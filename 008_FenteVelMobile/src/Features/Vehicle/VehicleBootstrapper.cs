@@ -4,7 +4,6 @@ using FenteVel.Mobile.Features.Vehicle.Description;
 using FenteVel.Mobile.Features.Vehicle.Options;
 using FenteVel.Mobile.Features.VehicleOpening;
 using FenteVel.Mobile.Managers;
-using FenteVel.Mobile.Views;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.DependencyInjection.Extensions;
 using DaldeZo.Library.Mobile.DependencyInjection;

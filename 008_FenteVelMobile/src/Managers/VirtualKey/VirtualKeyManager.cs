@@ -368,7 +368,7 @@ public class VirtualKeyManager
         _vehicleUpdate.MoveNext();
         var messageToSend = _vehicleUpdate.CurrentMessage;
 
-        await _bleDeviceService.SendRequest(_vehicleUpdate.PeripheralName, _vehicleUpdate.EncryptionKey, BleRequestType.EmobMessage, messageToSend.Content);
+        await _bleDeviceService.SendRequest(_vehicleUpdate.PeripheralName, _vehicleUpdate.EncryptionKey, BleRequestType.ForwardEmobMessage, messageToSend.Content);
     }
 
     /// <summary>

@@ -6,7 +6,6 @@ using FenteVel.BusinessObject.BookingManagement;
 using FenteVel.Entities;
 using FenteVel.Mobile.Model;
 using LORMEVEX.BusinessObject;
-using DaldeZo.Library.Collection.Consumer;
 using DaldeZo.Library.Mobile.Model.Collections;
 using DaldeZo.Library.Mobile.Model.Mathematics;
 

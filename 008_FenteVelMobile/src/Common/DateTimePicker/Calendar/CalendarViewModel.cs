@@ -31,6 +31,13 @@ namespace FenteVel.Mobile.Common.DateTimePicker.Calendar
 
         public DateRangeObservable SelectedDateRangeObservable { get; private set; }
 
+        /// <summary>
+        /// The ends of the selected range, raised when the range observable changes them.
+        /// </summary>
+        public DayCellObservable SelectedEndDay => SelectedDateRangeObservable?.SelectedEndDay;
+
+        public DayCellObservable SelectedStartDay => SelectedDateRangeObservable?.SelectedStartDay;
+
         public DayCellObservable SelectedDay
         {
             get => _selectedDay;
@@ -97,6 +104,7 @@ namespace FenteVel.Mobile.Common.DateTimePicker.Calendar
                         SelectedStartDay = GetDay(dateRangeParameter.SelectedStartDate),
                         SelectedEndDay = GetDay(dateRangeParameter.SelectedEndDate)
                     };
+                    SelectedDateRangeObservable.PropertyChanged += OnSelectedDateRangePropertyChanged;
                     break;
                 case ISingleParameter singleParameter:
                     SelectedDay = GetDay(singleParameter.SelectedDateTime);
@@ -169,6 +177,14 @@ namespace FenteVel.Mobile.Common.DateTimePicker.Calendar
             // + 2 - 11 = 3.
             return (dayDateTime.Year - _minimum.Year) * 12 + dayDateTime.Month - _minimum.Month;
         }
+        private void OnSelectedDateRangePropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName is nameof(DateRangeObservable.SelectedStartDay) or nameof(DateRangeObservable.SelectedEndDay))
+            {
+                OnPropertyChanged(e.PropertyName);
+            }
+        }
+
         private Task RangeSelectionAsync(DayCellObservable newSelectedDay)
         {
             var tasks = new List<Task>(Months.Count);

@@ -2,6 +2,8 @@ namespace FenteVel.Mobile.Features.Administrative.Vehicle
 {
     using FenteVel.BusinessObject;
     using DaldeZo.Library.Mobile.NewViewModel;
+    using TalraLor.BusinessObject.HousingTypeExtensions;
+    using TalraLor.Entities;
 
     /// <summary>
     /// Display wrapper around one vehicle; every property reads through the wrapped vehicle, so a
@@ -9,6 +11,12 @@ namespace FenteVel.Mobile.Features.Administrative.Vehicle
     /// </summary>
     public class AdministrativeVehicleCellObservable : CellObservableBase
     {
+        public AdministrativeVehicleCellObservable(VehicleBase vehicle)
+        {
+            Vehicle = vehicle;
+            IsKeyCabinet = vehicle.HousingType.GetCategoryType() == CategoryType.KeyCabinet;
+        }
+
         public string DisplayedRegistrationNumber => Vehicle.DisplayedRegistrationNumber;
 
         public byte[] ImageSource => Vehicle.Registration.Picture;
@@ -16,7 +24,7 @@ namespace FenteVel.Mobile.Features.Administrative.Vehicle
         public VehicleBase Vehicle { get; }
 
         /// <summary>
-        /// Never assigned here, so it is always false.
+        /// Set from the vehicle's box when the cell is built.
         /// </summary>
         public bool IsKeyCabinet { get; }
 

@@ -259,7 +259,7 @@ namespace FenteVel.Mobile.Features.Administrative.Vehicle
                 else SelectedActiveState = AdministrativeResources.Activated;
             }
             else {
-                await _vehicleAccessManager.EnableVehicleAsync();
+                await _vehicleAccessManager.EnableVehicleAsync(true);
             }
         }
 
@@ -312,7 +312,7 @@ namespace FenteVel.Mobile.Features.Administrative.Vehicle
                 return;
 
             // NoEmobMessage is treated as a success, just like Succeed.
-            if (result is not UpdateVehicleResult.Succeed and not UpdateVehicleResult.NoEmobMessage)
+            if (result is not UpdateVehicleResult.Success and not UpdateVehicleResult.NoEmobMessage)
                 await _dialogViewService.ShowPopupAsync<BottomPopupParameter, bool>(
                     "Bottom",
                     new BottomPopupParameter(

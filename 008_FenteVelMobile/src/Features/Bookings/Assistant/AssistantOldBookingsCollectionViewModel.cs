@@ -1,19 +1,14 @@
-using FenteVel.Common;
-using FenteVel.Mobile.Features.Account;
-using FenteVel.Mobile.Features.Accesss;
 using FenteVel.Mobile.Features.Bookings.Resources;
 using FenteVel.Mobile.i18n;
 using FenteVel.Mobile.Managers;
-using FenteVel.Mobile.ViewModels;
 using DaldeZo.Library.Mobile.Command;
-using DaldeZo.Library.Mobile.Exceptions;
 using DaldeZo.Library.Mobile.Navigation;
 using DaldeZo.Library.Mobile.ViewModel;
 using System;
 using System.Threading.Tasks;
 using System.Windows.Input;
-using FenteVel.Mobile.Features.Navigation;
 using FenteVel.Mobile.Helpers;
+using FenteVel.Mobile.Model;
 
 namespace FenteVel.Mobile.Features.Bookings.Assistant
 {
@@ -56,12 +51,12 @@ namespace FenteVel.Mobile.Features.Bookings.Assistant
         protected override Task OnBookingTapped(BookingCellViewModel bookingCellViewModel)
         {
             // Details are opened by id, while eco-driving receives the whole booking object.
-            return _navigationViewService.PushAsync(nameof(Bookings.PreviousBooking), true, bookingCellViewModel.Booking.Id);
+            return _navigationViewService.PushAsync(nameof(PageType.PreviousBooking), true, bookingCellViewModel.Booking.Id);
         }
 
         protected override Task OnEcoDrivingTapped(BookingCellViewModel bookingCellViewModel)
         {
-            return _navigationViewService.PushAsync(nameof(FenteVel.Mobile.Features.Bookings.EcoDriving), true, bookingCellViewModel.Booking);
+            return _navigationViewService.PushAsync(nameof(PageType.EcoDriving), true, bookingCellViewModel.Booking);
         }
 
         private async Task DeleteBookingAsync(BookingCellViewModel bookingCellViewModel)
@@ -69,7 +64,7 @@ namespace FenteVel.Mobile.Features.Bookings.Assistant
             // The popup shows the booked driver and returns true only if the user confirms the
             // cancellation.
             var canCancelBooking =
-                await _dialogViewService.ShowPopupAsync<FenteVel.BusinessObject.Person, bool>(nameof(Bookings.CancelAssistedBooking),
+                await _dialogViewService.ShowPopupAsync<FenteVel.BusinessObject.Person, bool>(nameof(DialogViewType.CancelAssistedBooking),
                     bookingCellViewModel.Booking.Person);
             if (canCancelBooking)
             {

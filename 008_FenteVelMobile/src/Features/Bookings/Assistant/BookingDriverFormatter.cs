@@ -1,6 +1,5 @@
 using FenteVel.BusinessObject;
 using FenteVel.Mobile.Managers;
-using FenteVel.Mobile.ViewModels;
 
 namespace FenteVel.Mobile.Features.Bookings.Assistant
 {

@@ -3,7 +3,6 @@ using DaldeZo.Library.Mobile.Navigation;
 using DaldeZo.Library.Mobile.ViewModel;
 using System.Windows.Input;
 using FenteVel.BusinessObject;
-using FenteVel.Mobile.Common.Person;
 
 namespace FenteVel.Mobile.Features.Bookings.Assistant
 {

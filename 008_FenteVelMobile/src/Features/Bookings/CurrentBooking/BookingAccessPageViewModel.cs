@@ -16,6 +16,7 @@ using FenteVel.Mobile.Features.VehicleOpening;
 using FenteVel.Mobile.Helpers;
 using FenteVel.Mobile.Managers;
 using FenteVel.Mobile.Utilities;
+using ENvoice.Entities;
 using DaldeZo.Library.Mobile.Command;
 using DaldeZo.Library.Mobile.DependencyInjection;
 using DaldeZo.Library.Mobile.Device;
@@ -119,7 +120,7 @@ public class BookingAccessPageViewModel : PageViewModelBase
     /// <summary>
     ///     Gets if the booking is OnDemand or not.
     /// </summary>
-    public bool IsBookingOnDemand => NextBooking is { Type: BookingType.ReservationOnDemand or BookingType.QuickBooking };
+    public bool IsBookingOnDemand => NextBooking is { Type: BookingType.OnDemand or BookingType.ApplicationOnDemand };
 
     /// <summary>
     ///     Gets if there is an extension in progress.
@@ -152,8 +153,8 @@ public class BookingAccessPageViewModel : PageViewModelBase
             {
                 // Only accepted, time-based bookings that are neither on-demand nor quick bookings
                 // and are still under the maximum duration can be extended.
-                CanExtendBooking = NextBooking is { Status: BookingStatus.Accepted, RateType.Model.ModelType: ModelTypeEnum.Time, Type: not BookingType.ReservationOnDemand and not BookingType.QuickBooking } && !NextBooking.IsMaxBookingDurationPassed();
-                CanStopBooking = NextBooking.Status == BookingStatus.Accepted;
+                CanExtendBooking = NextBooking is { Status: BookingStatus.InProgress, RateType.Model.ModelType: ModelTypeEnum.Time, Type: not BookingType.OnDemand and not BookingType.ApplicationOnDemand } && !NextBooking.IsMaxBookingDurationPassed();
+                CanStopBooking = NextBooking.Status == BookingStatus.InProgress;
                 AutonomyViewModel.UpdateEnergyLeftBarPercentage(NextBooking.Vehicle);
                 VehicleOptionsViewModel.Vehicle = NextBooking.Vehicle;
                 RaisePropertyChanged(nameof(VehiclePicture));
@@ -234,7 +235,7 @@ public class BookingAccessPageViewModel : PageViewModelBase
     private async Task ConfirmStopBookingAsync()
     {
         // Bicycles get the stop popup without the description text.
-        string description = _nextBooking.Vehicle.VehicleType == Wheeler.Entities.VehicleModelType.Bicycle ? string.Empty : BookingsResources.StopBookingPopinDescription;
+        string description = _nextBooking.Vehicle.VehicleType == Wheeler.Entities.VehicleModelType.Bike ? string.Empty : BookingsResources.StopBookingPopinDescription;
         if (await _dialogViewService.ShowPopupAsync<PopupParameter, bool>("Default", new PopupParameter(BookingsResources.StopBookingPopinTitle, description, BookingsResources.ConfirmStopBookingPopin, BookingsResources.CancelStopBookingPopin)))
         {
             // The inventory is tied to this booking's access manager before the vehicle check
@@ -247,7 +248,7 @@ public class BookingAccessPageViewModel : PageViewModelBase
     private Task NavigateAsync()
     {
         // With no vehicle or parking location known, the map is not opened.
-        if (!NextBooking!.TryGetVehicleOrParkingLocation(out GeographicalLocation? geographicalLocation, out string? geographicalLocationName))
+        if (!NextBooking!.TryGetVehicleOrParkingLocation(out GeographicalLocation geographicalLocation, out string? geographicalLocationName))
         {
             return Task.CompletedTask;
         }
@@ -291,11 +292,11 @@ public class BookingAccessPageViewModel : PageViewModelBase
     {
         if (await _inventoryManager.ShouldShowInventoryAdvicesForCurrentUser())
         {
-            await _navigationViewService.PushInModalAsync("InventoryAdvices", true, InventoryType.Take);
+            await _navigationViewService.PushInModalAsync("InventoryAdvices", true, InventoryType.CheckOut);
         }
         else
         {
-            await _inventoryManager.StartAndNavigateToInventory(InventoryType.Take);
+            await _inventoryManager.StartAndNavigateToInventory(InventoryType.CheckOut);
         }
     }
 
@@ -309,7 +310,7 @@ public class BookingAccessPageViewModel : PageViewModelBase
 
             // A booking that is gone or no longer accepted closes the page, which also drops the
             // Bluetooth link and disposes the access manager.
-            if (updatedBooking is null || updatedBooking.Status != BookingStatus.Accepted)
+            if (updatedBooking is null || updatedBooking.Status != BookingStatus.InProgress)
             {
                 CloseCommand?.ExecuteIfPossible();
             }

@@ -1,6 +1,5 @@
 using FenteVel.BusinessObject;
 using FenteVel.BusinessObject.BookingManagement;
-using FenteVel.Common;
 using FenteVel.Mobile.Common.DateTimePicker;
 using FenteVel.Mobile.Common.DateTimePicker.Calendar;
 using FenteVel.Mobile.Common.DateTimePicker.TimePicker;
@@ -17,6 +16,7 @@ using DaldeZo.Library.Mobile.ViewModel;
 using System;
 using System.Threading.Tasks;
 using FenteVel.Mobile.Features.NewBooking;
+using FenteVel.Mobile.Model;
 
 namespace FenteVel.Mobile.Features.Bookings.CurrentBooking
 {
@@ -94,7 +94,7 @@ namespace FenteVel.Mobile.Features.Bookings.CurrentBooking
 
                 // The start stays on the booking's own start; only the end moves to the proposed
                 // value, and the buttons and time picker are synced to match.
-                await CalendarViewModel.SetSelectedDateRange(_currentBooking.TheoreticalStartDateLocal, checkDateResult.TheoreticalEndDate, isEditing: false);
+                await CalendarViewModel.SetSelectedDateRange(_currentBooking.TheoreticalStartDateLocal, checkDateResult.TheoreticalEndDate, startDateNeedsToBeEnabledToBeSelected: false);
 
                 StartTimePickerButtonViewModel.DateTime = _currentBooking.TheoreticalStartDateLocal;
                 EndTimePickerButtonViewModel.DateTime = checkDateResult.TheoreticalEndDate;
@@ -122,7 +122,7 @@ namespace FenteVel.Mobile.Features.Bookings.CurrentBooking
             if (!shouldExecute.HasValue || shouldExecute.Value)
             {
                 await _bookingsManager.ExtendCurrentBookingAsync(_bookingEditor);
-                await NavigationViewService.NewPushInModalAsync(nameof(Bookings.ExtendBookingSuccess));
+                await NavigationViewService.NewPushInModalAsync(nameof(PageType.ExtendBookingSuccess));
             }
         }
 
@@ -141,7 +141,7 @@ namespace FenteVel.Mobile.Features.Bookings.CurrentBooking
                 // happens on the next page.
                 _bookingEditor.EditProperty<decimal?>(checkDateForExtensionResult.Vehicle.Price, nameof(Booking.Price));
 
-                await NavigationViewService.NewPushInModalAsync(nameof(Bookings.ExtendBookingReturnDateTimePicker),
+                await NavigationViewService.NewPushInModalAsync(nameof(PageType.ExtendBookingReturnDateTimePicker),
                     new BookingReturnDateTimePickerParameter(_bookingEditor));
 
                 return;

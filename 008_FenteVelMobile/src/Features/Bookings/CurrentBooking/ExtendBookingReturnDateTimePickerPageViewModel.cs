@@ -1,17 +1,15 @@
 using FenteVel.BusinessObject;
 using FenteVel.BusinessObject.BookingManagement;
-using FenteVel.Common;
 using FenteVel.Mobile.Common.DateTimePicker;
 using FenteVel.Mobile.Common.DateTimePicker.DatePicker;
 using FenteVel.Mobile.Common.DateTimePicker.TimePicker;
 using FenteVel.Mobile.Common.Popup;
-using FenteVel.Mobile.Features.Navigation;
 using FenteVel.Mobile.Features.NewBooking;
 using FenteVel.Mobile.Features.NewBooking.NewBookingReturnDate;
-using FenteVel.Mobile.Features.NewBooking.NewBookingVehicles;
 using FenteVel.Mobile.Helpers;
 using FenteVel.Mobile.i18n;
 using FenteVel.Mobile.Managers;
+using FenteVel.Mobile.Model;
 using DaldeZo.Library.Mobile.Command;
 using DaldeZo.Library.Mobile.Manager;
 using DaldeZo.Library.Mobile.Navigation;
@@ -94,7 +92,7 @@ namespace FenteVel.Mobile.Features.Bookings.CurrentBooking
             {
                 // The return date is passed separately because it is not stored in the editor.
                 await _bookingsManager.ExtendCurrentBookingAsync(_bookingEditor, SelectedDateTime);
-                await NavigationViewService.NewPushInModalAsync(nameof(Bookings.ExtendBookingSuccess));
+                await NavigationViewService.NewPushInModalAsync(nameof(PageType.ExtendBookingSuccess));
             }
         }
 

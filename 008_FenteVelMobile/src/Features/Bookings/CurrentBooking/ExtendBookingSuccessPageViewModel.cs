@@ -1,9 +1,9 @@
-using FenteVel.Mobile.Features.Navigation;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using DaldeZo.Library.Mobile.Command;
 using DaldeZo.Library.Mobile.Navigation;
 using DaldeZo.Library.Mobile.NewViewModel;
+using FenteVel.Mobile.Model;
 
 namespace FenteVel.Mobile.Features.Bookings.CurrentBooking
 {
@@ -22,7 +22,7 @@ namespace FenteVel.Mobile.Features.Bookings.CurrentBooking
         #region Constructors
 
         public ExtendBookingSuccessPageViewModel(INavigationViewService navigationViewService)
-            : base(CommandMode.Busy, CommandMode.Busy, willBeUsedForMultiplePages: true)
+            : base(CommandMode.Busy, CommandMode.Busy)
         {
             _navigationViewService = navigationViewService;
 
@@ -44,7 +44,7 @@ namespace FenteVel.Mobile.Features.Bookings.CurrentBooking
 
         private Task NextAsync()
         {
-            return _navigationViewService.PopToAsync(nameof(Accesss.BookingAccess));
+            return _navigationViewService.PopToAsync(nameof(PageType.BookingAccess));
         }
 
         #endregion Methods

@@ -44,7 +44,7 @@ namespace FenteVel.Mobile.Features.Bookings.NeighboringBookings
         public Guid VehicleId { get; }
     }
 
-    public class NeighboringBookingsPopupViewModel : PopupViewModelBase
+    public class NeighboringBookingsPopupViewModel : DaldeZo.Library.Mobile.ViewModel.PopupViewModelBase
     {
         public NeighboringBookingsPopupViewModel(IEmailDeviceService emailDeviceService,
             IDialogViewService dialogViewService,

@@ -4,7 +4,6 @@ using System.Windows.Input;
 using FenteVel.BusinessObject;
 using FenteVel.Entities;
 using FenteVel.Mobile.Common.Popup;
-using FenteVel.Mobile.Extensions;
 using FenteVel.Mobile.Features.Bookings.Resources;
 using FenteVel.Mobile.Managers;
 using FenteVel.Mobile.States;
@@ -87,7 +86,7 @@ public class NextBookingsCollectionViewModel : BookingsCollectionViewModelBase
     /// </summary>
     private void OnBookingChanged(Booking booking)
     {
-        if (booking.Status != BookingStatus.Canceled)
+        if (booking.Status != BookingStatus.Cancelled)
         {
             return;
         }

@@ -1,10 +1,9 @@
 using CommunityToolkit.Mvvm.Input;
 using FenteVel.BusinessObject.BookingManagement;
+using FenteVel.Entities;
 using FenteVel.Mobile.Features.Bookings;
 using FenteVel.Mobile.Features.Carpooling.CarpoolEdition;
 using FenteVel.Mobile.Features.Carpooling.Resources;
-using FenteVel.Mobile.Features.Claims;
-using FenteVel.Mobile.Features.Profile;
 using FenteVel.Mobile.Features.Vehicle.Description;
 using FenteVel.Mobile.i18n;
 using FenteVel.Mobile.Managers;
@@ -62,9 +61,9 @@ namespace FenteVel.Mobile.Features.Carpooling.CarpoolEdition
         /// Editing is allowed only while the booking awaits validation and the passenger has not
         /// been withdrawn by either side.
         /// </summary>
-        public bool CanEditCarpoolRequest => CarpoolBooking.BookingStatus == BookingStatus.PendingValidation
-                    && CarpoolBooking.Passenger.Status != PassengerStatus.WithdrawnByTransporter
-                    && CarpoolBooking.Passenger.Status != PassengerStatus.WithdrawnByPassenger;
+        public bool CanEditCarpoolRequest => CarpoolBooking.BookingStatus == BookingStatus.NotConfirmed
+                    && CarpoolBooking.Passenger.Status != PassengerStatus.Refused
+                    && CarpoolBooking.Passenger.Status != PassengerStatus.Cancelled;
 
         public CarpoolingBooking CarpoolBooking
         {
@@ -88,9 +87,9 @@ namespace FenteVel.Mobile.Features.Carpooling.CarpoolEdition
                 // Distance is shown only for a validated, present passenger on a booking still
                 // upcoming; underground housing hides it only while the trip is in progress.
                 if (CarpoolBooking.BookingStatus == BookingStatus.Completed
-                                || CarpoolBooking.BookingStatus == BookingStatus.AbsentPassenger
+                                || CarpoolBooking.BookingStatus == BookingStatus.Cancelled
                                 || CarpoolBooking.Passenger.IsAbsent
-                                || CarpoolBooking.Passenger.Status != PassengerStatus.Validated
+                                || CarpoolBooking.Passenger.Status != PassengerStatus.Accepted
                                 || (CarpoolBooking.Vehicle.HousingType == TalraLor.Entities.HousingTypeEntityEnum.Underground
                                     && CarpoolBooking.BookingStatus == BookingStatus.InProgress)
                                 || CarpoolBooking?.EstimatedDistance.Kilometers is not double kilometers)
@@ -115,7 +114,7 @@ namespace FenteVel.Mobile.Features.Carpooling.CarpoolEdition
                 // CO2 saved is hidden for absent or unvalidated passengers and for any
                 // underground-housed vehicle, whatever the booking status.
                 if (CarpoolBooking.Passenger.IsAbsent
-                        || CarpoolBooking.Passenger.Status != PassengerStatus.Validated
+                        || CarpoolBooking.Passenger.Status != PassengerStatus.Accepted
                         || CarpoolBooking.Vehicle.HousingType == TalraLor.Entities.HousingTypeEntityEnum.Underground
                         || CarpoolBooking.PassengerCarbonDioxide is not decimal carbonDioxide)
                 {

@@ -1,5 +1,4 @@
 using FenteVel.BusinessObject.BookingManagement;
-using FenteVel.Mobile.Features.NewBooking.BookingDetails;
 using FenteVel.Mobile.Managers;
 using DaldeZo.Library.Mobile.Navigation;
 

@@ -18,7 +18,7 @@ namespace FenteVel.Mobile.Features.Carpooling.CarpoolRequestsListing
     /// Shared base for the upcoming and past carpool request screens; subclasses pick the
     /// collection view model and whether the completed and missed counters are loaded.
     /// </summary>
-    public abstract class CarpoolRequestsViewModel : ViewModelBase
+    public abstract class CarpoolRequestsViewModel : DaldeZo.Library.Mobile.ViewModel.ViewModelBase
     {
         #region Fields
         private readonly BookingsManager _bookingsManager;

@@ -96,7 +96,7 @@ namespace FenteVel.Mobile.Features.Carpooling.CarpoolSearch
             if (!selectedDateTime.HasValue)
             {
                 await _dialogViewService.ShowPopupAsync<BottomPopupParameter>("Bottom",
-                    new BottomPopupParameter(messageContent: AppResources.Calendar_SelectDate,
+                    new BottomPopupParameter(null, AppResources.Calendar_SelectDate,
                         messageType: MessageType.Warning));
                 return;
             }

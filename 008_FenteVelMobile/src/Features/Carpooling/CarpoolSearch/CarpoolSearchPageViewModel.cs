@@ -232,7 +232,7 @@ namespace FenteVel.Mobile.Features.Carpooling.CarpoolSearch
                 {
                     // Unlike the pin path, this one also removes free-address pins before clearing
                     // the destination.
-                    MapViewModel.ClearFreeLocationPinsButNot();
+                    MapViewModel.ClearFreeLocationPinsButNot(null);
                     DestinationLocation = null;
                 }
                 

@@ -64,8 +64,7 @@ namespace FenteVel.Mobile.Features.Carpooling.CarpoolSearch
                         AppResources.Cancel,
                         BackCommand,
                         null,
-                        MessageType.Warning,
-                        startWithFocusOnSecondary: true)))
+                        MessageType.Warning)))
                 {
                     await NavigateBackToCarpoolSearchAsync();
                 }

@@ -15,7 +15,7 @@ public sealed record CarpoolingBookingViewModel
     public CarpoolingBooking CarpoolingBooking { get; }
 
     public bool IsOnSeveralDays 
-        => !CarpoolingBooking.StartDate.IsSameDay(CarpoolingBooking.EndDate);
+        => !CarpoolingBooking.StartDate.IsSameDay(CarpoolingBooking.EndDate.GetValueOrDefault(CarpoolingBooking.StartDate));
 
     public override int GetHashCode()
         => CarpoolingBooking?.GetHashCode() ?? 0;

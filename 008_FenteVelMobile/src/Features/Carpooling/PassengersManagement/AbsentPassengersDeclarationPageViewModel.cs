@@ -18,7 +18,7 @@ namespace FenteVel.Mobile.Features.Carpooling.PassengersManagement
         public AbsentPassengersDeclarationPageViewModel(
             INavigationViewService navigationViewService,
             ICarpoolPassengersManager carpoolPassengersManager)
-            : base(CommandMode.NotExecuting, CommandMode.NotExecuting, isBottomNavigationMenuVisible: true)
+            : base(CommandMode.NotExecuting, CommandMode.NotExecuting)
         {
             _navigationViewService = navigationViewService;
             _carpoolPassengersManager = carpoolPassengersManager;
@@ -96,7 +96,7 @@ namespace FenteVel.Mobile.Features.Carpooling.PassengersManagement
             // Only confirmed passengers can be declared absent; pending, refused or cancelled ones
             // are left out.
             PassengersList = selectedBooking.Passengers.Where( p =>
-                p.Status == PassengerStatus.Confirmed )
+                p.Status == PassengerStatus.Accepted )
                 .Select( p => new AbsentPassengersToDeclareViewModel( p ) )
                 .ToList();
             return base.InitializeAsync( parameter );

@@ -35,7 +35,7 @@ namespace FenteVel.Mobile.Features.Carpooling.PassengersManagement
                 // label; unknown values throw when the property is read.
                 var description = Passenger.TripType switch
                 {
-                    TripType.Round => CarpoolResources.RoundTripType,
+                    TripType.RoundTrip => CarpoolResources.RoundTripType,
                     TripType.Outbound => CarpoolResources.OutboundTrip,
                     TripType.Return => CarpoolResources.ReturnTrip,
                     _ => throw new ArgumentOutOfRangeException()

@@ -127,7 +127,7 @@ public class AddPassengerPopupViewModel : PopupViewModelBase<Booking>
                 Email = PassengerEmail,
                 TripType = _booking.HasDestination()
                     ? PassengersManagementExtensions.GetTripTypeEnum(SelectedTripType)
-                    : TripType.NormalTrip,
+                    : TripType.RoundTrip,
                 NumberPlaces = SeatsNumber,
                 BookingId = _booking.Id
             };
@@ -172,7 +172,7 @@ public class AddPassengerPopupViewModel : PopupViewModelBase<Booking>
             // address is still marked valid.
             if (personId != default)
             {
-                var passenger = new Passenger { BookingId = _booking.Id, PersonId = personId, TripType = _booking.HasDestination() ? SelectedTripType.GetTripTypeEnum() : TripType.NormalTrip };
+                var passenger = new Passenger { BookingId = _booking.Id, PersonId = personId, TripType = _booking.HasDestination() ? SelectedTripType.GetTripTypeEnum() : TripType.RoundTrip };
                 var hasOverlap = await _carpoolPassengersManager.CheckOverlapForCarpoolAndBooking(passenger);
                 _isValid = !hasOverlap;
                 // On overlap, _isValid stays false because the exception skips the assignment

@@ -170,8 +170,8 @@ public class PassengerManagementPopupViewModel : PopupViewModelBase<Booking>
     {
         return status switch
                {
-                   PassengerStatus.Unconfirmed or PassengerStatus.Refused => CarpoolRequestProcessState.Accepting,
-                   PassengerStatus.ReservationRequest or PassengerStatus.Confirmed => CarpoolRequestProcessState
+                   PassengerStatus.PendingValidation or PassengerStatus.Refused => CarpoolRequestProcessState.Accepting,
+                   PassengerStatus.PendingValidation or PassengerStatus.Accepted => CarpoolRequestProcessState
                        .Editing,
                    _ => throw new ArgumentOutOfRangeException(nameof(status), status, null)
                };

@@ -243,7 +243,7 @@ namespace FenteVel.Mobile.Features.Carpooling.PassengersManagement
         /// The passenger argument is ignored; only a confirmed or pending booking lets any
         /// passenger be managed.
         /// </summary>
-        private bool CanManagePassenger(Passenger passenger) => _booking is {Status: BookingStatus.Confirmed or BookingStatus.Pending};
+        private bool CanManagePassenger(Passenger passenger) => _booking is {Status: BookingStatus.Confirmed or BookingStatus.NotConfirmed};
 
         private async Task ManagePassenger(Passenger passenger)
         {
@@ -286,7 +286,7 @@ namespace FenteVel.Mobile.Features.Carpooling.PassengersManagement
 
             // BookingPending is true for confirmed bookings as well, and raises no change
             // notification of its own.
-            BookingPending = booking.Status is BookingStatus.Confirmed or BookingStatus.Pending;
+            BookingPending = booking.Status is BookingStatus.Confirmed or BookingStatus.NotConfirmed;
 
             RaisePropertyChanged(nameof(PassengersList));
             RaisePropertyChanged(nameof(OccupancyLevel));

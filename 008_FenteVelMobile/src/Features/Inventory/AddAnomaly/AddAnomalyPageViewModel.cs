@@ -19,7 +19,7 @@ namespace FenteVel.Mobile.Features.Inventory.AddAnomaly
             INavigationViewService navigationViewService, IDialogViewService dialogViewService, 
             Services.Api.ITypeAnomalyService typeAnomalyService, Managers.IInventoryManager inventoryManager)
             : base(navigationViewService, dialogViewService, 
-                inventoryManager, typeAnomalyService, TypeAnomalyLocalization.Vehicle)
+                inventoryManager, typeAnomalyService, TypeAnomalyLocalization.VehicleViews)
         {
             // Preloads the location already chosen in the inventory manager for this new anomaly.
             AnomalyLocalization = InventoryManager.NewAnomalyLocalization;

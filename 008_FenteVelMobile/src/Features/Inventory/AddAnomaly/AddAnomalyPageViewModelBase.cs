@@ -93,7 +93,7 @@ namespace FenteVel.Mobile.Features.Inventory.AddAnomaly
         }
 
         public bool HasPreSelectedLocalization => InventoryManager.NewInventoryType != InventoryType.Manager
-                                                  || Vehicle.VehicleType == VehicleModelType.Engin;
+                                                  || Vehicle.VehicleType == VehicleModelType.Scooter;
         public bool IsBlocking
         {
             get => _isBlocking;
@@ -152,17 +152,17 @@ namespace FenteVel.Mobile.Features.Inventory.AddAnomaly
 
             // AnomalySheet and Vehicle are never offered for selection. Vehicle is set implicitly
             // for Engin vehicles in manager inventories.
-            AnomalyLocalizations = Enum.GetValues(typeof(AnomalyLocalization)).Cast<AnomalyLocalization>()
-                .Where(n=>n != AnomalyLocalization.AnomalySheet && n != AnomalyLocalization.Vehicle)
+            AnomalyLocalizations = Enum.GetValues(typeof(Entities.AnomalyLocalization)).Cast<Entities.AnomalyLocalization>()
+                .Where(n=>n != Entities.AnomalyLocalization.UnderRearView && n != Entities.AnomalyLocalization.CenterView)
                 .Select(l => new AnomalyLocalizationWrapper { Localization = l }).ToList();
 
             var inventoryType = InventoryManager.NewInventoryType;
             if(inventoryType == InventoryType.Manager)
             {
                 Title = Resources.InventoryResources.ManagerInventoryAnomalyPageTitle;
-                if(Vehicle.VehicleType == VehicleModelType.Engin)
+                if(Vehicle.VehicleType == VehicleModelType.Scooter)
                 {
-                    InventoryManager.StartNewAnomaly(AnomalyLocalization.Vehicle);
+                    InventoryManager.StartNewAnomaly(Entities.AnomalyLocalization.CenterView);
                 }
             }
         }

@@ -16,6 +16,8 @@ using DaldeZo.Library.Notify;
 
 namespace FenteVel.Mobile.Features.Inventory.AddAnomaly;
 
+using Anomaly = FenteVel.BusinessObject.Anomaly;
+
 /// <summary>
 /// Page view model for reporting a dashboard warning light; confirmation needs a selected light
 /// type and a non-blank comment.
@@ -34,10 +36,10 @@ public class AddDashboardLightPageViewModel : AddAnomalyPageViewModelBase
 	#region Constructors
 
 	public AddDashboardLightPageViewModel(INavigationViewService navigationViewService, IDialogViewService dialogViewService, IInventoryManager inventoryManager, ITypeAnomalyService typeAnomalyService)
-		: base(navigationViewService, dialogViewService, inventoryManager, typeAnomalyService, TypeAnomalyLocalization.Dashboard)
+		: base(navigationViewService, dialogViewService, inventoryManager, typeAnomalyService, TypeAnomalyLocalization.DashboardViews)
 	{
 		_selectDashboardLightCommand = CommandFactory.CreateCommand<DashboardLightTypeCellViewModel>(SelectDashboardLight);
-		InventoryManager.StartNewAnomaly(AnomalyLocalization.Dashboard);
+		InventoryManager.StartNewAnomaly(Entities.AnomalyLocalization.DashboardView);
 		
 		// Lights already reported, new and old together, so a type reported in either list is
 		// blocked.
@@ -131,7 +133,7 @@ public class AddDashboardLightPageViewModel : AddAnomalyPageViewModelBase
 			
 		// "Other" stays selectable however often it was reported; every other light is disabled
 		// once it has been declared.
-		result.ForEach(d => d.CanBeSelected = d.DashboardLightType == TypeAnomalyImage.Other || HasDashboardLightAnomalyDeclared(d.DashboardLightType) == false);
+		result.ForEach(d => d.CanBeSelected = d.DashboardLightType == TypeAnomalyImage.Others || HasDashboardLightAnomalyDeclared(d.DashboardLightType) == false);
 		return result;
 	}
 	
@@ -145,7 +147,7 @@ public class AddDashboardLightPageViewModel : AddAnomalyPageViewModelBase
 	{
 		// Checked again on tap so a cell marked not selectable still shows a toast instead of
 		// being chosen.
-		if (newSelectedDashboardLight?.DashboardLightType != TypeAnomalyImage.Other && HasDashboardLightAnomalyDeclared(newSelectedDashboardLight?.DashboardLightType))
+		if (newSelectedDashboardLight?.DashboardLightType != TypeAnomalyImage.Others && HasDashboardLightAnomalyDeclared(newSelectedDashboardLight?.DashboardLightType))
 		{
 			DialogViewService.ShowToast(InventoryResources.DashboardLightAnomalyAlreadyDeclared, true);
 			return;

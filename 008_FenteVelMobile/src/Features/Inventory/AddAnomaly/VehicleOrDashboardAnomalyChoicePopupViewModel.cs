@@ -38,8 +38,8 @@ public class VehicleOrDashboardAnomalyChoicePopupViewModel : PopupWithResultView
 	/// Body damage maps to the vehicle localization; the popup result is set through
 	/// TrySetResultAsync.
 	/// </summary>
-	private Task AddDamageAnomalyAsync() => TrySetResultAsync(TypeAnomalyLocalization.Vehicle);
-	private Task AddDashboardLightAnomalyAsync() => TrySetResultAsync(TypeAnomalyLocalization.Dashboard);
+	private Task AddDamageAnomalyAsync() => TrySetResultAsync(TypeAnomalyLocalization.VehicleViews);
+	private Task AddDashboardLightAnomalyAsync() => TrySetResultAsync(TypeAnomalyLocalization.DashboardViews);
 
 	#endregion Private Methods
 }

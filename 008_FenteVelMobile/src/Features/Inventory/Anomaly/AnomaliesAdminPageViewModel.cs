@@ -164,7 +164,7 @@ namespace FenteVel.Mobile.Features.Inventory.Anomaly
         {
             // Engin vehicles skip the vehicle-or-dashboard choice and go straight to the vehicle
             // anomaly page.
-            if(_inventoryManager.CurrentInventoryVehicle().VehicleType == VehicleModelType.Engin)
+            if(_inventoryManager.CurrentInventoryVehicle().VehicleType == VehicleModelType.Scooter)
             {
                 await _navigationViewService.NewPushModalAsync("AddAnomaly");
             }
@@ -172,10 +172,10 @@ namespace FenteVel.Mobile.Features.Inventory.Anomaly
             {
                 switch(await _dialogViewService.ShowPopupAsync<TypeAnomalyLocalization>("VehicleOrDashboardAnomalyChoice"))
                 {
-                    case TypeAnomalyLocalization.Vehicle:
+                    case TypeAnomalyLocalization.VehicleViews:
                         await _navigationViewService.NewPushModalAsync("AddAnomaly");
                         break;
-                    case TypeAnomalyLocalization.Dashboard:
+                    case TypeAnomalyLocalization.DashboardViews:
                         await _navigationViewService.NewPushModalAsync("AddDashboardLight");
                         break;
                     // Any popup result other than Vehicle or Dashboard, including a dismissed

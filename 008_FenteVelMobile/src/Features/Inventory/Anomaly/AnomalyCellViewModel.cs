@@ -32,7 +32,7 @@ namespace FenteVel.Mobile.Features.Inventory.Anomaly
             TapCommand = CommandFactory.CreateCommand(ShowAnomalyDetailAsync, CommandMode.Parallel);
 
             // Assumes TypeAnomaly is set on every anomaly, because a null value throws here.
-            IsDashoardLight = data.TypeAnomaly.TypeAnomalyLocalization == TypeAnomalyLocalization.Dashboard;
+            IsDashoardLight = data.TypeAnomaly.TypeAnomalyLocalization == TypeAnomalyLocalization.DashboardViews;
             if(IsDashoardLight)
             {
                 DashboardLightTypeCellViewModel = new DashboardLightTypeCellViewModel(

@@ -18,6 +18,8 @@ using DaldeZo.Library.Mobile.NewViewModel;
 
 namespace FenteVel.Mobile.Features.Inventory.AnomalyDetail
 {
+	using Anomaly = FenteVel.BusinessObject.Anomaly;
+
 	/// <summary>
 	/// Shows one anomaly with its pictures and, when allowed, lets an administrator change its
 	/// state and save it.
@@ -50,7 +52,7 @@ namespace FenteVel.Mobile.Features.Inventory.AnomalyDetail
 
 			// The admin anomaly flow gets its own title; every other inventory type shows the
 			// history title.
-			Title = inventoryManager.NewInventoryType == InventoryType.AnomalyAdmin
+			Title = inventoryManager.NewInventoryType == InventoryType.Manager
 				? InventoryResources.ManagerInventoryAnomalyPageTitle
 				: InventoryResources.HistorySheetTitle;
 		}
@@ -87,7 +89,7 @@ namespace FenteVel.Mobile.Features.Inventory.AnomalyDetail
 			set => SetProperty(ref _dashboardLightTypeCellViewModel, value);
 		}
 
-		public bool IsDashboardLight => Anomaly?.TypeAnomaly.TypeAnomalyLocalization == TypeAnomalyLocalization.Dashboard;
+		public bool IsDashboardLight => Anomaly?.TypeAnomaly.TypeAnomalyLocalization == TypeAnomalyLocalization.DashboardViews;
 
 		public IEnumerable<AnomalyPictureCellViewModel> Pictures
 		{
@@ -168,7 +170,7 @@ namespace FenteVel.Mobile.Features.Inventory.AnomalyDetail
 		/// </summary>
 		private Task GoBackAsync()
 		{
-			return _inventoryManager.NewInventoryType == InventoryType.AnomalyAdmin
+			return _inventoryManager.NewInventoryType == InventoryType.Manager
 			    ? _navigationViewService.PopToAsync("AnomaliesAdmin")
 			    : _navigationViewService.PopModalAsync();
 		}

@@ -10,6 +10,7 @@ using DaldeZo.Library.Mobile.Helpers;
 using DaldeZo.Library.Mobile.Navigation;
 using DaldeZo.Library.Mobile.ViewModel;
 using DaldeZo.Library.Notify;
+using Wheeler.Entities;
 
 namespace FenteVel.Mobile.Features.Inventory.Base;
 
@@ -36,7 +37,7 @@ public abstract partial class InventoryPageViewModelBase : PageViewModelBase
 		{
 			InventoryType.CheckIn => Resources.InventoryResources.CheckInTitle,
 			InventoryType.CheckOut => Resources.InventoryResources.CheckOutTitle,
-			InventoryType.Inventory => Resources.InventoryResources.Inventory,
+			InventoryType.EFleetSubscriber => Resources.InventoryResources.Inventory,
 			_ => string.Empty
 		};
 
@@ -149,7 +150,7 @@ public abstract partial class InventoryPageViewModelBase : PageViewModelBase
 		switch (_newInventoryType)
 		{
 			case InventoryType.CheckIn:
-			case InventoryType.Inventory:
+			case InventoryType.EFleetSubscriber:
 				await NavigationViewService.PopModalAsync();
 				break;
 			case InventoryType.CheckOut:

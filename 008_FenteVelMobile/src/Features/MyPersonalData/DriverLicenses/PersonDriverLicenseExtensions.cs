@@ -20,7 +20,7 @@ public static class PersonDriverLicenseExtensions
 
         // Only automobiles show a category. For example, a car with IsDriverLicenseB set shows the
         // type followed by the formatted B category.
-        if (personDriverLicense.Type != Wheeler.Entities.VehicleModelType.Automobile)
+        if (personDriverLicense.Type != Wheeler.Entities.VehicleModelType.Car)
             return type;
 
         return personDriverLicense.IsDriverLicenseB

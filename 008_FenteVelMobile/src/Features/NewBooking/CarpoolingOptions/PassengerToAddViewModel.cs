@@ -97,7 +97,7 @@ public class PassengerToAddViewModel : ViewModelBase
                     {
                         BookingId = _booking.Id,
                         PersonId = personId,
-                        TripType = _booking.HasDestination() ? TripType.Departure : TripType.Outward
+                        TripType = _booking.HasDestination() ? TripType.Outbound : TripType.RoundTrip
                     };
 
                     var overlapErrorOccurred = await _carpoolPassengersManager.CheckOverlapForCarpoolAndBooking(passenger);

@@ -4,6 +4,7 @@ using DaldeZo.Library.Mobile.NewViewModel;
 using CommunityToolkit.Mvvm.Input;
 using FenteVel.Mobile.Common.Popup;
 using FenteVel.Mobile.Managers;
+using FenteVel.Mobile.Model;
 
 namespace FenteVel.Mobile.Features.NewBooking.ConfirmBookingSuccess;
 
@@ -51,7 +52,7 @@ public class ConfirmBookingSuccessPageViewModel : PageViewModelBase
             this._newBookingManager.CleanUp(); 
             return;
         }
-        await this._dialogViewService.ShowPopupAsync<bool>(PopupName.CarpoolingPreferencesInformation.ToString());
+        await this._dialogViewService.ShowPopupAsync<bool>(nameof(DialogViewType.CarpoolingPreferencesInformation));
         // Acceptance is stored once the popup closes, whatever it returns, so it is not shown
         // again.
         await this._personManager.AcceptCarpoolingPreferencesAsync();

@@ -5,7 +5,6 @@ using FenteVel.Mobile.Model;
 using LORMEVEX.BusinessObject;
 using JetBrains.Annotations;
 using DaldeZo.Library.Mobile.NewViewModel;
-using Microsoft.IdentityModel.Tokens;
 
 namespace FenteVel.Mobile.Features.NewBooking.LocationSelection;
 
@@ -16,7 +15,7 @@ public sealed class FenteVelLocationViewModel : CellObservableBase<LocationViewS
         FenteVelLocation = location;
         // Evaluated once here, so a null or empty name hides the name line for the life of this
         // cell.
-        IsNameVisible = !FenteVelLocation.Name.IsNullOrEmpty();
+        IsNameVisible = !string.IsNullOrEmpty(FenteVelLocation.Name);
 
         // The free or normal state is also fixed at construction.
         ViewState = FenteVelLocation.IsFreeLocation

@@ -318,7 +318,7 @@ public class LocationSelectionPageViewModel : NewBookingPageViewModelBase
         // already updated.
         if (isContractEntitlementDifferent.IsDifferent && !string.IsNullOrEmpty(isContractEntitlementDifferent.Message))
         {
-            await this.DialogViewService.ShowPopupAsync<BottomPopupParameter, bool>(PopupName.Bottom.ToString(),
+            await this.DialogViewService.ShowPopupAsync<BottomPopupParameter, bool>(nameof(DialogViewType.Bottom),
                                                                                     new BottomPopupParameter(AppResources.GlobalErrorTitle, isContractEntitlementDifferent.Message,
                                                                                                              AppResources.GlobalErrorActionText, messageType: MessageType.Warning));
         }

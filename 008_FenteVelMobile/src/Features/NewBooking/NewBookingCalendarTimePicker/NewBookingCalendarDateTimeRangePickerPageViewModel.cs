@@ -4,13 +4,11 @@ using FenteVel.BusinessObject.BookingManagement;
 using FenteVel.Mobile.Common.DateTimePicker;
 using FenteVel.Mobile.Common.DateTimePicker.Calendar;
 using FenteVel.Mobile.Common.DateTimePicker.TimePicker;
-using FenteVel.Mobile.Common.NewBooking.NewBookingCalendarTimePicker;
 using FenteVel.Mobile.Control.Page;
 using FenteVel.Mobile.Features.NewBooking.Resources;
 using FenteVel.Mobile.Helpers;
 using FenteVel.Mobile.i18n;
 using FenteVel.Mobile.Managers;
-using DaldeZo.Library.Mobile.Exception;
 using DaldeZo.Library.Mobile.Navigation;
 
 namespace FenteVel.Mobile.Features.NewBooking.NewBookingCalendarTimePicker;

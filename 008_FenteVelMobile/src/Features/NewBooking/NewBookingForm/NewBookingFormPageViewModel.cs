@@ -103,7 +103,7 @@ public class NewBookingFormPageViewModel : NewBookingPageViewModelBase
 		{
 			if (SetProperty(ref _estimatedKilometers, value))
 			{
-				NewBookingManager.SetEstimatedDistance(value.HasValue ? new Distance(value.Value, DistanceUnit.Km) : null);
+				NewBookingManager.SetEstimatedDistance(value.HasValue ? new Distance(value.Value, DistanceUnit.Kilometer) : null);
 				OnPropertyChanged(nameof(IsNextButtonEnabled));
 			}
 		}
@@ -488,7 +488,7 @@ public class NewBookingFormPageViewModel : NewBookingPageViewModelBase
 	}
 
 	private Task SelectDateAsync(DateSelectionType dateSelectionType)
-		=> NavigationViewService.NewPushInModalAsync("NewBookingCalendarTimePicker", new CalendarTimePickerRangeParameter(_minimumDateTime, _maximumDateTime, dateSelectionType, TheoreticalStartDate, TheoreticalEndDate, isMaximumDateTimeSummable: true), true);
+		=> NavigationViewService.NewPushInModalAsync("NewBookingCalendarTimePicker", new CalendarTimePickerRangeParameter(_minimumDateTime, _maximumDateTime, dateSelectionType, TheoreticalStartDate, TheoreticalEndDate), true);
 
 	private async Task SelectRateCategoryAsync()
 	{
@@ -526,7 +526,7 @@ public class NewBookingFormPageViewModel : NewBookingPageViewModelBase
 				InvoicesResources.AddCard,
 				NewBookingResources.Leave,
 				messageType: MessageType.Warning),
-			waitForClosing: true) is false;
+			true) is false;
 
 		if (userWantsToLeave is false)
 			userWantsToLeave = await DialogViewService.ShowPopupAsync<Contract, bool>("AddCardToContractConfirmation", await _contractApiService.GetContractAsync(contractId), true) is false;

@@ -78,15 +78,15 @@ namespace FenteVel.Mobile.Features.NewBooking.VehiclePlanning
 
         #region other Methods
         /// <summary>
-        /// The entry in WaitingForConvert state is the searched booking, including charge time.
+        /// The entry in Current state is the searched booking, including charge time.
         /// Every other entry is checked against it. Overlapping entries have their State set to
         /// Conflict on the shared planning object.
         /// </summary>
         private List<ConflictViewModel> CheckConflicts(BookingVehicle bookingVehicle)
         {
-            var planningsDates = bookingVehicle.Planning!.Where(x => x.State != BookingPlanningState.WaitingForConvert).ToList();
+            var planningsDates = bookingVehicle.Planning!.Where(x => x.State != BookingPlanningState.Current).ToList();
 
-            var searchedPlanning = bookingVehicle.Planning!.FirstOrDefault(x => x.State == BookingPlanningState.WaitingForConvert);
+            var searchedPlanning = bookingVehicle.Planning!.FirstOrDefault(x => x.State == BookingPlanningState.Current);
             // With no searched entry these are null. Nullable comparisons with null are false, so
             // no conflict is reported.
             var searchedDateBegin = searchedPlanning?.CalculatedDateBegin;

@@ -8,7 +8,6 @@ using FenteVel.BusinessObject;
 using FenteVel.BusinessObject.BookingManagement;
 using FenteVel.Mobile.Common.Text;
 using FenteVel.Mobile.i18n;
-using FenteVel.Mobile.Features.Booking.Resources;
 using FenteVel.Mobile.Features.NewBooking.Resources;
 using FenteVel.Mobile.Helpers;
 using FenteVel.Mobile.Managers;
@@ -201,7 +200,7 @@ public class ConfirmBookingPageViewModel : OnDemandPathPageViewModelBase
     {
         NewOnDemandBookingManager.HasValidDriverLicence = IsDriverLicenseValid;
 
-        BookingResult? bookingResult = await NewOnDemandBookingManager.ConfirmCreationAsync();
+        Booking? bookingResult = await NewOnDemandBookingManager.ConfirmCreationAsync();
 
         if (bookingResult is not null)
         {

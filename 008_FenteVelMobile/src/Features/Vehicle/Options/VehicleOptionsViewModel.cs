@@ -37,14 +37,14 @@ namespace FenteVel.Mobile.Features.Vehicle.Options
 
                         Car? car = _vehicle.Registration.Vehicle?.Car;
 
-                        if (car?.GearBoxType == CarGearBoxType.AUTOMATIC)
+                        if (car?.GearBoxType == CarGearBoxType.Automatic)
                         {
                             vehicleCellOptions.Add(Injector.GetInstance<VehicleOptionCellViewModel>((VehicleOption.AutoGear, (VehicleOptionType?)null)));
                         }
 
                         // The door row is added only for small cars with a positive door count, so
                         // zero or missing counts never produce "0 doors".
-                        if (_vehicle.VehicleType == VehicleModelType.CAR_SMALL && _vehicle?.Registration?.Vehicle?.Car?.DoorsNumber is not null and > 0)
+                        if (_vehicle.VehicleType == VehicleModelType.Car && _vehicle?.Registration?.Vehicle?.Car?.DoorsNumber is not null and > 0)
                         {
                             vehicleCellOptions.Add(Injector.GetInstance<VehicleOptionCellViewModel>((VehicleOption.CarDoorsNumber, (VehicleOptionType?)null), _vehicle));
                         }

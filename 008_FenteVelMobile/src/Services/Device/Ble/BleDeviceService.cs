@@ -6,6 +6,7 @@ using FenteVel.Mobile.Features.Vehicle.Resources;
 using FenteVel.Mobile.i18n;
 using FenteVel.Mobile.Managers;
 using FenteVel.Mobile.Services.Device.Ble.Bluetooth;
+using FenteVel.Mobile.Services.Device.Ble.Engine;
 using FenteVel.Mobile.Services.Device.Ble.Enum;
 using FenteVel.Mobile.Services.Device.Ble.Ode;
 using FenteVel.Mobile.Services.Device.Ble.Peripheral;

@@ -22,6 +22,21 @@ public enum BleRequestType : byte
     RequestSetDate = 0x0e,
 
     /// <summary>
+    /// Sync the date kept in the device memory (acknowledged without event; code not in the repo)
+    /// </summary>
+    RequestSetMemoryDate = 0x10,
+
+    /// <summary>
+    /// Set the communication key of the device (acknowledged without event; code not in the repo)
+    /// </summary>
+    RequestSetCommunicationKey = 0x12,
+
+    /// <summary>
+    /// Read the device status (acknowledged without event; code not in the repo)
+    /// </summary>
+    RequestGetStatus = 0x14,
+
+    /// <summary>
     /// Start the booking on device
     /// </summary>
     RequestStartBooking = 0x28,

@@ -4,6 +4,7 @@ using FenteVel.Mobile.Common.DateTimePicker;
 using FenteVel.Mobile.Common.DateTimePicker.Calendar;
 using FenteVel.Mobile.Common.DateTimePicker.TimePicker;
 using FenteVel.Mobile.Control.Page;
+using FenteVel.Mobile.Features.Bookings.Resources;
 using FenteVel.Mobile.Features.NewBooking.NewBookingCalendarTimePicker;
 using FenteVel.Mobile.Helpers;
 using FenteVel.Mobile.i18n;

@@ -119,8 +119,8 @@ namespace FenteVel.Mobile.Features.Bookings.NextBookings.ModifyNextBooking
                                            SelectedContract != null &&
                                            SelectedRateType != null &&
                                            _bookingEditor.HasPendingModifications &&
-                                           (_existingBooking.Type == BookingType.WithoutVehicle ||
-                                            _existingBooking.Type == BookingType.Voucher || 
+                                           (_existingBooking.Type == BookingType.Loaned ||
+                                            _existingBooking.Type == BookingType.ReSellingRecurrence || 
                                             EstimatedKilometers > 0) ||
                                            IsCarpooling;
 
@@ -242,7 +242,7 @@ namespace FenteVel.Mobile.Features.Bookings.NextBookings.ModifyNextBooking
             CanUpdateCarpoolingBooking = _existingBooking.Contract.AllowsCarpoolingBooking() && _existingBooking.IsCarpooling;
             // Switching is allowed only when there are no passengers, or every passenger is
             // Confirmed or Deleted.
-            CanSwitchCarpoolingOption = _existingBooking.Passengers == null || _existingBooking.Passengers.All(p => p.Status is PassengerStatus.Confirmed or PassengerStatus.Deleted);
+            CanSwitchCarpoolingOption = _existingBooking.Passengers == null || _existingBooking.Passengers.All(p => p.Status is PassengerStatus.Accepted or PassengerStatus.Cancelled);
 
             // Index 0 is the professional entry and 1 the personal one, matching the order
             // ContractType is filled in the constructor.

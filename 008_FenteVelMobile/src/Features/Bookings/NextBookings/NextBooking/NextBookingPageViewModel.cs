@@ -194,7 +194,7 @@ namespace FenteVel.Mobile.Features.Bookings.NextBookings.NextBooking
 		/// The "or" pattern binds before &amp;&amp;, so this reads (Current or IsImminent) and a
 		/// non-empty code.
 		/// </summary>
-		public bool ShowAccessCode => Booking.Status is BookingStatus.Current or BookingStatus.IsImminent && !string.IsNullOrEmpty(AccessCode);
+		public bool ShowAccessCode => (Booking.Status is BookingStatus.InProgress || Booking.IsImminent()) && !string.IsNullOrEmpty(AccessCode);
 
 		public ICommand ShowAccessCodeInstructionsCommand { get; }
 
@@ -241,8 +241,8 @@ namespace FenteVel.Mobile.Features.Bookings.NextBookings.NextBooking
 
 			// A booking can be cancelled unless it is in progress, cancelled or past; updating
 			// further requires it not to be a secondary use or an upcoming booking.
-			BookingCanBeCancelled = !(Booking.Status == BookingStatus.Current || Booking.Status == BookingStatus.Cancelled || Booking.Status.HasPassed());
-			BookingCanBeUpdated = BookingCanBeCancelled && Booking.Type != BookingType.SecondaryUseOfBooking && Booking.Type != BookingType.UpcomingBooking;
+			BookingCanBeCancelled = !(Booking.Status == BookingStatus.InProgress || Booking.Status == BookingStatus.Cancelled || Booking.Status.HasPassed());
+			BookingCanBeUpdated = BookingCanBeCancelled && Booking.Type != BookingType.Reassigned && Booking.Type != BookingType.AssignedVehicle;
 
 			// Set only when the user books for someone else; a null AssistedDriver is what lets
 			// IsVehicleAccessible allow access.
@@ -323,7 +323,7 @@ namespace FenteVel.Mobile.Features.Bookings.NextBookings.NextBooking
 		/// Access needs the current user to be the driver, an imminent booking, and either a
 		/// virtual key on the customer or a status other than New.
 		/// </summary>
-		private bool IsVehicleAccessible() => AssistedDriver is null && Booking is not null && Booking.IsImminent() && (Customer.VirtualKeyEnabled || Booking.Status != BookingStatus.New);
+		private bool IsVehicleAccessible() => AssistedDriver is null && Booking is not null && Booking.IsImminent() && (Customer.VirtualKeyEnabled || Booking.Status != BookingStatus.NotTransmitted);
 
 		private Task ModifyAsync() => NavigationViewService.NewPushModalAsync("ModifyNextBooking", Booking);
 

@@ -16,6 +16,7 @@ using DaldeZo.Library.Validation;
 using Wheeler.Entities;
 using FenteVel.BusinessObject;
 using FenteVel.BusinessObject.Validation;
+using FenteVel.Mobile.Helpers;
 using FenteVel.Mobile.Managers;
 using FenteVel.Mobile.Features.MyPersonalData.Resources;
 using FenteVel.Mobile.i18n;
@@ -191,7 +192,7 @@ public class DriverLicenseFormPopupViewModel : PopupWithResultViewModelBase<bool
             }
 
             // Type is always reset to Automobile, even when the edited licence has another type.
-            SelectedType = VehicleModelType.Automobile;
+            SelectedType = VehicleModelType.Car;
             OnPropertyChanged(nameof(SelectedType));
             LicenseCategory = PersonDriverLicense.IsDriverLicenseB ? MyPersonalDataResources.LicenseB : MyPersonalDataResources.LicenseBEA;
         }

@@ -1,0 +1,11 @@
+namespace FenteVel.Mobile.Common.DateTimePicker.Calendar
+{
+    /// <summary>
+    /// Which end of a range the next tapped day sets.
+    /// </summary>
+    public enum DateSelectionType
+    {
+        Start,
+        End
+    }
+}

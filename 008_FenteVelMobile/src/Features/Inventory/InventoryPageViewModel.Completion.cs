@@ -1,0 +1,65 @@
+using System.Linq;
+using System.Threading.Tasks;
+using FenteVel.Entities;
+using FenteVel.Mobile.Helpers;
+
+namespace FenteVel.Mobile.Features.Inventory
+{
+    public partial class InventoryPageViewModel
+    {
+        /// <summary>
+        /// Sends the check-in or check-out through the validation popup, the blocking one when a
+        /// new anomaly blocks the vehicle. A check-in then leads to the vehicle access page, a
+        /// check-out stops the booking; a blocking anomaly ends the inventory without access.
+        /// </summary>
+        private async Task CompleteCheckInOrCheckoutInventoryAsync()
+        {
+            var hasBlockingAnomaly = InventoryManager.NewAnomalies?.Any(anomaly => anomaly.IsBlocking) == true;
+
+            // Ratings go with the inventory; a change of a rating or of the reports clears the
+            // sent flag, so an inventory already sent is not sent twice.
+            InventoryManager.SetNewInventoryNotes(ExteriorNote, InteriorNote);
+
+            if (!_isInventorySent)
+            {
+                _isInventorySent = await DialogViewService.ShowPopupAsync<bool>(hasBlockingAnomaly ? "InventoryValidationBlocking" : "InventoryValidation");
+
+                if (!_isInventorySent)
+                {
+                    return;
+                }
+            }
+
+            var inventoryType = InventoryManager.NewInventoryType;
+            var bookingVehicleAccessManager = InventoryManager.BookingVehicleAccessManager;
+            var booking = Booking;
+
+            if (hasBlockingAnomaly)
+            {
+                InventoryManager.CancelNewInventory(true, true);
+                await NavigationViewService.PopModalAsync();
+                return;
+            }
+
+            if (inventoryType == InventoryType.CheckIn)
+            {
+                InventoryManager.CancelNewInventory(false, false);
+                await NavigationViewService.PopModalAsync();
+                await NavigationViewService.PushModalAsync("BookingAccess", true, bookingVehicleAccessManager);
+                return;
+            }
+
+            if (await bookingVehicleAccessManager.StopBookingAsync())
+            {
+                InventoryManager.CancelNewInventory(true, true);
+                await NavigationViewService.PopModalAsync();
+
+                // The driver of a carpool declares the passengers who did not come.
+                if (booking.IsCarpoolingAndHasConfirmedPassengers())
+                {
+                    await ShowAbsentPassengersDeclarationModal();
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,17 @@
+namespace FenteVel.Mobile.Features.Invoices
+{
+    /// <summary>
+    /// The tab of the invoices page: unpaid invoices, paid invoices, or the contracts' payment cards.
+    /// </summary>
+    public enum InvoicesViewState
+    {
+        Unpaid,
+        Paid,
+        CreditCard,
+
+        /// <summary>
+        /// The name the invoices page (010) gives the same tab: the contracts with their payment card.
+        /// </summary>
+        Contracts = CreditCard
+    }
+}

@@ -1,0 +1,9 @@
+using FenteVel.BusinessObject.BookingManagement;
+using DaldeZo.Library.Mobile.Manager;
+
+namespace FenteVel.Mobile.Managers
+{
+    public interface IAssistedCarpoolRequestsManager : IListStateReaderWithSelectionManager<CarpoolingBooking>
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using FenteVel.BusinessObject;
+using DaldeZo.Library.Mobile.Manager;
+
+namespace FenteVel.Mobile.Managers
+{
+    public interface INewNotificationsManager : IListStateReaderManager<Notification>
+    {
+    }
+}

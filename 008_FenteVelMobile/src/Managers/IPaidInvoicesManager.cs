@@ -1,0 +1,6 @@
+namespace FenteVel.Mobile.Managers
+{
+    public interface IPaidInvoicesManager : IInvoicesManager
+    {
+    }
+}

@@ -1,0 +1,11 @@
+namespace FenteVel.Mobile.Model
+{
+    /// <summary>
+    /// Whether a neighbouring event of a vehicle comes before or after a booking.
+    /// </summary>
+    public enum NeighborType
+    {
+        Previous,
+        Next
+    }
+}

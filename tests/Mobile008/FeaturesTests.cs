@@ -1,0 +1,110 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Resources;
+using System.Threading.Tasks;
+using DaldeZo.Library.Mobile.Device;
+using FenteVel.BusinessObject;
+using FenteVel.Entities;
+using FenteVel.Mobile.Features.Bookings;
+using FenteVel.Mobile.Helpers;
+using LORMEVEX.BusinessObject;
+using Xunit;
+
+namespace FenteVel.Tests.Mobile008
+{
+    public class FeaturesTests
+    {
+        // Every strongly typed resource class of 008 finds each of its keys in the embedded .resx.
+        [Fact]
+        public void ResourceClasses_ResolveEveryKey()
+        {
+            var resourceClasses = typeof(BookingExtensions).Assembly.GetTypes()
+                .Select(type => (type, manager: type.GetProperty("ResourceManager", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static)))
+                .Where(pair => pair.manager?.PropertyType == typeof(ResourceManager))
+                .ToList();
+            Assert.Contains(resourceClasses, pair => pair.type.FullName == "FenteVel.Mobile.i18n.AppResources");
+
+            var missing = new List<string>();
+            foreach (var (type, _) in resourceClasses)
+            {
+                foreach (var key in type.GetProperties(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static)
+                             .Where(property => property.PropertyType == typeof(string)))
+                {
+                    if (string.IsNullOrEmpty((string)key.GetValue(null)))
+                    {
+                        missing.Add($"{type.FullName}.{key.Name}");
+                    }
+                }
+            }
+
+            Assert.Empty(missing);
+        }
+
+        [Fact]
+        public void GetItineraryType_FollowsSharingModeAndDestination()
+        {
+            var oneWay = new Booking { CarSharingMode = VehicleCarSharingModeEnum.OneWay };
+            var roundTrip = new Booking { CarSharingMode = VehicleCarSharingModeEnum.RoundTrip };
+            var withDestination = new Booking
+            {
+                CarSharingMode = VehicleCarSharingModeEnum.RoundTrip,
+                JourneySteps = new List<JourneyStep> { new JourneyStep { Step = 1, Location = new Location() } }
+            };
+
+            Assert.Equal(ItineraryType.OneWay, oneWay.GetItineraryType());
+            Assert.Equal(ItineraryType.RoundTrip, roundTrip.GetItineraryType());
+            Assert.Equal(ItineraryType.RoundTripWithDestination, withDestination.GetItineraryType());
+        }
+
+        [Theory]
+        [InlineData(OrganizationOnDemandType.Disabled, false, false)]
+        [InlineData(OrganizationOnDemandType.Enabled, true, false)]
+        [InlineData(OrganizationOnDemandType.Exclusive, true, true)]
+        public void OnDemandRules_FollowTheDefaultContractOrganization(OrganizationOnDemandType type, bool hasFeature, bool fullOnDemand)
+        {
+            var person = new Person { DefaultContract = new Contract { Organization = new Organization { OnDemandType = type } } };
+
+            Assert.Equal(hasFeature, person.HasOnDemandFeature());
+            Assert.Equal(fullOnDemand, person.IsFullOnDemand());
+            Assert.False(new Person().HasOnDemandFeature());
+        }
+
+        [Fact]
+        public async Task SecureStorage_NullValueRemovesTheKey()
+        {
+            var storage = new MemorySecureStorage();
+
+            await storage.SetUserMailAsync("someone@example.org");
+            Assert.Equal("someone@example.org", await storage.GetUserMailAsync());
+            await storage.SetSsoDefinitionIdAsync(Guid.Empty);
+            Assert.Equal(Guid.Empty, await storage.GetSsoDefinitionIdAsync());
+
+            await storage.SetUserMailAsync(null);
+            await storage.SetSsoDefinitionIdAsync(null);
+
+            Assert.Empty(storage.Values);
+            Assert.Null(await storage.GetSsoDefinitionIdAsync());
+        }
+
+        private class MemorySecureStorage : ISecureStorageDeviceService
+        {
+            public Dictionary<string, string> Values { get; } = new();
+
+            public void Clear() => Values.Clear();
+
+            public void ClearExceptAuthenticationKeys() => Values.Clear();
+
+            public Task<string> GetAsync(string key) => Task.FromResult(Values.TryGetValue(key, out var value) ? value : null);
+
+            public bool Remove(string key) => Values.Remove(key);
+
+            public Task SetAsync(string key, string value)
+            {
+                Values[key] = value;
+                return Task.CompletedTask;
+            }
+        }
+    }
+}
