@@ -8,19 +8,40 @@ namespace DaldeZo.Library.Mobile.ViewModel
 {
 	/// <summary>
 	/// Base of the old-generation popup view models: a title, a description, validate and cancel
-	/// commands, and a result the caller awaits through <see cref="GetResultAsync"/>.
+	/// commands. Used as it is, it answers true (validate) or false (cancel) through
+	/// <see cref="GetResultAsync"/>.
 	/// </summary>
-	public abstract class PopupViewModelBase<TResult> : ViewModelBase, IPopupViewModel, IResultProvider<TResult>
+	public class PopupViewModelBase : ViewModelBase, IPopupViewModel, IResultProvider<bool>
 	{
 		private ICommand _cancelCommand;
 		private string _description;
 		private string _title;
 		private ICommand _validateCommand;
+		private TaskCompletionSource<bool> _answer;
 
-		protected PopupViewModelBase(IDialogViewService dialogViewService, CommandMode commandMode = CommandMode.Safe)
+		protected PopupViewModelBase(IDialogViewService dialogViewService, CommandMode commandMode, bool defaultCommands)
 			: base(commandMode, commandMode, false)
 		{
 			this.DialogViewService = dialogViewService;
+			if (defaultCommands)
+			{
+				this.ValidateCommand = CommandFactory.CreateCommand(this.DefaultValidateAsync);
+				this.CancelCommand = CommandFactory.CreateCommand(this.DefaultCancelAsync);
+			}
+		}
+
+		public PopupViewModelBase(IDialogViewService dialogViewService, CommandMode commandMode = CommandMode.Safe)
+			: this(dialogViewService, commandMode, true)
+		{
+		}
+
+		/// <param name="invertButtons">The view shows the cancel button in the place of the validate button.</param>
+		public PopupViewModelBase(IDialogViewService dialogViewService, string title, string description, bool invertButtons = false)
+			: this(dialogViewService)
+		{
+			this.Title = title;
+			this.Description = description;
+			this.InvertButtons = invertButtons;
 		}
 
 		public ICommand CancelCommand
@@ -47,7 +68,45 @@ namespace DaldeZo.Library.Mobile.ViewModel
 			set => this.SetProperty(ref this._validateCommand, value);
 		}
 
+		public bool InvertButtons { get; }
+
 		protected IDialogViewService DialogViewService { get; }
+
+		/// <summary>
+		/// Each call replaces the pending answer, so an earlier awaiter never completes.
+		/// </summary>
+		public Task<bool> GetResultAsync()
+		{
+			this._answer = new TaskCompletionSource<bool>();
+			return this._answer.Task;
+		}
+
+		/// <summary>
+		/// Closes the popup, then answers true.
+		/// </summary>
+		protected Task DefaultValidateAsync() => this.SetResultAsync(true);
+
+		/// <summary>
+		/// Closes the popup, then answers false.
+		/// </summary>
+		protected Task DefaultCancelAsync() => this.SetResultAsync(false);
+
+		protected async Task SetResultAsync(bool answer)
+		{
+			await this.DialogViewService.ClosePopupAsync(true);
+			this._answer?.TrySetResult(answer);
+		}
+	}
+
+	/// <summary>
+	/// A popup whose caller awaits a <typeparamref name="TResult"/> through <see cref="GetResultAsync"/>.
+	/// </summary>
+	public abstract class PopupViewModelBase<TResult> : PopupViewModelBase, IResultProvider<TResult>
+	{
+		protected PopupViewModelBase(IDialogViewService dialogViewService, CommandMode commandMode = CommandMode.Safe)
+			: base(dialogViewService, commandMode, false)
+		{
+		}
 
 		/// <summary>
 		/// Completed with the result once the popup is closed; null until <see cref="GetResultAsync"/>
@@ -58,7 +117,7 @@ namespace DaldeZo.Library.Mobile.ViewModel
 		/// <summary>
 		/// Each call replaces the pending source, so an earlier awaiter never completes.
 		/// </summary>
-		public Task<TResult> GetResultAsync()
+		public new Task<TResult> GetResultAsync()
 		{
 			this.TaskCompletionSource = new TaskCompletionSource<TResult>();
 			return this.TaskCompletionSource.Task;
@@ -67,7 +126,7 @@ namespace DaldeZo.Library.Mobile.ViewModel
 		/// <summary>
 		/// Closes the popup, then gives the default result.
 		/// </summary>
-		protected Task DefaultCancelAsync() => this.SetResultAsync(default);
+		protected new Task DefaultCancelAsync() => this.SetResultAsync(default);
 
 		/// <summary>
 		/// Closes the popup, then gives <paramref name="result"/> to the awaiting caller.
@@ -77,35 +136,5 @@ namespace DaldeZo.Library.Mobile.ViewModel
 			await this.DialogViewService.ClosePopupAsync(true);
 			this.TaskCompletionSource?.TrySetResult(result);
 		}
-	}
-
-	/// <summary>
-	/// A popup answering true (validate) or false (cancel), usable as it is with a title and a
-	/// description.
-	/// </summary>
-	public class PopupViewModelBase : PopupViewModelBase<bool>
-	{
-		public PopupViewModelBase(IDialogViewService dialogViewService, CommandMode commandMode = CommandMode.Safe)
-			: base(dialogViewService, commandMode)
-		{
-			this.ValidateCommand = CommandFactory.CreateCommand(this.DefaultValidateAsync);
-			this.CancelCommand = CommandFactory.CreateCommand(this.DefaultCancelAsync);
-		}
-
-		/// <param name="invertButtons">The view shows the cancel button in the place of the validate button.</param>
-		public PopupViewModelBase(IDialogViewService dialogViewService, string title, string description, bool invertButtons = false)
-			: this(dialogViewService)
-		{
-			this.Title = title;
-			this.Description = description;
-			this.InvertButtons = invertButtons;
-		}
-
-		public bool InvertButtons { get; }
-
-		/// <summary>
-		/// Closes the popup, then answers true.
-		/// </summary>
-		protected Task DefaultValidateAsync() => this.SetResultAsync(true);
 	}
 }
