@@ -93,15 +93,18 @@ namespace FenteVel.Mobile.UI
                 if (await secureStorageDeviceService.GetPushTokenAsync() != token)
                 {
                     // Notify
-                    _ = Injector.GetInstance<IPersonConnectionApiService>()
+                    Injector.GetInstance<IPersonConnectionApiService>()
                         .UpdateCurrentConnection(new PersonConnection(
-                            PersonConnectionType.PushNotification,
+                            PersonConnectionType.Application,
                             deviceInfoService.Platform.ToPersonConnectionDeviceType(),
                             deviceInfoService.Id,
                             deviceInfoService.Model,
                             deviceInfoService.VersionString,
                             appInfoDeviceService.VersionString,
-                            token))
+                            token,
+                            (await authenticationManager.GetAuthenticationTokenAsync()).ExpirationDateTime,
+                            (await authenticationManager.GetCurrentSsoDefinitionId()).HasValue,
+                            true))
                         .SafeFireAndForget();
                 }
             }
@@ -127,7 +130,7 @@ namespace FenteVel.Mobile.UI
                 if(!signalRApiService.IsConnected)
                 {
                     // Re-establish signalR connection
-                    _ = signalRApiService.ConnectAsync()
+                    signalRApiService.ConnectAsync()
                         .SafeFireAndForget();
 
                     // Cleared as soon as the connect is started, not when it finishes, because the
@@ -156,7 +159,7 @@ namespace FenteVel.Mobile.UI
             if (signalRApiService.IsConnected)
             {
                 // Disconnect
-                _ = signalRApiService.DisconnectAsync()
+                signalRApiService.DisconnectAsync()
                     .SafeFireAndForget();
 
                 // Indicate it has been disconnected while sleeping

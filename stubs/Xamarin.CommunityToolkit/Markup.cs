@@ -1,4 +1,4 @@
-// Stands in for the Xamarin.CommunityToolkit.Markup helpers the code uses: fluent Bind, Row and Column,
+// Stands in for the Xamarin.CommunityToolkit.Markup helpers the code uses: fluent Bind, Row, Column and CenterVertical,
 // and grid definitions from lengths.
 using Xamarin.Forms;
 
@@ -22,6 +22,12 @@ namespace Xamarin.CommunityToolkit.Markup
         public static TView Column<TView>(this TView view, int column) where TView : BindableObject
         {
             Grid.SetColumn(view, column);
+            return view;
+        }
+
+        public static TView CenterVertical<TView>(this TView view) where TView : View
+        {
+            view.VerticalOptions = LayoutOptions.Center;
             return view;
         }
     }

@@ -17,6 +17,9 @@ namespace Xamarin.Forms.Headless
         private readonly List<(ItemsView List, object Item)> _items = new List<(ItemsView, object)>();
         private readonly List<(ListView List, object Item, Cell Cell)> _rows = new List<(ListView, object, Cell)>();
         private readonly List<Element> _elements = new List<Element>();
+        private readonly Dictionary<Element, string> _fieldNames = new Dictionary<Element, string>();
+        private string _lastLabel;
+        private Page _shown;
 
         /// <param name="popups">The popup stack (bottom first), shown above every page.</param>
         /// <param name="popPopup">Closes the popup on top, for the back key.</param>
@@ -36,10 +39,15 @@ namespace Xamarin.Forms.Headless
             get
             {
                 var popups = _popups();
-                if (popups.Count > 0)
-                {
-                    return popups[popups.Count - 1];
-                }
+                return popups.Count > 0 ? popups[popups.Count - 1] : PageBelowPopups;
+            }
+        }
+
+        /// <summary>The top modal page, else the current page of the main page (popups show above it).</summary>
+        private static Page PageBelowPopups
+        {
+            get
+            {
                 var main = Application.Current?.MainPage;
                 if (main == null)
                 {
@@ -71,9 +79,12 @@ namespace Xamarin.Forms.Headless
         public string Render()
         {
             Settle();
+            Show();
             _items.Clear();
             _rows.Clear();
             _elements.Clear();
+            _fieldNames.Clear();
+            _lastLabel = null;
             var page = TopPage;
             var text = new StringBuilder();
             if (page == null)
@@ -93,6 +104,58 @@ namespace Xamarin.Forms.Headless
             }
             Write(page, text, 0);
             return text.ToString();
+        }
+
+        /// <summary>
+        /// Does what the platform does when the screen changes: the page that left gets Disappearing
+        /// and the one now shown Appearing (a popup keeps the page below shown), and the web views
+        /// on the screen load their source. Runs until the screen stays as it is.
+        /// </summary>
+        private void Show()
+        {
+            for (var round = 0; round < 20; round++)
+            {
+                var changed = false;
+                var shown = PageBelowPopups;
+                if (shown != _shown)
+                {
+                    _shown?.SendDisappearing();
+                    _shown = shown;
+                    _shown?.SendAppearing();
+                    changed = true;
+                }
+                if (TopPage != null)
+                {
+                    foreach (var webView in WebViews(TopPage).ToList())
+                    {
+                        changed |= HeadlessWebView.Load(webView);
+                    }
+                }
+                if (!changed)
+                {
+                    return;
+                }
+                Settle();
+            }
+        }
+
+        private static IEnumerable<WebView> WebViews(Element element)
+        {
+            if (element is VisualElement visual && !visual.IsVisible)
+            {
+                yield break;
+            }
+            if (element is WebView webView)
+            {
+                yield return webView;
+            }
+            foreach (var child in ((IElementController)element).LogicalChildren)
+            {
+                foreach (var found in WebViews(child))
+                {
+                    yield return found;
+                }
+            }
         }
 
         private static TabbedPage FindTabs(Element element)
@@ -119,16 +182,20 @@ namespace Xamarin.Forms.Headless
                     if (!string.IsNullOrWhiteSpace(labelText))
                     {
                         text.AppendLine(pad + labelText);
+                        _lastLabel = labelText.Trim();
                     }
                     return;
                 case Button button:
                     text.AppendLine($"{pad}[{button.Text}]{(button.IsEnabled ? "" : " (disabled)")}");
                     return;
                 case Entry entry:
-                    text.AppendLine($"{pad}<{Name(entry) ?? entry.Placeholder}: {(entry.IsPassword && !string.IsNullOrEmpty(entry.Text) ? "****" : entry.Text)}>");
+                    text.AppendLine($"{pad}<{FieldName(entry, entry.Placeholder)}: {(entry.IsPassword && !string.IsNullOrEmpty(entry.Text) ? "****" : entry.Text)}>");
                     return;
                 case Editor editor:
-                    text.AppendLine($"{pad}<{Name(editor) ?? editor.Placeholder}: {editor.Text}>");
+                    text.AppendLine($"{pad}<{FieldName(editor, editor.Placeholder)}: {editor.Text}>");
+                    return;
+                case Image image when Tappable(image) != null:
+                    text.AppendLine($"{pad}[{ImageName(image)}]{(IsEnabled(image) ? "" : " (disabled)")}");
                     return;
                 case Switch toggle:
                     text.AppendLine($"{pad}({(toggle.IsToggled ? "on" : "off")} {Name(toggle)})");
@@ -137,7 +204,13 @@ namespace Xamarin.Forms.Headless
                     text.AppendLine($"{pad}({(check.IsChecked ? "x" : " ")} {Name(check)})");
                     break;
                 case Picker picker:
-                    text.AppendLine($"{pad}<{Name(picker) ?? picker.Title}: {picker.SelectedItem}>");
+                    text.AppendLine($"{pad}<{FieldName(picker, picker.Title)}: {picker.SelectedItem}>");
+                    return;
+                case WebView webView:
+                    foreach (var line in (HeadlessWebView.TextOf(webView) ?? string.Empty).Split('\n', StringSplitOptions.RemoveEmptyEntries))
+                    {
+                        text.AppendLine(pad + line);
+                    }
                     return;
                 case ListView list:
                     WriteRows(list, text, depth);
@@ -160,6 +233,52 @@ namespace Xamarin.Forms.Headless
         }
 
         private static string Name(Element element) => element.AutomationId ?? element.StyleId;
+
+        /// <summary>What names a field: its id or name, else its placeholder, else the label a user reads just before it.</summary>
+        private string FieldName(Element field, string placeholder)
+        {
+            var name = Name(field) ?? (string.IsNullOrEmpty(placeholder) ? _lastLabel : placeholder);
+            _fieldNames[field] = name;
+            return name;
+        }
+
+        /// <summary>The view whose tap recognizer a tap on the element reaches (the element or a parent, within its page or list item).</summary>
+        private static View Tappable(Element element)
+        {
+            for (var current = element; current != null && !(current is Page) && !(current is ItemsView) && !(current is ListView); current = current.Parent)
+            {
+                if (current is View view && view.GestureRecognizers.OfType<TapGestureRecognizer>().Any())
+                {
+                    return view;
+                }
+            }
+            return null;
+        }
+
+        private static bool IsEnabled(Element element)
+        {
+            for (var current = element; current != null; current = current.Parent)
+            {
+                if (current is VisualElement visual && !visual.IsEnabled)
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        /// <summary>The picture's name as its file says it: "resource://App.Image.ArrowForward.svg?assembly=App" gives ArrowForward.</summary>
+        private static string ImageName(Image image)
+        {
+            var path = image.Source is UriImageSource uri ? uri.Uri?.OriginalString : (image.Source as FileImageSource)?.File;
+            if (string.IsNullOrEmpty(path))
+            {
+                return "image";
+            }
+            path = path.Split('?')[0];
+            var parts = path.Split('/', '\\').Last().Split('.');
+            return parts.Length > 1 ? parts[parts.Length - 2] : parts[0];
+        }
 
         private static View Inflate(DataTemplate template, object item, BindableObject container)
         {
@@ -309,6 +428,7 @@ namespace Xamarin.Forms.Headless
                 case Label label: return label.FormattedText != null ? string.Concat(label.FormattedText.Spans.Select(s => s.Text)) : label.Text;
                 case Button button: return button.Text;
                 case MenuItem menu: return menu.Text;
+                case Image image: return ImageName(image);
                 default: return null;
             }
         }
@@ -345,6 +465,10 @@ namespace Xamarin.Forms.Headless
             {
                 if (current is View view && view.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault() is TapGestureRecognizer tap)
                 {
+                    if (!IsEnabled(view))
+                    {
+                        throw new InvalidOperationException($"'{key}' is disabled");
+                    }
                     tap.SendTapped(view);
                     return;
                 }
@@ -412,9 +536,11 @@ namespace Xamarin.Forms.Headless
 
         private void Type(string key, string value)
         {
-            var element = _elements.OfType<InputView>().FirstOrDefault(e => e.AutomationId == key || e.StyleId == key)
-                ?? _elements.OfType<InputView>().FirstOrDefault(e => string.Equals(e.Placeholder, key, StringComparison.OrdinalIgnoreCase))
-                ?? _elements.OfType<InputView>().FirstOrDefault(e => e.Placeholder?.IndexOf(key, StringComparison.OrdinalIgnoreCase) >= 0)
+            var fields = _elements.OfType<InputView>().ToList();
+            string NameOf(InputView field) => _fieldNames.TryGetValue(field, out var name) ? name : field.Placeholder;
+            var element = fields.FirstOrDefault(e => e.AutomationId == key || e.StyleId == key)
+                ?? fields.FirstOrDefault(e => string.Equals(NameOf(e), key, StringComparison.OrdinalIgnoreCase))
+                ?? fields.FirstOrDefault(e => NameOf(e)?.IndexOf(key, StringComparison.OrdinalIgnoreCase) >= 0)
                 ?? throw new InvalidOperationException($"no field '{key}' on the screen");
             element.Text = value;
             if (element is Entry entry)

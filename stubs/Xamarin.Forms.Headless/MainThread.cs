@@ -10,18 +10,30 @@ namespace Xamarin.Forms.Headless
     {
         private readonly BlockingCollection<(SendOrPostCallback, object)> _queue = new BlockingCollection<(SendOrPostCallback, object)>();
 
+        private SynchronizationContext _previous;
+
         public static HeadlessMainThread Current { get; private set; }
 
         public Thread Thread { get; private set; }
 
         public static HeadlessMainThread Install()
         {
-            Current = new HeadlessMainThread { Thread = Thread.CurrentThread };
+            Current = new HeadlessMainThread { Thread = Thread.CurrentThread, _previous = SynchronizationContext.Current };
             SetSynchronizationContext(Current);
             return Current;
         }
 
         public bool IsMainThread => Thread.CurrentThread == Thread;
+
+        /// <summary>Ends the main thread's part: work posted from then on runs at once, on the thread that posts it.</summary>
+        public static void Uninstall()
+        {
+            if (Current?.IsMainThread == true)
+            {
+                SetSynchronizationContext(Current._previous);
+            }
+            Current = null;
+        }
 
         public override void Post(SendOrPostCallback d, object state) => _queue.Add((d, state));
 

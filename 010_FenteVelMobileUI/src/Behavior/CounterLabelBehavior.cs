@@ -17,6 +17,14 @@ namespace FenteVel.Mobile.UI.Behavior
         #endregion
 
         #region Methods
+        protected override void OnAttachedTo(Label bindable)
+        {
+            base.OnAttachedTo(bindable);
+            targetLabel = bindable;
+            defaultFontSize = bindable.FontSize;
+            bindable.PropertyChanged += BindableOnPropertyChanged;
+        }
+
         protected override void OnDetachingFrom(Label bindable)
         {
             base.OnDetachingFrom(bindable);

@@ -8,7 +8,6 @@ using Xamarin.Forms.Xaml;
 
 namespace FenteVel.Mobile.UI.Control
 {
-    [XamlFilePath("Control/RatingControl.xaml")]
     public partial class RatingControl : StackLayout
     {
         public static readonly BindableProperty RateProperty =

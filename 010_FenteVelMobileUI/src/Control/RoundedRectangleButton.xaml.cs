@@ -6,7 +6,6 @@ using Xamarin.Forms.Xaml;
 namespace FenteVel.Mobile.UI.Control
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    [XamlFilePath("Control/RoundedRectangleButton.xaml")]
     public partial class RoundedRectangleButton : ContentView
     {
         public RoundedRectangleButton()

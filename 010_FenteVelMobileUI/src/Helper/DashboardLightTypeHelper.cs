@@ -9,19 +9,18 @@ namespace FenteVel.Mobile.UI.Helper
     public static class DashboardLightTypeHelper
     {
         /// <summary>
-        /// Check-engine, service and fluid-level lights share the fault color; both fatal-engine
-        /// types get the emergency color.
+        /// Check-engine, service and fluid-level lights share the fault color; the battery light,
+        /// which stops the car, gets the emergency color.
         /// </summary>
         public static Color ToColor(this TypeAnomalyImage dashboardLightType)
         {
             var color = dashboardLightType switch
             {
-                TypeAnomalyImage.CheckEngine => ColorsDictionaryHelper.FaultIndicatorColor,
-                TypeAnomalyImage.ServiceIndicator => ColorsDictionaryHelper.FaultIndicatorColor,
-                TypeAnomalyImage.LevelFluidationIndicator => ColorsDictionaryHelper.FaultIndicatorColor,
-                TypeAnomalyImage.RedFatalEngine => ColorsDictionaryHelper.EmergencyFaultIndicatorColor,
-                TypeAnomalyImage.FatalEngine => ColorsDictionaryHelper.EmergencyFaultIndicatorColor,
-                TypeAnomalyImage.ImageOnWhiteBackground => ColorsDictionaryHelper.OtherFaultIndicatorColor,
+                TypeAnomalyImage.Engine => ColorsDictionaryHelper.FaultIndicatorColor,
+                TypeAnomalyImage.Maintenance => ColorsDictionaryHelper.FaultIndicatorColor,
+                TypeAnomalyImage.OilLevel => ColorsDictionaryHelper.FaultIndicatorColor,
+                TypeAnomalyImage.Battery => ColorsDictionaryHelper.EmergencyFaultIndicatorColor,
+                TypeAnomalyImage.Others => ColorsDictionaryHelper.OtherFaultIndicatorColor,
                 _ => ColorsDictionaryHelper.EngineIconColor,
             };
 

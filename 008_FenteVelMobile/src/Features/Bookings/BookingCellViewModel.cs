@@ -55,6 +55,8 @@ public class BookingCellViewModel : CellObservableBase
 
     public bool IsOutboundTripNewRequestCountVisible => _outboundTripNewRequestCount > 0;
 
+    public bool IsKeyCabinet => Booking.IsKeyCabinet();
+
     public bool IsPastBooking => Booking.IsPastBooking();
 
     public bool IsReturnTripNewRequestCountVisible => _returnTripNewRequestCount > 0;

@@ -81,6 +81,11 @@ namespace FenteVel.Mobile.Features.MyAccount
 
 		public ICommand ConversationsCommand { get; }
 
+		/// <summary>
+		/// The menu entries of features not in the app yet are hidden; their command does nothing.
+		/// </summary>
+		public ICommand NotImplementedCommand { get; }
+
 		public ICommand MyAccountCommand { get; }
 
 		#endregion

@@ -16,11 +16,11 @@ namespace FenteVel.Mobile.UI.Common.Button
         {
             switch (value)
             {
-                case ButtonType.ConfirmButton:
+                case ButtonType.Confirm:
                     return RenvatorButtonStylesDictionaryHelper.ConfirmButtonStyle;
-                case ButtonType.ConfirmDeletionButton:
+                case ButtonType.ConfirmDeletion:
                     return RenvatorButtonStylesDictionaryHelper.ConfirmDeletionButtonStyle;
-                case ButtonType.CancelButton:
+                case ButtonType.Cancel:
                     return RenvatorButtonStylesDictionaryHelper.CancelButtonStyle;
                 // Any ButtonType without a case here yields a null Style.
                 default:

@@ -77,8 +77,8 @@ namespace FenteVel.Mobile.UI.Common.DateTimePicker
             // is not bound here and must be set by the parent.
             if (BindingContext is FenteVel.Mobile.Common.DateTimePicker.DateTimePickerButtonViewModel viewModel)
             {
-                SetBinding(CommandProperty, nameof(viewModel.Command));
-                SetBinding(DateTimeProperty, nameof(viewModel.DateTime));
+                this.SetBinding(CommandProperty, nameof(viewModel.Command));
+                this.SetBinding(DateTimeProperty, nameof(viewModel.DateTime));
             }
         }
     }

@@ -5,7 +5,7 @@ namespace FenteVel.Mobile.UI.Common.Debug
 	using DaldeZo.Library.Mobile.UI.NewViews;
 
 	[XamlCompilation(XamlCompilationOptions.Compile)]
-	public partial class DateTimePickerElementsPage : PageBase<DateTimePickerElementsPageViewModel>
+	public partial class DateTimePickerElementsPage : PageBase<FenteVel.Mobile.Common.Debug.DateTimePickerElementsPageViewModel>
 	{
 		public DateTimePickerElementsPage()
 		{

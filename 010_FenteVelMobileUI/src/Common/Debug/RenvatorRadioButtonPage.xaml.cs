@@ -34,7 +34,7 @@ namespace FenteVel.Mobile.UI.Common.Debug
             BindableLayout.SetItemsSource(PickerBindableStackLayout, new List<ICellObservable>
             {
                 new PickerCellObservable("one", tappedCommand),
-                new PickerCellObservable("two", tappedCommand, SelectionType.alreadyIsSelected),
+                new PickerCellObservable("two", tappedCommand, SelectionType.Selected),
                 new PickerCellObservable("three", tappedCommand)
             });
         }

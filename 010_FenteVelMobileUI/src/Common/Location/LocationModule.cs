@@ -1,6 +1,5 @@
 using FenteVel.Mobile.Common.Location;
 using FenteVel.Mobile.UI.Feature.Bookings;
-using LORMEVEX.BusinessObject.Common;
 using DaldeZo.Library.Mobile.Helpers;
 using DaldeZo.Library.Mobile.Model.Collections;
 using DaldeZo.Library.Mobile.Navigation;

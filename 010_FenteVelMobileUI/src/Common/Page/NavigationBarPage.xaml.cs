@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using DaldeZo.Library.Mobile.UI.NewProperties;
 using Xamarin.CommunityToolkit.Behaviors;
 using Xamarin.CommunityToolkit.Converters;
 using Xamarin.CommunityToolkit.Effects;

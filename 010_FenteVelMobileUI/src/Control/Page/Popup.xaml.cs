@@ -62,10 +62,10 @@ namespace FenteVel.Mobile.UI.Control.Page
 
             ValidateText = parameter.ActionButtonText;
 
-            // The notification gradient is only used for the Amen type. It is set directly on the
+            // The notification gradient is only used for the Deletion type. It is set directly on the
             // button, so a later ConfirmButtonBackground change overrides it.
             if (parameter.PopupType != null
-                && parameter.PopupType.Equals(Common.Popup.PopupType.Amen))
+                && parameter.PopupType.Equals(FenteVel.Mobile.Common.Popup.PopupType.Deletion))
                 ValidateContainer.Background = Helper.ColorsDictionaryHelper.NotificationLinearGradientBrush;
 
             CancelText = parameter.CancelButtonText;

@@ -1,4 +1,3 @@
-using DaldeZo.Library.Mobile.UI.Control.Entry;
 using DaldeZo.Library.Mobile.UI.Views;
 using DaldeZo.Library.Mobile.ViewModel;
 using System.ComponentModel;

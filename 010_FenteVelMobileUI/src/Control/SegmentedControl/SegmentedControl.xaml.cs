@@ -187,6 +187,35 @@ namespace FenteVel.Mobile.UI.Control.SegmentedControl
 
         #region Private Methods
 
+        /// <summary>
+        /// One equal column and one tappable label per item, in item order.
+        /// </summary>
+        void FillSegmentedControl()
+        {
+            ItemsListGrid.Children.Clear();
+            ItemsListGrid.ColumnDefinitions.Clear();
+
+            for (int i = 0; i < Items.Count; i++)
+            {
+                ItemsListGrid.ColumnDefinitions.Add(new ColumnDefinition { Width = GridLength.Star });
+
+                var label = new Label
+                {
+                    HorizontalTextAlignment = HorizontalTextAlignment,
+                    Style = LabelStyle,
+                    Text = Items[i],
+                    TextColor = UnselectedTextColor,
+                    VerticalTextAlignment = VerticalTextAlignment
+                };
+                var tapGestureRecognizer = new TapGestureRecognizer();
+                tapGestureRecognizer.Tapped += OnItem_Tapped;
+                label.GestureRecognizers.Add(tapGestureRecognizer);
+
+                Grid.SetColumn(label, i);
+                ItemsListGrid.Children.Add(label);
+            }
+        }
+
         void FormatSegmentedControl()
         {
             AbsoluteLayout.SetLayoutFlags(SelectedFrame,

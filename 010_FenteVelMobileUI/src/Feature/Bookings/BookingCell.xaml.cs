@@ -1,7 +1,6 @@
 using FenteVel.BusinessObject;
 using FenteVel.Entities;
 using FenteVel.Mobile.Features.Bookings;
-using FenteVel.Mobile.Service;
 using LORMEVEX.BusinessObject;
 using Wheeler.BusinessObject;
 using Xamarin.Forms;

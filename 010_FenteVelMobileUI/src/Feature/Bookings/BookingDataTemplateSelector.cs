@@ -24,9 +24,9 @@ namespace FenteVel.Mobile.UI.Feature.Bookings
             // null throws before the Destination check below can apply.
             var bookingType = viewModel.Booking.Type;
             
-            // Basic and Premium are taken as maintenance bookings and use the maintenance layout
-            // even when a destination is set.
-            if (BookingType.Basic == bookingType || BookingType.Premium == bookingType)
+            // Maintenance and recurrent maintenance bookings use the maintenance layout even when
+            // a destination is set.
+            if (BookingType.Maintenance == bookingType || BookingType.RecurrentMaintenance == bookingType)
             {
                 return MaintenanceDefaultTemplate;
             }

@@ -3,7 +3,6 @@ using Xamarin.Forms.Xaml;
 
 namespace FenteVel.Mobile.UI.Feature.Bookings
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class BookingsDataTemplatesDictionary : ResourceDictionary
 	{
 		/// <summary>

@@ -8,8 +8,6 @@ using Xamarin.Forms.Xaml;
 
 namespace FenteVel.Mobile.UI.Feature.Bookings
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
-    [XamlFilePath("Feature/Bookings/BookingsDataTemplatesDictionary.xaml")]
     public partial class BookingsDataTemplatesDictionary : ResourceDictionary
     {
         private sealed partial class br
@@ -87,10 +85,7 @@ namespace FenteVel.Mobile.UI.Feature.Bookings
                     {
                         if (parent is ResourceDictionary dictionary && dictionary.TryGetValue(key, out var value))
                             return value;
-                        // Resources are read only if already created, so the lookup never forces
-                        // an empty dictionary into being.
-                        if (parent is IResourcesProvider provider && provider.IsResourcesCreated
-                            && provider.Resources.TryGetValue(key, out value))
+                        if (parent is VisualElement provider && provider.Resources.TryGetValue(key, out value))
                             return value;
                     }
                 }

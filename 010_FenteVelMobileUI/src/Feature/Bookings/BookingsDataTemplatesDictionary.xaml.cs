@@ -9,16 +9,15 @@ namespace FenteVel.Mobile.UI.Feature.Bookings
         public BookingsDataTemplatesDictionary()
         {
             this.InitializeComponent();
+            AddTemplates();
         }
 
         /// <summary>
         /// Templates must exist before the selectors; both selectors share the maintenance
-        /// template.
+        /// template. The assistant default template comes from the XAML.
         /// </summary>
-        private void InitializeComponent()
+        private void AddTemplates()
         {
-            MergedDictionaries.Add(new BookingsStylesDictionary());
-
             var maintenanceDefaultTemplate = new DataTemplate(LoadMaintenanceDefaultTemplate);
             Add("MaintenanceDefaultTemplate", maintenanceDefaultTemplate);
 
@@ -28,8 +27,7 @@ namespace FenteVel.Mobile.UI.Feature.Bookings
             var bookingWithDestinationTemplate = new DataTemplate(LoadBookingWithDestinationTemplate);
             Add("BookingWithDestinationTemplate", bookingWithDestinationTemplate);
 
-            var assistantBookingDefaultTemplate = new DataTemplate(LoadAssistantBookingDefaultTemplate);
-            Add("AssistantBookingDefaultTemplate", assistantBookingDefaultTemplate);
+            var assistantBookingDefaultTemplate = (DataTemplate)this["AssistantBookingDefaultTemplate"];
 
             var assistantBookingWithDestinationTemplate = new DataTemplate(LoadAssistantBookingWithDestinationTemplate);
             Add("AssistantBookingWithDestinationTemplate", assistantBookingWithDestinationTemplate);
@@ -49,6 +47,29 @@ namespace FenteVel.Mobile.UI.Feature.Bookings
                 MaintenanceDefaultTemplate = maintenanceDefaultTemplate
             };
             Add("AssistantBookingDataTemplateSelector", assistantBookingDataTemplateSelector);
+        }
+
+        private object LoadMaintenanceDefaultTemplate() => new br { parentValues = new object[] { this } }.LoadDataTemplate();
+
+        private object LoadBookingDefaultTemplate() => new bs { parentValues = new object[] { this } }.LoadDataTemplate();
+
+        private object LoadBookingWithDestinationTemplate() => new bt { parentValues = new object[] { this } }.LoadDataTemplate();
+
+        private object LoadAssistantBookingWithDestinationTemplate() => GetDataView();
+
+        private sealed partial class br
+        {
+            internal object[] parentValues;
+        }
+
+        private sealed partial class bs
+        {
+            internal object[] parentValues;
+        }
+
+        private sealed partial class bt
+        {
+            internal object[] parentValues;
         }
     }
 }

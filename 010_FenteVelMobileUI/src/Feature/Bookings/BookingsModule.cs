@@ -1,4 +1,3 @@
-using DaldeZo.Library.Mobile.Core;
 using DaldeZo.Library.Mobile.UI.Module;
 using DaldeZo.Library.Validation;
 using DaldeZo.Library.Mobile;
@@ -12,7 +11,6 @@ using FenteVel.Mobile.UI.Feature.Bookings.CurrentBooking;
 using FenteVel.Mobile.UI.Feature.Bookings.NextBookings.ModifyNextBooking;
 using DaldeZo.Library.Mobile.UI.Navigation;
 using DaldeZo.Library.Mobile.UI.Helpers;
-using DaldeZo.Library.Mobile.UI.Popup;
 using DaldeZo.Library.Mobile.Navigation;
 using FenteVel.Mobile.Features.Bookings.NextBookings.ModifyNextBooking;
 using FenteVel.Mobile.Features.Bookings.CurrentBooking;

@@ -125,7 +125,7 @@ namespace FenteVel.Mobile.UI.Feature.Bookings
                     new Setter
                     {
                         Property = VectorImage.SvgSourceProperty,
-                        Value = $"{ImageEmbeddedResource.Bin}"
+                        Value = Images.FromResourceName("FenteVel.Mobile.Image.Bin.svg")
                     },
                     new Setter
                     {
@@ -245,7 +245,7 @@ namespace FenteVel.Mobile.UI.Feature.Bookings
                     new Setter
                     {
                         Property = VectorImage.SvgSourceProperty,
-                        Value =ImageEmbeddedResource.Time
+                        Value = Images.FromResourceName("FenteVel.Mobile.Image.Time.svg")
                     },
                     new Setter
                     {

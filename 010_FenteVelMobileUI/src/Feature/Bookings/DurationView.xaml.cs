@@ -1,5 +1,3 @@
-using DaldeZo.Library.Mobile.Navigate;
-using DaldeZo.Library.Mobile.UI.Navigate;
 using DaldeZo.Library.Mobile.UI.NewViews;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

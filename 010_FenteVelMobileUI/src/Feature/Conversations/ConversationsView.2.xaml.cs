@@ -7,23 +7,12 @@ using FenteVel.Mobile.Features.Conversations;
 
 namespace FenteVel.Mobile.UI.Feature.Conversations
 {
-	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class ConversationsView : ContentViewBase
 	{
 
 		#region FIELDS
 
 		private CollectionView MessagesCollectionView;
-
-		#endregion
-
-		#region CONSTRUCTOR		
-
-		public ConversationsView() : base(typeof(ConversationsViewModel)) 
-		{
-			// Init
-			this.BuildLayout();
-		}
 
 		#endregion
 

@@ -36,7 +36,7 @@ public partial class ConversationsView : ContentViewBase
         {
             Setters =
             {
-                new Setter { Property = Layout.PaddingProperty, Value = new Thickness(10, 5) },
+                new Setter { Property = Xamarin.Forms.Layout.PaddingProperty, Value = new Thickness(10, 5) },
                 new Setter { Property = VisualElement.BackgroundColorProperty, Value = Color.Transparent }
             }
         };
@@ -56,7 +56,7 @@ public partial class ConversationsView : ContentViewBase
         {
             Setters =
             {
-                new Setter { Property = Layout.PaddingProperty, Value = new Thickness(0, 0, 20, 0) },
+                new Setter { Property = Xamarin.Forms.Layout.PaddingProperty, Value = new Thickness(0, 0, 20, 0) },
                 new Setter { Property = CircleButton.BackgroundEndGradientColorProperty, Value = AppResource("NotificationEndGradientColor") },
                 new Setter { Property = CircleButton.BackgroundStartGradientColorProperty, Value = AppResource("SwipeElementDeleteButtonColor") },
                 new Setter { Property = View.VerticalOptionsProperty, Value = LayoutOptions.Center }
@@ -137,14 +137,7 @@ public partial class ConversationsView : ContentViewBase
         MessagesCollectionView.SetBinding(ItemsView.RemainingItemsThresholdProperty, nameof(ConversationsViewModel.ConversationsThreshold));
         MessagesCollectionView.SetBinding(ItemsView.RemainingItemsThresholdReachedCommandProperty, nameof(ConversationsViewModel.ConversationsThresholdReachedCommand));
 
-        var itemTemplate = new DataTemplate();
-        var itemTemplateLoader = new ConversationItemTemplate
-        {
-            parentValues = new object[] { itemTemplate, MessagesCollectionView, refreshView, layout, this },
-            root = this
-        };
-        ((IDataTemplate)itemTemplate).LoadTemplate = itemTemplateLoader.LoadDataTemplate;
-        MessagesCollectionView.ItemTemplate = itemTemplate;
+        MessagesCollectionView.ItemTemplate = new DataTemplate(CreateConversationItem);
 
         var emptyView = new ContentView { Padding = new Thickness(10) };
         emptyView.SetBinding(VisualElement.IsVisibleProperty, new Binding("IsNotBusy", source: AppCommonActivityViewModel.Current));
@@ -161,7 +154,11 @@ public partial class ConversationsView : ContentViewBase
         MessagesCollectionView.EmptyView = emptyView;
 
         refreshView.Content = MessagesCollectionView;
-        layout.Children.Add(refreshView);
+        layout.Children.Add(refreshView,
+            Constraint.Constant(0),
+            Constraint.Constant(0),
+            Constraint.RelativeToParent(parent => parent.Width),
+            Constraint.RelativeToParent(parent => parent.Height));
 
         var addConversationButton = new FloatingButton
         {
@@ -172,7 +169,7 @@ public partial class ConversationsView : ContentViewBase
             SvgColor = (Color)AppResource("MainColorOnColoredBackground"),
             WidthRequest = 71
         };
-        addConversationButton.SetBinding(FloatingButton.CommandProperty, nameof(ConversationsViewModel.AddConversationCommand));
+        addConversationButton.SetBinding(FloatingButton.CommandProperty, nameof(ConversationsViewModel.AddConversationCommand), BindingMode.OneWay);
         addConversationButton.SetValue(FloatingButton.IconImageHeightRatioProperty, 0.5f);
         addConversationButton.SetValue(FloatingButton.IconImageWidthRatioProperty, 0.5f);
         addConversationButton.SetValue(FloatingButton.IsCommandEnabledProperty, true);
@@ -182,6 +179,62 @@ public partial class ConversationsView : ContentViewBase
             Constraint.RelativeToParent(parent => parent.Height - 71));
 
         Content = layout;
+    }
+
+    /// <summary>
+    /// One conversation: subject, overview and last message time in a card, bold while unread;
+    /// a tap opens it and swiping reveals the bin that hides it.
+    /// </summary>
+    private View CreateConversationItem()
+    {
+        var objectLabel = new Label { Style = (Style)Resources["ObjectLabelStyle"] };
+        objectLabel.SetBinding(Label.TextProperty, nameof(ConversationCellViewModel.Subject));
+        var unreadTrigger = new DataTrigger(typeof(Label))
+        {
+            Binding = new Binding(nameof(ConversationCellViewModel.IsUnread)),
+            Value = true
+        };
+        unreadTrigger.Setters.Add(new Setter { Property = Label.FontAttributesProperty, Value = FontAttributes.Bold });
+        objectLabel.Triggers.Add(unreadTrigger);
+
+        var contentLabel = new Label { Style = (Style)Resources["ContentLabelStyle"], MaxLines = 2 };
+        contentLabel.SetBinding(Label.TextProperty, nameof(ConversationCellViewModel.Overview));
+
+        var timeLabel = new Label { Style = (Style)Resources["TimeLabelStyle"] };
+        timeLabel.SetBinding(Label.TextProperty, new Binding(nameof(ConversationCellViewModel.LastMessageDate), stringFormat: "{0:g}"));
+
+        var card = new PancakeView
+        {
+            Style = (Style)Resources["PancakeStyle"],
+            Content = new StackLayout { Children = { objectLabel, contentLabel, timeLabel } }
+        };
+        var tap = new TapGestureRecognizer();
+        tap.SetBinding(TapGestureRecognizer.CommandProperty, nameof(ConversationCellViewModel.TapCommand));
+        card.GestureRecognizers.Add(tap);
+
+        var hideItem = new SwipeItemView
+        {
+            Content = new CircleButton
+            {
+                Style = (Style)Resources["SwipeViewRemoveCircleButtonStyle"],
+                ButtonView = new VectorImage { Style = (Style)Resources["BinPictureStyle"] }
+            }
+        };
+        hideItem.SetBinding(SwipeItemView.CommandProperty, nameof(ConversationCellViewModel.HideCommand));
+
+        var swipeView = new SwipeView
+        {
+            Style = (Style)Resources["SwipeViewContentStyle"],
+            RightItems = new SwipeItems { hideItem },
+            Content = card
+        };
+        swipeView.RightItems.SwipeBehaviorOnInvoked = SwipeBehaviorOnInvoked.Auto;
+
+        return new ContentView
+        {
+            Style = (Style)Resources["ItemContentViewStyle"],
+            Content = swipeView
+        };
     }
 
     /// <summary>

@@ -1,5 +1,4 @@
 using System;
-using FenteVel.Mobile.Features.Date;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -46,6 +45,9 @@ namespace FenteVel.Mobile.UI.Feature.Date {
                 DateFormat.Date => dt.ToString("d"),
                 DateFormat.Time => dt.ToString("t"),
                 DateFormat.DateTime => dt.ToString("g"),
+                DateFormat.ShortDateTime => $"{dt:M} {dt:t}",
+                DateFormat.FullDateNoYear => dt.ToString("dddd d MMMM"),
+                DateFormat.DateFormattedDayYear => dt.ToString("D"),
                 _ => null
             };
 

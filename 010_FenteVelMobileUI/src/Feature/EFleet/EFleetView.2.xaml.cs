@@ -12,14 +12,8 @@ using Xamarin.Forms.Xaml;
 
 namespace FenteVel.Mobile.UI.Feature.EFleet
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class EFleetView : ContentViewBase
     {
-        public EFleetView()
-        {
-            InitializeComponent();
-        }
-
         /// <summary>
         /// Builds the whole screen in code; the local styles go into Resources first, ahead of the
         /// controls that use them.

@@ -3,6 +3,7 @@ using FenteVel.Mobile.Features.Home.Resources;
 using FenteVel.Mobile.Features.Inventory.Resources;
 using FenteVel.Mobile.Features.MyAccount.Resources;
 using FenteVel.Mobile.UI.Common.Page;
+using FenteVel.Mobile.UI.Common.SegmentedControl;
 using FenteVel.Mobile.UI.Feature.Notifications;
 using DaldeZo.Library.Mobile.UI.Controls;
 using DaldeZo.Library.Mobile.UI.NewViews;
@@ -12,6 +13,10 @@ namespace FenteVel.Mobile.UI.Feature.Home
 {
     public partial class HomePage : CardPage<HomePageViewModel>
     {
+        private HomePage Self;
+
+        private Grid ContentGrid;
+
         /// <summary>
         /// Builds the page in code; menu buttons share grid columns and visibility bindings against
         /// HomeViewState.EFleet decide which of each pair shows.
@@ -220,13 +225,18 @@ namespace FenteVel.Mobile.UI.Feature.Home
                     NavigationBarState("Unknown", "SecondaryLinearGradientBrush"),
                     NavigationBarState("Subscriber", "SecondaryLinearGradientBrush"),
                     NavigationBarState("OnDemand", "SecondaryLinearGradientBrush"),
-                    NavigationBarState("Administrative", "ManagerLinearGradientBrush"),
-                    NavigationBarState("EFleet", "ManagerLinearGradientBrush")
+                    NavigationBarState("Administrative", "AdministrativeLinearGradientBrush"),
+                    NavigationBarState("EFleet", "AdministrativeLinearGradientBrush")
                 }
             };
             VisualStateManager.GetVisualStateGroups(this).Add(viewStateGroup);
 
             SetValue(CardPage.CardPageContentProperty, ContentGrid);
         }
+
+        /// <summary>
+        /// One administrative segment: its text, coloured by its selection state.
+        /// </summary>
+        private static object LoadSegmentTemplate() => new SegmentCell();
     }
 }

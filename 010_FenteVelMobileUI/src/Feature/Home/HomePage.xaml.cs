@@ -1,18 +1,11 @@
 using FenteVel.Mobile.Features.Administrative;
 using FenteVel.Mobile.Features.Bookings.CurrentBooking;
-using FenteVel.Mobile.Features.Dialog;
 using FenteVel.Mobile.Features.EFleet;
-using FenteVel.Mobile.Features.Footer;
 using FenteVel.Mobile.Features.Home;
-using FenteVel.Mobile.Features.Loading;
-using FenteVel.Mobile.Features.Main.TabBar;
 using FenteVel.Mobile.Features.Map;
 using FenteVel.Mobile.Features.OnDemand;
 using FenteVel.Mobile.Features.OnDemand.Carousel;
-using FenteVel.Mobile.Features.ViewState;
 using FenteVel.Mobile.UI.Common.Page;
-using FenteVel.Mobile.UI.Common.Toast;
-using FenteVel.Mobile.UI.Extension;
 using FenteVel.Mobile.UI.Feature.Administrative;
 using FenteVel.Mobile.UI.Feature.Bookings.CurrentBooking;
 using FenteVel.Mobile.UI.Feature.EFleet;
@@ -263,7 +256,7 @@ namespace FenteVel.Mobile.UI.Feature.Home
             _onDemandBookingButton.SetBinding(IsVisibleProperty, nameof(OnDemandButtonViewModel.CanSwitchOnDemandState));
 
             // Add
-            _onDemandGrid.Children.Add(_onDemandBookingButton, columnIndex: 1, rowIndex: 0);
+            _onDemandGrid.Children.Add(_onDemandBookingButton, left: 1, top: 0);
         }
 
         private void CreateOnDemandCarouselView(OnDemandCarouselViewModel onDemandCarouselViewModel)

@@ -2,31 +2,23 @@ using System;
 using System.Threading.Tasks;
 using FenteVel.Mobile.Features.Inventory;
 using FenteVel.Mobile.Features.Inventory.LocalizedAnomalies;
-using FenteVel.Mobile.Features.VehicleInfo.VehicleNewInformation;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using FenteVel.Mobile.Features.Vehicle;
 using FenteVel.Mobile.Features.Vehicle.Connecting;
 using FenteVel.Mobile.Features.VehicleOpening;
-using FenteVel.Mobile.Features.VehicleUsage;
-using FenteVel.Mobile.Feature.Menu;
 using FenteVel.Mobile.UI.Control.Page;
-using DaldeZo.Library.Collection.Extension;
-using DaldeZo.Library.Mobile.UI.Extension;
 
 namespace FenteVel.Mobile.UI.Feature.Inventory;
 
-[XamlCompilation(XamlCompilationOptions.Compile)]
 public partial class InventoryPage : NavigationBarPage
 {
     /// <summary>
     /// Code-behind for the vehicle inspection screen. Button handlers here only add an iOS tap
     /// pause; commands and data come from the XAML bindings.
     /// </summary>
-    public InventoryPage ()
+    private void AddIosTapPause()
     {
-        InitializeComponent();
-
         // The pause is wired on iOS only, so other platforms keep their buttons enabled between
         // taps.
         if (Device.RuntimePlatform == Device.iOS)

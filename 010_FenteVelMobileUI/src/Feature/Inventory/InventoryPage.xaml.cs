@@ -29,6 +29,8 @@ namespace FenteVel.Mobile.UI.Feature.Inventory
                 this.AddDashboardLightButton
             };
 
+            AddIosTapPause();
+
             // Bind view model
             this.BindViewModel<InventoryPageViewModel>();
         }

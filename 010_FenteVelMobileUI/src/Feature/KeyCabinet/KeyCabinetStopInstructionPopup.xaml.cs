@@ -1,7 +1,6 @@
 using FenteVel.Mobile.Features.KeyCabinet;
 using FenteVel.Mobile.UI.Control.Page;
 using FenteVel.Mobile.UI.Feature.KeyCabinet.Control;
-using DaldeZo.Library.Notify.Service;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Thickness = Xamarin.Forms.Thickness;

@@ -25,7 +25,7 @@ namespace FenteVel.Mobile.UI.Feature.Main
             // Selection pops the registered navigation stack to its root only for the "Menu" tab
             // on Android or the "Home" tab on iOS.
             if (platform == DevicePlatform.Android && GetNavigationKey(index) == "Menu"
-                || platform == DevicePlatform.iOs && GetNavigationKey(index) == "Home")
+                || platform == DevicePlatform.iOS && GetNavigationKey(index) == "Home")
             {
                 Injector.GetInstance<INavigationViewService>().PopToRootAsync();
             }

@@ -1,10 +1,6 @@
-using FenteVel.Mobile.Resources.Literals;
-using FenteVel.Mobile.UI.Constant;
 using FenteVel.Mobile.UI.Control;
-using FenteVel.Mobile.UI.Control.Notification;
 using FenteVel.Mobile.UI.Control.Page;
 using FenteVel.Mobile.UI.Converter;
-using FenteVel.Mobile.UI.Dialog;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using FenteVel.Mobile.Features.MyPersonalData;

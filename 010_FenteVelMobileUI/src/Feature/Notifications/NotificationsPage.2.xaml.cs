@@ -141,5 +141,20 @@ namespace FenteVel.Mobile.UI.Feature.Notifications
         return value;
       return Application.Current.Resources[key];
     }
+
+    private NotificationsPage CurrentPage;
+
+    private Label MarkAllAsReadLabel;
+
+    private OldCompleteCollectionView CompleteCollectionView;
+
+    /// <summary>
+    /// Builds one notification row; the parents feed its resource lookups.
+    /// </summary>
+    private sealed partial class m
+    {
+      internal object[] parentValues;
+      internal NotificationsPage root;
+    }
   }
 }

@@ -51,7 +51,7 @@ namespace FenteVel.Mobile.UI.Feature.Welcome
 		{
 			// Only an HtmlViewModel adds the extra formatted text; other sub view models are
 			// ignored here.
-			if (viewModel is not Common.Html.HtmlViewModel)
+			if (viewModel is not Mobile.Common.Html.HtmlViewModel)
 				return;
 			
 			_htmlLabel = new();
@@ -59,8 +59,8 @@ namespace FenteVel.Mobile.UI.Feature.Welcome
 			// login title.
 			MainGrid.Children.Add(_htmlLabel, 0, 1);
 			_htmlLabel.BindingContext = viewModel;
-			_htmlLabel.SetBinding(HtmlLabel.TextProperty, nameof(Common.Html.HtmlViewModel.Text));
-			_htmlLabel.SetBinding(HtmlLabel.OpenLinkCommandProperty, nameof(Common.Html.HtmlViewModel.OpenLinkCommand));
+			_htmlLabel.SetBinding(HtmlLabel.TextProperty, nameof(Mobile.Common.Html.HtmlViewModel.Text));
+			_htmlLabel.SetBinding(HtmlLabel.OpenLinkCommandProperty, nameof(Mobile.Common.Html.HtmlViewModel.OpenLinkCommand));
 			// The cast to Color throws if this resource key is absent from the application
 			// resources.
 			Application.Current.Resources.TryGetValue("MainColorOnColoredBackground", out var value);

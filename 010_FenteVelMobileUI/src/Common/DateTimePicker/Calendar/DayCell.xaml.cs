@@ -1,5 +1,4 @@
 using FenteVel.Mobile.Common.DateTimePicker.Calendar;
-using DaldeZo.Library.Mobile.UI.Extensions;
 using DaldeZo.Library.Mobile.UI.NewViews;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

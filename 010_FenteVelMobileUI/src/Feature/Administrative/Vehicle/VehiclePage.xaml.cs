@@ -6,7 +6,6 @@
 
 using CommunityToolkit.Mvvm.Messaging;
 using FenteVel.BusinessObject;
-using FenteVel.Mobile.Component;
 using FenteVel.Mobile.Features.Administrative.Vehicle;
 using FenteVel.Mobile.Model;
 using FenteVel.Mobile.UI.Control.Page;

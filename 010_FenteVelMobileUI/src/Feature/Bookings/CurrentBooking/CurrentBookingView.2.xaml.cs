@@ -8,14 +8,8 @@ using Xamarin.Forms.Xaml;
 
 namespace FenteVel.Mobile.UI.Feature.Bookings.CurrentBooking
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class CurrentBookingView : Grid
     {
-        public CurrentBookingView()
-        {
-            InitializeComponent();
-        }
-
         /// <summary>
         /// Styles are added before the elements that read them, since each lookup resolves
         /// immediately.
@@ -26,7 +20,7 @@ namespace FenteVel.Mobile.UI.Feature.Bookings.CurrentBooking
             Resources = resources;
 
             var stickyFrameStyle = new Style(typeof(Frame));
-            stickyFrameStyle.Setters.Add(new Setter { Property = Layout.PaddingProperty, Value = new Thickness(0d, 10d) });
+            stickyFrameStyle.Setters.Add(new Setter { Property = Xamarin.Forms.Layout.PaddingProperty, Value = new Thickness(0d, 10d) });
             stickyFrameStyle.Setters.Add(new Setter { Property = Frame.CornerRadiusProperty, Value = 50f });
             stickyFrameStyle.Setters.Add(new Setter
             {

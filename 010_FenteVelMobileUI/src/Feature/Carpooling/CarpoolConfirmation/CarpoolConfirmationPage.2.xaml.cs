@@ -52,8 +52,8 @@ namespace FenteVel.Mobile.UI.Feature.Carpooling.CarpoolConfirmation
             // AssistedPersonName before the request is sent.
             assistedPersonNameEntry.SetBinding(Entry.TextProperty, "AssistedPersonName");
 
-            var personPicture = new Image();
-            personPicture.SetBinding(Image.SourceProperty, "SelectedCarpoolingBooking.Person.Picture", converter: new PictureConverter());
+            var personPicture = new Xamarin.Forms.Image();
+            personPicture.SetBinding(Xamarin.Forms.Image.SourceProperty, "SelectedCarpoolingBooking.Person.Picture", converter: new PictureConverter());
 
             var vehicleLicenceNumberLabel = new Label();
             vehicleLicenceNumberLabel.SetBinding(Label.TextProperty, "SelectedCarpoolingBooking.Vehicle.DisplayedRegistrationNumber");

@@ -7,7 +7,6 @@ using Xamarin.Forms.Xaml;
 namespace FenteVel.Mobile.UI.Feature.Carpooling.CarpoolEdition
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    [XamlFilePath("Feature/Carpooling/CarpoolEdition/CarpoolDetailPage.xaml")]
     public partial class CarpoolDetailPage : GenericCardPage<CarpoolDetailPageViewModel>
     {
         /// <summary>

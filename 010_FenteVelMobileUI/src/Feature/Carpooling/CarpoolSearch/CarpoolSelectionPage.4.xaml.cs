@@ -1,44 +1,17 @@
-using System.Threading.Tasks;
 using FenteVel.Mobile.Features.Carpooling.CarpoolSearch;
 using FenteVel.Mobile.Features.Carpooling.Resources;
 using FenteVel.Mobile.UI.Control;
 using FenteVel.Mobile.UI.Control.Page;
-using FenteVel.Mobile.UI.Control.Popup;
-using FenteVel.Mobile.UI.Feature.Account.ActiveSession;
 using FenteVel.Mobile.UI.Feature.Bookings;
-using FenteVel.Mobile.UI.Feature.Compagny;
 using DaldeZo.Library.Mobile.UI.Controls;
-using Rg.Plugins.Popup.Extensions;
 using Xamarin.Forms;
 using Xamarin.Forms.PancakeView;
 using Xamarin.Forms.Xaml;
 
 namespace FenteVel.Mobile.UI.Feature.Carpooling.CarpoolSearch
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class CarpoolSelectionPage : DropCardPage
     {
-        public CarpoolSelectionPage()
-        {
-            // Set before InitializeComponent so the bottom sheet is configured before the XAML
-            // content is built. Other platforms keep the base page defaults.
-            switch (Device.RuntimePlatform)
-            {
-                case Device.iOS:
-                    this.BottomSheetDragHandlePosition = Xamarin.CommunityToolkit.UI.Views.DragHandlePosition.Outside;
-                    break;
-
-                case Device.Android:
-                    this.HasHandle = false;
-                    break;
-            }
-
-            this.InitializeComponent();
-        }
-
-        protected override Task PreInitializeAsync() =>
-            this.RetrieveDataContextAsync<CarpoolSelectionPageViewModel>();
-
         /// <summary>
         /// Page-level resources take precedence; anything missing falls back to the application
         /// dictionary. Indexing the application dictionary throws when the key exists in neither

@@ -18,6 +18,9 @@ namespace FenteVel.Mobile.UI.Feature.Carpooling.CarpoolSearch
             // All selection logic lives in CarpoolSelectionPageViewModel; this page adds no
             // behaviour of its own.
             BindViewModel<CarpoolSelectionPageViewModel>();
+
+            // Each ride is shown by the card that CreateCarpoolingBookingView builds.
+            CarpoolingBookingsView.ItemTemplate = new DataTemplate(CreateCarpoolingBookingView);
         }
     }
 }

@@ -1,4 +1,3 @@
-using FenteVel.BusinessObject.Carpool.App.DataTransferObject;
 using FenteVel.Mobile.Features.Carpooling.PassengersManagement;
 using FenteVel.Mobile.Features.Carpooling.Resources;
 using DaldeZo.Library.Mobile.UI.Controls;
@@ -11,34 +10,6 @@ namespace FenteVel.Mobile.UI.Feature.Carpooling.Controls;
 public partial class CarpoolPassengersBloc : StackLayout
 {
     private const string ChevronSource = "resource://FenteVel.Mobile.Image.Chevron.svg?assembly=FenteVel.Mobile";
-
-    public static readonly BindableProperty BookingProperty =
-        BindableProperty.Create(nameof(Booking), typeof(BookingDto), typeof(CarpoolPassengersBloc),
-            propertyChanged: OnBookingChanged);
-    public BookingDto Booking
-    {
-        get => (BookingDto)GetValue(BookingProperty);
-        set => SetValue(BookingProperty, value);
-    }
-
-    public static BookingDto GetBooking(BindableObject view)
-    {
-        return ((CarpoolPassengersBloc)view).Booking;
-    }
-
-    /// <summary>
-    /// Accepts null, which clears the booking and leaves Booking.Passengers null, so the
-    /// empty-state message shows.
-    /// </summary>
-    public static void SetBooking(BindableObject view, BookingDto? value)
-    {
-        ((CarpoolPassengersBloc)view).Booking = value;
-    }
-
-    public CarpoolPassengersBloc()
-    {
-        InitializeComponent();
-    }
 
     private void InitializeComponent()
     {
@@ -83,8 +54,8 @@ public partial class CarpoolPassengersBloc : StackLayout
         bookingLayout.SetBinding(VisualElement.IsVisibleProperty,
             AncestorBinding("BookingHasDestination", (IValueConverter)FindResource("InvertedBoolConverter")));
         bookingLayout.Children.Add(CreateHeader(CarpoolResources.YourPassengers, "TripOccupancyLevel"));
-        bookingLayout.Children.Add(CreatePassengersPancake("Booking.Passengers", PassengersListType.Booking));
-        bookingLayout.Children.Add(CreateEmptyInformation("Booking.Passengers", PassengersListType.Booking, CarpoolResources.NoPassengersAddedYet));
+        bookingLayout.Children.Add(CreatePassengersPancake("Booking.Passengers", PassengersListType.NoDestination));
+        bookingLayout.Children.Add(CreateEmptyInformation("Booking.Passengers", PassengersListType.NoDestination, CarpoolResources.NoPassengersAddedYet));
         Children.Add(bookingLayout);
     }
 
@@ -154,7 +125,7 @@ public partial class CarpoolPassengersBloc : StackLayout
         passengers.SetBinding(BindableLayout.ItemsSourceProperty, AncestorBinding(passengersPath));
         passengers.HorizontalOptions = LayoutOptions.Start;
         passengers.Orientation = StackOrientation.Horizontal;
-        BindableLayout.SetItemTemplate(passengers, new DataTemplate(CreatePassengerTemplate));
+        BindableLayout.SetItemTemplate(passengers, CreatePassengerBadgeTemplate());
         grid.Children.Add(passengers);
 
         var chevron = new VectorImage { HeightRequest = 15 };

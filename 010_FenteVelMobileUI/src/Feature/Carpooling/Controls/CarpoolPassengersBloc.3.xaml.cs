@@ -15,7 +15,7 @@ namespace FenteVel.Mobile.UI.Feature.Carpooling.Controls
             BindableProperty.Create(
                 "Booking",
                 typeof( Booking ),
-                typeof( CarpoolPassengerBadge ),
+                typeof( CarpoolPassengersBloc ),
                 propertyChanged: OnBookingChanged,
                 defaultBindingMode: BindingMode.TwoWay
                 );

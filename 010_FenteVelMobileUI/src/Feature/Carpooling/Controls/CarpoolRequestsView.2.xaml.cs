@@ -6,7 +6,6 @@ using Xamarin.Forms.Xaml;
 
 namespace FenteVel.Mobile.UI.Feature.Carpooling.Controls
 {
-  [XamlCompilation(XamlCompilationOptions.Compile)]
   public partial class CarpoolRequestsView : ContentViewBase
   {
     /// <summary>
@@ -15,54 +14,20 @@ namespace FenteVel.Mobile.UI.Feature.Carpooling.Controls
     public static readonly BindableProperty EmptyTextProperty =
         BindableProperty.Create(nameof(EmptyText), typeof(string), typeof(CarpoolRequestsView));
 
-    public CarpoolRequestsView()
+    /// <summary>
+    /// Text of the list when it holds no request.
+    /// </summary>
+    public string EmptyText
     {
-      InitializeComponent();
+      get => (string)GetValue(EmptyTextProperty);
+      set => SetValue(EmptyTextProperty, value);
     }
 
     /// <summary>
-    /// Builds the layout in code; every binding path is a CarpoolRequestsViewModel property name
-    /// resolved against the inherited BindingContext.
+    /// This view, the source of the bindings that read EmptyText and BindingContext.
     /// </summary>
-    private void InitializeComponent()
-    {
-      Root = this;
+    private CarpoolRequestsView Root;
 
-      var countersLayout = new StackLayout { Orientation = StackOrientation.Horizontal };
-      countersLayout.SetBinding(VisualElement.IsVisibleProperty, nameof(CarpoolRequestsViewModel.IsCountersVisible));
-
-      var missedTripsCounterCircle = new CircleLabel();
-      missedTripsCounterCircle.SetBinding(CircleLabel.TextProperty, nameof(CarpoolRequestsViewModel.MissedTripsCount));
-
-      CompletedCarpoolsCounterCircle = new CircleLabel();
-      var completedCarpoolsCaptionTap = new TapGestureRecognizer();
-      completedCarpoolsCaptionTap.SetBinding(TapGestureRecognizer.CommandProperty, nameof(CarpoolRequestsViewModel.ShowCompletedCarpoolsCaptionCommand));
-      CompletedCarpoolsCounterCircle.GestureRecognizers.Add(completedCarpoolsCaptionTap);
-      CompletedCarpoolsCounterCircle.SetBinding(CircleLabel.TextProperty, nameof(CarpoolRequestsViewModel.CompletedCarpoolsCount));
-
-      countersLayout.Children.Add(missedTripsCounterCircle);
-      countersLayout.Children.Add(CompletedCarpoolsCounterCircle);
-
-      var previousCarpoolsButton = new Button();
-      previousCarpoolsButton.SetBinding(Button.CommandProperty, nameof(CarpoolRequestsViewModel.ShowPreviousCarpoolsCommand));
-
-      var carpoolRequestsForOthersButton = new Button();
-      carpoolRequestsForOthersButton.SetBinding(Button.CommandProperty, nameof(CarpoolRequestsViewModel.ShowCarpoolRequestsForOthersCommand));
-      carpoolRequestsForOthersButton.SetBinding(VisualElement.IsVisibleProperty, nameof(CarpoolRequestsViewModel.CanShowCarpoolRequestsForOthers));
-
-      var carpoolRequestsCollection = new ContentView();
-      carpoolRequestsCollection.SetBinding(BindableObject.BindingContextProperty, nameof(CarpoolRequestsViewModel.CarpoolRequestsCollectionViewModel));
-
-      Content = new StackLayout
-      {
-        Children =
-        {
-          countersLayout,
-          previousCarpoolsButton,
-          carpoolRequestsForOthersButton,
-          carpoolRequestsCollection
-        }
-      };
-    }
+    private CircleLabel CompletedCarpoolsCounterCircle;
   }
 }

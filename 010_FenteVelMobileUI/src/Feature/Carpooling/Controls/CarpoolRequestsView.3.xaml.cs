@@ -1,7 +1,5 @@
-using FenteVel.Mobile.Features.Autocompletion;
 using FenteVel.Mobile.Features.Carpooling;
 using FenteVel.Mobile.Features.Carpooling.Resources;
-using FenteVel.Mobile.Features.Date;
 using FenteVel.Mobile.UI.Control;
 using FenteVel.Mobile.UI.Control.Cell;
 using FenteVel.Mobile.UI.Feature.Bookings;
@@ -9,7 +7,6 @@ using FenteVel.Mobile.UI.Feature.Date;
 using DaldeZo.Library.Mobile.UI.Controls;
 using DaldeZo.Library.Mobile.UI.Views;
 using Xamarin.Forms;
-using ICarpoolRequestsCollectionViewModel = FenteVel.Mobile.Features.Carpooling.CarpoolRequestsListing.ICarpoolRequestsCollectionViewModel;
 
 namespace FenteVel.Mobile.UI.Feature.Carpooling.Controls
 {

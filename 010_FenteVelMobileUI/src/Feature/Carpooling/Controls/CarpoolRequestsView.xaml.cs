@@ -1,7 +1,6 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
-using FenteVel.Mobile.Resources;
 using FenteVel.Mobile.Features.Bookings.Resources;
 using FenteVel.Mobile.Features.Carpooling.CarpoolRequestsListing;
 using FenteVel.Mobile.Features.Carpooling.Resources;
@@ -48,7 +47,7 @@ namespace FenteVel.Mobile.UI.Feature.Carpooling.Controls
 
             var missedCarpoolsCounterCircle = new CircleLabel();
             Grid.SetColumn(missedCarpoolsCounterCircle, 0);
-            missedCarpoolsCounterCircle.CircleBackground = (Brush)GetStaticResource("EmergencyFaultIndicatorColor");
+            missedCarpoolsCounterCircle.CircleBackground = new SolidColorBrush((Color)GetStaticResource("EmergencyFaultIndicatorColor"));
             missedCarpoolsCounterCircle.SetValue(CircleLabel.FooterTextProperty, BookingsResources.MissedCarpoolings);
             missedCarpoolsCounterCircle.SetBinding(CircleLabel.TextProperty, "MissedTripsCount");
             missedCarpoolsCounterCircle.VerticalOptions = LayoutOptions.Start;
@@ -95,7 +94,7 @@ namespace FenteVel.Mobile.UI.Feature.Carpooling.Controls
             requestsCollectionView.Margin = new Thickness(0, -10, 0, 0);
             requestsCollectionView.SetBinding(BindableObject.BindingContextProperty, "CarpoolRequestsCollectionViewModel");
             requestsCollectionView.SetBinding(OldCompleteCollectionView.EmptyTextProperty, new Binding("EmptyText", source: Root));
-            requestsCollectionView.SetValue(OldCompleteCollectionView.ItemTemplateProperty, new DataTemplate(CreateCarpoolRequestTemplate));
+            requestsCollectionView.SetValue(OldCompleteCollectionView.ItemTemplateProperty, new DataTemplate(CreateCarpoolRequestCell));
             mainGrid.Children.Add(requestsCollectionView);
 
             Content = mainGrid;

@@ -26,7 +26,7 @@ namespace FenteVel.Mobile.UI.Feature.Carpooling.Converters
                     // Zero and one both take the singular word, so 0 reads "0 seat" and 2 reads "2
                     // seats".
                     return value.NumberPlaces <= 1 ? $"{value.NumberPlaces} {CarpoolResources.SeatSingular.ToLower()}" : $"{value.NumberPlaces} {CarpoolResources.SeatsPlural.ToLower()}";
-                case PassengerStatus.Pending:
+                case PassengerStatus.PendingValidation:
                 case PassengerStatus.Refused:
                 case PassengerStatus.Cancelled:
                     // Refused and cancelled requests still show the number of seats that were

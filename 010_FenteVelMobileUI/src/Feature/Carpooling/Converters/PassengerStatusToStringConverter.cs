@@ -30,7 +30,7 @@ namespace FenteVel.Mobile.UI.Feature.Carpooling.Converters
             // Any status value outside the four listed throws.
             return value.Status switch
             {
-                PassengerStatus.Pending => CarpoolResources.CarpoolRequestPending,
+                PassengerStatus.PendingValidation => CarpoolResources.CarpoolRequestPending,
                 PassengerStatus.Accepted => CarpoolResources.CarpoolRequestAccepted,
                 PassengerStatus.Refused => CarpoolResources.CarpoolRequestRefused,
                 PassengerStatus.Cancelled => CarpoolResources.CarpoolRequestCancelled,

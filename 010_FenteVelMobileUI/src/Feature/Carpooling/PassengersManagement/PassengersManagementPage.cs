@@ -12,11 +12,10 @@ namespace FenteVel.Mobile.UI.Feature.Carpooling.PassengersManagement
     public partial class PassengersManagementPage : global::FenteVel.Mobile.UI.Control.Page.NavigationBarPage
     {
         /// <summary>
-        /// Builds the page in code.
+        /// Builds the page in code, around the passenger template the XAML holds.
         /// </summary>
-        private void InitializeComponent()
+        private void BuildLayout()
         {
-            Resources = new ResourceDictionary();
 
             var segmentedControlLabelStyle = new Style(typeof(Label))
             {
@@ -135,10 +134,7 @@ namespace FenteVel.Mobile.UI.Feature.Carpooling.PassengersManagement
             emptyMessageView.SetBinding(InformationView.TextProperty, new Binding("EmptyPassengersListMessage"));
             passengersCollectionView.EmptyView = new ContentView { Content = emptyMessageView };
 
-            var templateLoader = new bi { root = this };
-            var passengerTemplate = new DataTemplate(templateLoader.LoadDataTemplate);
-            templateLoader.parentValues = new object[] { passengerTemplate, passengersCollectionView, contentLayout, rootLayout, this };
-            passengersCollectionView.ItemTemplate = passengerTemplate;
+            passengersCollectionView.ItemTemplate = GetResource<DataTemplate>("PassengerTemplate");
 
             contentLayout.Children.Add(passengersCollectionView);
             rootLayout.Children.Add(contentLayout);
@@ -154,7 +150,7 @@ namespace FenteVel.Mobile.UI.Feature.Carpooling.PassengersManagement
             };
             AbsoluteLayout.SetLayoutBounds(addPassengerButton, new Rectangle(0.97, 0.97, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
             AbsoluteLayout.SetLayoutFlags(addPassengerButton, AbsoluteLayoutFlags.PositionProportional);
-            addPassengerButton.SetBinding(Control.FloatingButton.CommandProperty, new Binding("AddPassengerCommand"));
+            addPassengerButton.SetBinding(Control.FloatingButton.CommandProperty, new Binding("AddPassengerCommand", BindingMode.OneWay));
             addPassengerButton.SetValue(Control.FloatingButton.IconImageHeightRatioProperty, 0.4f);
             addPassengerButton.SetValue(Control.FloatingButton.IconImageWidthRatioProperty, 0.4f);
             addPassengerButton.SetBinding(Control.FloatingButton.IsCommandEnabledProperty, new Binding("CanAddPassenger"));

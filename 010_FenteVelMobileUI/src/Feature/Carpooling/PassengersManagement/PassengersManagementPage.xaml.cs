@@ -15,6 +15,7 @@ namespace FenteVel.Mobile.UI.Feature.Carpooling.PassengersManagement
         public PassengersManagementPage(Booking booking, PassengersListType preselectedPassengersListType)
         {
             InitializeComponent();
+            BuildLayout();
 
             // Binding comes after InitializeComponent so the compiled XAML elements exist before
             // the view model is attached.

@@ -10,23 +10,26 @@ namespace FenteVel.Mobile.UI.Feature.Conversations.ConversationDetail
 {
     public partial class ConversationDetailPage : NavigationBarPage
     {
+        private CollectionView MessagesCollectionView;
+
+        private MessageBox MessageBoxView;
+
         /// <summary>
-        /// Builds the page in code; resources are added before the styles and templates that look
-        /// them up, since FindStaticResource only sees keys already in the page dictionary or the
-        /// application.
+        /// Builds the page in code around the message template the XAML holds; resources are added
+        /// before the styles and templates that look them up, since FindStaticResource only sees
+        /// keys already in the page dictionary or the application.
         /// </summary>
-        private void InitializeComponent()
+        private void BuildLayout()
         {
-            var resources = new ResourceDictionary();
-            Resources = resources;
+            var resources = Resources;
 
             var myItemContentViewStyle = new Style(typeof(ContentView));
-            myItemContentViewStyle.Setters.Add(new Setter { Property = Layout.PaddingProperty, Value = new Thickness(40, 5, 10, 5) });
+            myItemContentViewStyle.Setters.Add(new Setter { Property = Xamarin.Forms.Layout.PaddingProperty, Value = new Thickness(40, 5, 10, 5) });
             myItemContentViewStyle.Setters.Add(new Setter { Property = VisualElement.BackgroundColorProperty, Value = Color.Transparent });
             resources.Add("MyItemContentViewStyle", myItemContentViewStyle);
 
             var administrativeItemContentViewStyle = new Style(typeof(ContentView));
-            administrativeItemContentViewStyle.Setters.Add(new Setter { Property = Layout.PaddingProperty, Value = new Thickness(10, 5, 40, 5) });
+            administrativeItemContentViewStyle.Setters.Add(new Setter { Property = Xamarin.Forms.Layout.PaddingProperty, Value = new Thickness(10, 5, 40, 5) });
             administrativeItemContentViewStyle.Setters.Add(new Setter { Property = VisualElement.BackgroundColorProperty, Value = Color.Transparent });
             resources.Add("AdministrativeItemContentViewStyle", administrativeItemContentViewStyle);
 
@@ -64,20 +67,10 @@ namespace FenteVel.Mobile.UI.Feature.Conversations.ConversationDetail
             administrativeMessageLabelStyle.Setters.Add(new Setter { Property = Label.TextColorProperty, Value = FindStaticResource("DarkGrayColor") });
             resources.Add("AdministrativeMessageLabelStyle", administrativeMessageLabelStyle);
 
-            var myMessageTemplate = new DataTemplate();
-            ((IDataTemplate)myMessageTemplate).LoadTemplate = new MyMessageTemplateLoader
-            {
-                parentValues = new object[] { myMessageTemplate, resources, this },
-                root = this
-            }.LoadDataTemplate;
+            var myMessageTemplate = (DataTemplate)resources["MyMessageItemTemplate"];
             resources.Add("MyMessageTemplate", myMessageTemplate);
 
-            var administrativeTemplate = new DataTemplate();
-            ((IDataTemplate)administrativeTemplate).LoadTemplate = new AdministrativeTemplateLoader
-            {
-                parentValues = new object[] { administrativeTemplate, resources, this },
-                root = this
-            }.LoadDataTemplate;
+            var administrativeTemplate = new DataTemplate(CreateAdministrativeMessageView);
             resources.Add("AdministrativeTemplate", administrativeTemplate);
 
             var messageDataTemplateSelector = new MessageDataTemplateSelector

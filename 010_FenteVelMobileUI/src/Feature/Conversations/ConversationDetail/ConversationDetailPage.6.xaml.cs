@@ -6,7 +6,6 @@ using Xamarin.Forms.Xaml;
 
 namespace FenteVel.Mobile.UI.Feature.Conversations.ConversationDetail
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ConversationDetailPage : Control.Page.NavigationBarPage
     {
         /// <summary>
@@ -97,25 +96,6 @@ namespace FenteVel.Mobile.UI.Feature.Conversations.ConversationDetail
                 Style = (Style)FindStaticResource("AdministrativeItemContentViewStyle"),
                 Content = pancake
             };
-        }
-
-        /// <summary>
-        /// Looks up a resource first in this page's dictionary, then in the application's, so a
-        /// page-level entry with the same key wins. Returns null when neither has the key.
-        /// </summary>
-        private object FindStaticResource(string key)
-        {
-            if (Resources != null && Resources.TryGetValue(key, out var value))
-            {
-                return value;
-            }
-
-            if (Application.Current?.Resources != null && Application.Current.Resources.TryGetValue(key, out value))
-            {
-                return value;
-            }
-
-            return null;
         }
     }
 }

@@ -22,7 +22,7 @@ namespace FenteVel.Mobile.UI.Feature.Conversations.ConversationDetail
         /// </summary>
         protected override Xamarin.Forms.DataTemplate OnSelectTemplate(object item, Xamarin.Forms.BindableObject container)
         {
-            if (((MessageViewModel)item).SenderType != SenderType.Administrative)
+            if (!((MessageViewModel)item).IsMine)
             {
                 return AdministrativeTemplate;
             }

@@ -21,6 +21,7 @@ namespace FenteVel.Mobile.UI.Feature.Conversations.ConversationDetail
             Func<Task> updateConversations)
         {
             this.InitializeComponent();
+            this.BuildLayout();
 
             var viewModel = Injector.GetInstance<ConversationDetailPageViewModel>(conversation, updateConversations);
             // Subscribed before setting BindingContext so no IsBusy change raised during binding

@@ -1,6 +1,7 @@
 using FenteVel.Mobile.Features.Inventory.Resources;
 using FenteVel.Mobile.UI.Control;
 using FenteVel.Mobile.UI.Control.Page;
+using FenteVel.Mobile.UI.Feature.Inventory.AnomalyPicture;
 using DaldeZo.Library.Mobile.UI.Controls;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
@@ -11,6 +12,10 @@ namespace FenteVel.Mobile.UI.Feature.Inventory.AddAnomaly
 {
     public partial class AddAnomalyPage : NavigationBarPage
     {
+        private Switch IsBlockingSwitch;
+
+        private Editor CommentEditor;
+
         /// <summary>
         /// Builds the page in code; IsBlockingSwitch and CommentEditor must exist before the name
         /// scope step, and the warning and character counter bind to them.
@@ -29,14 +34,10 @@ namespace FenteVel.Mobile.UI.Feature.Inventory.AddAnomaly
             sectionLabelStyle.Setters.Add(new Setter { Property = Label.VerticalTextAlignmentProperty, Value = TextAlignment.Center });
             Resources.Add("SectionLabelStyle", sectionLabelStyle);
 
-            var takePictureLoader = new TakePictureDataTemplateLoader { root = this };
-            var takePictureDataTemplate = new DataTemplate(takePictureLoader.LoadDataTemplate);
-            takePictureLoader.parentValues = new object[] { takePictureDataTemplate, this };
+            var takePictureDataTemplate = new DataTemplate(typeof(AddAnomalyPictureCell));
             Resources.Add("TakePictureDataTemplate", takePictureDataTemplate);
 
-            var pictureLoader = new PictureDataTemplateLoader { root = this };
-            var pictureDataTemplate = new DataTemplate(pictureLoader.LoadDataTemplate);
-            pictureLoader.parentValues = new object[] { pictureDataTemplate, this };
+            var pictureDataTemplate = new DataTemplate(typeof(AnomalyPictureCell));
             Resources.Add("PictureDataTemplate", pictureDataTemplate);
 
             var photoDataTemplateSelector = new PhotoDataTemplateSelector

@@ -1,9 +1,7 @@
 namespace FenteVel.Mobile.UI.Feature.Inventory.AddAnomaly
 {
-    using FenteVel.Mobile.Extension.DependencyInjection;
     using FenteVel.Mobile.Features.Inventory.AddAnomaly;
     using FenteVel.Mobile.UI.Control.Page;
-    using DaldeZo.Library.Mobile.UI.Control.ContentView;
     using Xamarin.Forms;
     using Xamarin.Forms.Xaml;
 

@@ -13,16 +13,10 @@ using DaldeZo.Library.Mobile.UI.Controls;
 
 namespace FenteVel.Mobile.UI.Feature.Inventory.AddAnomaly
 {
-	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class AddDashboardLightPage : NavigationBarPage
 	{
 		private Switch IsBlockingSwitch;
 		private Editor CommentEditor;
-
-		public AddDashboardLightPage()
-		{
-			InitializeComponent();
-		}
 
 		/// <summary>
 		/// Casts the app-level resource directly, so a missing key or a resource of another type
@@ -39,7 +33,7 @@ namespace FenteVel.Mobile.UI.Feature.Inventory.AddAnomaly
 		/// </summary>
 		private void InitializeComponent()
 		{
-			SetBinding(TitleProperty, "Title");
+			this.SetBinding(TitleProperty, "Title");
 			BackgroundColor = GetResource<Color>("LightPageBackgroundColor");
 
 			// Page resources
@@ -52,10 +46,10 @@ namespace FenteVel.Mobile.UI.Feature.Inventory.AddAnomaly
 			sectionLabelStyle.Setters.Add(new Setter { Property = Label.VerticalTextAlignmentProperty, Value = TextAlignment.Center });
 			Resources.Add("SectionLabelStyle", sectionLabelStyle);
 
-			var takePictureDataTemplate = new DataTemplate(LoadTakePictureDataTemplate);
+			var takePictureDataTemplate = new DataTemplate(typeof(AddAnomalyPictureCell));
 			Resources.Add("TakePictureDataTemplate", takePictureDataTemplate);
 
-			var pictureDataTemplate = new DataTemplate(LoadPictureDataTemplate);
+			var pictureDataTemplate = new DataTemplate(typeof(AnomalyPictureCell));
 			Resources.Add("PictureDataTemplate", pictureDataTemplate);
 
 			var photoDataTemplateSelector = new PhotoDataTemplateSelector
@@ -96,7 +90,7 @@ namespace FenteVel.Mobile.UI.Feature.Inventory.AddAnomaly
 				Spacing = 0
 			};
 			anomalyTypesLayout.SetBinding(BindableLayout.ItemsSourceProperty, "AnomalyTypes");
-			BindableLayout.SetItemTemplate(anomalyTypesLayout, new DataTemplate(LoadDashboardLightTypeDataTemplate));
+			BindableLayout.SetItemTemplate(anomalyTypesLayout, CreateDashboardLightTypeTemplate());
 
 			rootLayout.Children.Add(new ScrollView
 			{

@@ -30,7 +30,7 @@ namespace FenteVel.Mobile.UI.Feature.Inventory.AddAnomaly
 				button.SetBinding(FloatingButton.HasShadowProperty, new Binding("IsSelected"));
 				button.SetValue(FloatingButton.IsCommandEnabledProperty, true);
 				button.SetValue(FloatingButton.SvgColorProperty, Color.White);
-				button.SetBinding(FloatingButton.SvgSourceProperty, new Binding("Icon"));
+				button.SetBinding(FloatingButton.SvgSourceProperty, new Binding("Icon", BindingMode.OneWay));
 
 				var selectedTrigger = new DataTrigger(typeof(FloatingButton))
 				{

@@ -39,27 +39,27 @@ namespace FenteVel.Mobile.UI.Feature.Inventory.AnomalyLocalization
 
             if (localizedAnomaliesView == FrontLeftLocalizedAnomaliesView)
             {
-                viewModel.AnomalyLocalization = FenteVel.Entities.AnomalyLocalization.FrontLeft;
+                viewModel.AnomalyLocalization = FenteVel.Entities.AnomalyLocalization.FrontLeftView;
             }
             else if (localizedAnomaliesView == FrontRightLocalizedAnomaliesView)
             {
-                viewModel.AnomalyLocalization = FenteVel.Entities.AnomalyLocalization.FrontRight;
+                viewModel.AnomalyLocalization = FenteVel.Entities.AnomalyLocalization.FrontRightView;
             }
             else if (localizedAnomaliesView == MiddleLeftLocalizedAnomaliesView)
             {
-                viewModel.AnomalyLocalization = FenteVel.Entities.AnomalyLocalization.MiddleLeft;
+                viewModel.AnomalyLocalization = FenteVel.Entities.AnomalyLocalization.MiddleLeftView;
             }
             else if (localizedAnomaliesView == MiddleRightLocalizedAnomaliesView)
             {
-                viewModel.AnomalyLocalization = FenteVel.Entities.AnomalyLocalization.MiddleRight;
+                viewModel.AnomalyLocalization = FenteVel.Entities.AnomalyLocalization.MiddleRightView;
             }
             else if (localizedAnomaliesView == RearLeftLocalizedAnomaliesView)
             {
-                viewModel.AnomalyLocalization = FenteVel.Entities.AnomalyLocalization.RearLeft;
+                viewModel.AnomalyLocalization = FenteVel.Entities.AnomalyLocalization.LeftRearView;
             }
             else if (localizedAnomaliesView == RearRightLocalizedAnomaliesView)
             {
-                viewModel.AnomalyLocalization = FenteVel.Entities.AnomalyLocalization.RearRight;
+                viewModel.AnomalyLocalization = FenteVel.Entities.AnomalyLocalization.RightRearView;
             }
         }
 

@@ -58,7 +58,7 @@ namespace FenteVel.Mobile.UI.Feature.Inventory.InventoryAdvices
                 {
                     new Setter { Property = Shadows.ShadesProperty, Value = ((IMarkupExtension<ReadOnlyCollection<Shade>>)adviceShade).ProvideValue(null) },
                     new Setter { Property = Shadows.CornerRadiusProperty, Value = 20 },
-                    new Setter { Property = Layout.PaddingProperty, Value = new Thickness(30, 0) }
+                    new Setter { Property = Xamarin.Forms.Layout.PaddingProperty, Value = new Thickness(30, 0) }
                 }
             });
 
@@ -67,7 +67,7 @@ namespace FenteVel.Mobile.UI.Feature.Inventory.InventoryAdvices
                 Setters =
                 {
                     new Setter { Property = View.MarginProperty, Value = new Thickness(2) },
-                    new Setter { Property = Layout.PaddingProperty, Value = new Thickness(20, 5) },
+                    new Setter { Property = Xamarin.Forms.Layout.PaddingProperty, Value = new Thickness(20, 5) },
                     new Setter { Property = VisualElement.BackgroundColorProperty, Value = Color.FromHex("#EEEEF3") },
                     new Setter { Property = Frame.BorderColorProperty, Value = Color.FromHex("#F4F9FF") },
                     new Setter { Property = Frame.CornerRadiusProperty, Value = 20f },
@@ -229,14 +229,7 @@ namespace FenteVel.Mobile.UI.Feature.Inventory.InventoryAdvices
             };
             adviceList.SetBinding(BindableLayout.ItemsSourceProperty, "Advices");
 
-            var adviceTemplate = new DataTemplate();
-            var adviceTemplateLoader = new AdviceItemTemplate
-            {
-                parentValues = new object[] { adviceTemplate, adviceList, scrollContent, scrollView, pageGrid, this },
-                root = this
-            };
-            ((IDataTemplate)adviceTemplate).LoadTemplate = adviceTemplateLoader.LoadDataTemplate;
-            BindableLayout.SetItemTemplate(adviceList, adviceTemplate);
+            BindableLayout.SetItemTemplate(adviceList, CreateAdviceTemplate());
 
             scrollContent.Children.Add(adviceList);
             scrollView.Content = scrollContent;

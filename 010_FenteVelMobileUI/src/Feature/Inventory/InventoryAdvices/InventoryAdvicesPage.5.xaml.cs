@@ -7,7 +7,6 @@ using static Xamarin.CommunityToolkit.Markup.GridRowsColumns;
 
 namespace FenteVel.Mobile.UI.Feature.Inventory.InventoryAdvices
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class InventoryAdvicesPage : CardPage
     {
         /// <summary>
@@ -22,8 +21,8 @@ namespace FenteVel.Mobile.UI.Feature.Inventory.InventoryAdvices
             ColumnSpacing = 2,
             Children =
             {
-                new Image()
-                    .Bind(Image.SourceProperty, nameof(InventoryAdviceCellViewModel.AdviceIconSource))
+                new Xamarin.Forms.Image()
+                    .Bind(Xamarin.Forms.Image.SourceProperty, nameof(InventoryAdviceCellViewModel.AdviceIconSource))
                     .Bind(BindableObject.BindingContextProperty, ".")
                     .Column(0)
                     .CenterVertical(),

@@ -23,8 +23,8 @@ namespace FenteVel.Mobile.UI.Feature.MyPersonalData.ChangePassword
         /// </summary>
         void OnTapped(object sender, System.EventArgs e)
         {
-            OldPasswordEntry.TriggerUnfocus();
-            PasswordEntry.TriggerUnfocus();
+            OldPasswordEntry.Unfocus();
+            PasswordEntry.Unfocus();
         }
     }
 }

@@ -71,7 +71,7 @@ namespace FenteVel.Mobile.UI.Feature.NewBooking.CarpoolingOptions
             passengersList.SetBinding(BindableLayout.ItemsSourceProperty, "PassengersEmails");
             passengersList.Spacing = 20;
 
-            var passengerTemplateLoader = new PassengerTemplateLoader();
+            var passengerTemplateLoader = new z();
             var passengersTemplate = new DataTemplate(passengerTemplateLoader.LoadDataTemplate);
             passengerTemplateLoader.parentValues = new object[]
             {
@@ -218,6 +218,15 @@ namespace FenteVel.Mobile.UI.Feature.NewBooking.CarpoolingOptions
 
             scrollView.Content = mainGrid;
             Content = scrollView;
+        }
+
+        /// <summary>
+        /// Builds one passenger row; the parents feed its resource lookups.
+        /// </summary>
+        private sealed partial class z
+        {
+            internal object[] parentValues;
+            internal CarpoolingOptionsPageContent root;
         }
     }
 }

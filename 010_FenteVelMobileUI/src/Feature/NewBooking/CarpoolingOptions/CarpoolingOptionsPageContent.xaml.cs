@@ -1,6 +1,5 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using DaldeZo.Library.Mobile.UI.Framework;
 using DaldeZo.Library.Collection;
 
 namespace FenteVel.Mobile.UI.Feature.NewBooking.CarpoolingOptions

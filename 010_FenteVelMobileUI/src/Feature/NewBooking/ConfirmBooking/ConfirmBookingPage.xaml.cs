@@ -2,7 +2,6 @@ using Xamarin.Forms.Xaml;
 
 using FenteVel.Mobile.Features.NewBooking.ConfirmBooking;
 using FenteVel.Mobile.UI.Common.Page;
-using FenteVel.Mobile.UI.Common.ControlTemplate.Button;
 
 namespace FenteVel.Mobile.UI.Feature.NewBooking.ConfirmBooking
 {

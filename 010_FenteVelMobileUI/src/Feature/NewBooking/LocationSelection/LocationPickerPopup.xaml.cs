@@ -1,6 +1,5 @@
 using FenteVel.Mobile.Features.NewBooking.LocationSelection;
 using FenteVel.Mobile.UI.Common.Popup;
-using FenteVel.Mobile.UI.Core;
 using Xamarin.Forms.Xaml;
 using Xamarin.Forms;
 

@@ -1,6 +1,4 @@
 using FenteVel.Mobile.Features.NewBooking.LocationSelection;
-using DaldeZo.Library.Mobile.Model.Mvvm;
-using DaldeZo.Library.Mobile.UI.Command;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

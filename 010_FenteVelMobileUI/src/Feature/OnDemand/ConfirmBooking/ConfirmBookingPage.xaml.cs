@@ -1,7 +1,6 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using FenteVel.Mobile.UI;
-using FenteVel.Mobile.UI.Control.Item;
 using FenteVel.Mobile;
 using FenteVel.BusinessObject;
 using FenteVel.Entities;

@@ -71,7 +71,7 @@ public partial class VehicleOptionsView : ContentViewBase
 
         // Height is worked out only when the binding context changes, so IsOptionDetailed must be
         // set before the view model arrives for the height to match.
-        if (BindableObjectExtensions.TryGetViewModel(this, out VehicleOptionsViewModel vehicleOptionsViewModel))
+        if (DaldeZo.Library.Mobile.UI.Helpers.BindableObjectExtensions.TryGetViewModel(this, out VehicleOptionsViewModel vehicleOptionsViewModel))
         {
             if (IsOptionDetailed && vehicleOptionsViewModel.VehicleOptions != null)
             {

@@ -21,5 +21,16 @@ namespace FenteVel.Mobile.UI.Feature.Bookings.NextBookings.ModifyNextBooking
             // bound.
             this.BindViewModel<ModifyNextBookingPageViewModel>(booking);
         }
+
+        /// <summary>
+        /// The carpooling switch re-checks the booking dates through the view model.
+        /// </summary>
+        private void OnCarpoolingToggled(object sender, ToggledEventArgs e)
+        {
+            if (BindingContext is ModifyNextBookingPageViewModel viewModel && viewModel.CarpoolingOptionSwitchedCommand.CanExecute(null))
+            {
+                viewModel.CarpoolingOptionSwitchedCommand.Execute(null);
+            }
+        }
     }
 }

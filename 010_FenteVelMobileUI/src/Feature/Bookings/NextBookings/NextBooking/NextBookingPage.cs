@@ -107,16 +107,6 @@ namespace FenteVel.Mobile.UI.Feature.Bookings.NextBookings.NextBooking
             return default;
         }
 
-        private static void SetBooking(NextBookingPageViewModel viewModel, Booking value)
-        {
-            if (viewModel != null)
-            {
-                // Replacing Booking changes what every comment accessor reads and writes. With
-                // null here, comment reads return not found and comment edits are dropped.
-                viewModel.Booking = value;
-            }
-        }
-
         private static object GetSecondCommentManagerSource(NextBookingPageViewModel viewModel)
         {
             return viewModel;

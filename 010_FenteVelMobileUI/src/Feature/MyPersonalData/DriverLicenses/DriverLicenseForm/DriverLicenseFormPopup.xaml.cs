@@ -1,4 +1,3 @@
-using DaldeZo.Library.Mobile.UI.Core;
 using DaldeZo.Library.Mobile.UI.NewViews;
 using Rg.Plugins.Popup.Pages;
 using Rg.Plugins.Popup.Services;
