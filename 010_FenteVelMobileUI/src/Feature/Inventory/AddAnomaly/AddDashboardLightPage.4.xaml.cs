@@ -23,7 +23,7 @@ namespace FenteVel.Mobile.UI.Feature.Inventory.AddAnomaly
 
 				// The converter receives the whole cell view model, so the colour can depend on
 				// any of its properties.
-				button.SetBinding(FloatingButton.BackgroundColorProperty, new Binding(".", converter: FindConverter("DashboardLightTypeCellViewModelToColorConverter")));
+				button.SetBinding(FloatingButton.BackgroundColorProperty, new Binding(".", BindingMode.OneWay, FindConverter("DashboardLightTypeCellViewModelToColorConverter")));
 				button.SetBinding(FloatingButton.CommandProperty, new Binding("TapCommand"));
 				// Each cell passes itself as the parameter to its own TapCommand.
 				button.SetBinding(FloatingButton.CommandParameterProperty, new Binding("."));

@@ -10,6 +10,8 @@ public partial class AddDashboardLightPage : NavigationBarPage
 {
     public AddDashboardLightPage()
     {
+        // The light template looks its color converter up by key, page resources first.
+        Resources.Add("DashboardLightTypeCellViewModelToColorConverter", new DashboardLightTypeCellViewModelToColorConverter());
         InitializeComponent();
         // Binds this page to its own view model, which handles the dashboard light anomaly.
         BindViewModel<AddDashboardLightPageViewModel>();
