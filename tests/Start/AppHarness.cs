@@ -1,0 +1,81 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using FenteVel.Example;
+using FenteVel.Mobile.Features.Welcome.Resources;
+using Microsoft.Extensions.Configuration;
+using Xamarin.Essentials;
+using Xamarin.Forms.Headless;
+using Xunit;
+
+namespace FenteVel.Tests.Start
+{
+    /// <summary>Runs the app as the example host joins it, against the server stand-in on a loopback port.</summary>
+    internal static class AppHarness
+    {
+        /// <summary>Starts the app on a main thread of its own, so that an app that stops answering fails the test.</summary>
+        public static void RunApp(string webApiUrl, Action<HeadlessScreen> use)
+        {
+            DeviceSettings.AppDataDirectory = Directory.CreateTempSubdirectory().FullName;
+            var configuration = new ConfigurationBuilder()
+                .AddInMemoryCollection(new Dictionary<string, string> { ["FenteVel:WebApiUrl"] = webApiUrl, ["FenteVel:FrontUrl"] = webApiUrl })
+                .Build();
+            Exception failure = null;
+            var main = new Thread(() =>
+            {
+                try
+                {
+                    use(MainActivity.Start(configuration));
+                }
+                catch (Exception e)
+                {
+                    failure = e;
+                }
+                finally
+                {
+                    HeadlessMainThread.Uninstall();
+                }
+            }) { IsBackground = true };
+            main.Start();
+            Assert.True(main.Join(TimeSpan.FromMinutes(2)), "the app did not answer");
+            if (failure != null)
+            {
+                ExceptionDispatchInfo.Throw(failure);
+            }
+        }
+
+        /// <summary>Starts a fresh server stand-in, runs the app against it and stops the server.</summary>
+        public static void RunWithServer(Action<HeadlessScreen> use, params string[] serverArgs)
+        {
+            var server = FenteVelServer.ServerHost.Create(serverArgs.Append("--Server:Port=0").ToArray());
+            server.StartAsync().GetAwaiter().GetResult();
+            try
+            {
+                RunApp(server.Urls.First(), use);
+            }
+            finally
+            {
+                server.StopAsync().GetAwaiter().GetResult();
+            }
+        }
+
+        /// <summary>Signs a seeded user in from the Welcome page.</summary>
+        public static void SignIn(HeadlessScreen screen, string email, string password)
+        {
+            screen.Execute("tap " + WelcomeResources.Welcome_login_button, TextWriter.Null);
+            screen.Execute("type UserNameRenvatorEntry " + email, TextWriter.Null);
+            screen.Execute("type Password " + password, TextWriter.Null);
+        }
+
+        /// <summary>Runs a screen command and returns the screen it leaves.</summary>
+        public static string Do(this HeadlessScreen screen, string command)
+        {
+            var output = new StringWriter();
+            screen.Execute(command, output);
+            return output.ToString();
+        }
+    }
+}
