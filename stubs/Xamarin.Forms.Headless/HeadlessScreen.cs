@@ -20,6 +20,7 @@ namespace Xamarin.Forms.Headless
         private readonly Dictionary<Element, string> _fieldNames = new Dictionary<Element, string>();
         private string _lastLabel;
         private Page _shown;
+        private Page _shownRoot;
 
         /// <param name="popups">The popup stack (bottom first), shown above every page.</param>
         /// <param name="popPopup">Closes the popup on top, for the back key.</param>
@@ -95,7 +96,7 @@ namespace Xamarin.Forms.Headless
             var main = Application.Current?.MainPage;
             if (Current(main) is Page current && FindTabs(current) is TabbedPage tabs)
             {
-                text.AppendLine("tabs: " + string.Join(" | ", tabs.Children.Select(t => t == tabs.CurrentPage ? $"[{t.Title}]" : t.Title)));
+                text.AppendLine("tabs: " + string.Join(" | ", tabs.Children.Select(t => t == tabs.CurrentPage ? $"[{TabName(t)}]" : TabName(t))));
             }
             foreach (var item in page.ToolbarItems)
             {
@@ -120,6 +121,16 @@ namespace Xamarin.Forms.Headless
                 if (shown != _shown)
                 {
                     _shown?.SendDisappearing();
+                    // The main page or top modal page holding the shown page (tabs, navigation)
+                    // appears too, as on the platform; it passes Appearing on to its current page.
+                    var main = Application.Current?.MainPage;
+                    var root = main?.Navigation.ModalStack.LastOrDefault() ?? main;
+                    if (root != _shownRoot)
+                    {
+                        _shownRoot?.SendDisappearing();
+                        _shownRoot = root;
+                        _shownRoot?.SendAppearing();
+                    }
                     _shown = shown;
                     _shown?.SendAppearing();
                     changed = true;
@@ -157,6 +168,10 @@ namespace Xamarin.Forms.Headless
                 }
             }
         }
+
+        /// <summary>A tab as its bar shows it: the title, else the icon's name.</summary>
+        private static string TabName(Page tab)
+            => !string.IsNullOrEmpty(tab.Title) ? tab.Title : ImageName(new Image { Source = tab.IconImageSource });
 
         private static TabbedPage FindTabs(Element element)
         {
@@ -259,7 +274,8 @@ namespace Xamarin.Forms.Headless
         {
             for (var current = element; current != null; current = current.Parent)
             {
-                if (current is VisualElement visual && !visual.IsEnabled)
+                // A disabled SwipeView only stops swiping; its content still takes taps.
+                if (current is VisualElement visual && !visual.IsEnabled && !(current is SwipeView))
                 {
                     return false;
                 }
@@ -393,7 +409,7 @@ namespace Xamarin.Forms.Headless
                         Back();
                         break;
                     default:
-                        output.WriteLine("commands: tap <text|id|name>, type <field> <text>, pick <n>, toggle <name>, back, show, quit");
+                        output.WriteLine("commands: tap <text|id|name|[button]>, type <field> <text>, pick <n>, toggle <name>, back, show, quit");
                         return true;
                 }
             }
@@ -443,9 +459,20 @@ namespace Xamarin.Forms.Headless
                 ?? throw new InvalidOperationException($"nothing named '{key}' on the screen");
         }
 
+        /// <summary>"[text]" taps a button of that text, as the screen shows buttons, where a label says the same.</summary>
         private void Tap(string key)
         {
-            var element = Find(key);
+            // The tab bar under the page on top: tapping a tab shows it.
+            var tabs = FindTabs(TopPage);
+            var tab = tabs?.Children.FirstOrDefault(t => string.Equals(TabName(t), key, StringComparison.OrdinalIgnoreCase));
+            if (tab != null)
+            {
+                tabs.CurrentPage = tab;
+                return;
+            }
+            var element = key.Length > 2 && key[0] == '[' && key[key.Length - 1] == ']'
+                ? Find(key.Substring(1, key.Length - 2), e => e is Button || e is ImageButton || e is Image || e is SwipeItem)
+                : Find(key);
             switch (element)
             {
                 case Button button:
@@ -536,12 +563,20 @@ namespace Xamarin.Forms.Headless
 
         private void Type(string key, string value)
         {
-            var fields = _elements.OfType<InputView>().ToList();
-            string NameOf(InputView field) => _fieldNames.TryGetValue(field, out var name) ? name : field.Placeholder;
-            var element = fields.FirstOrDefault(e => e.AutomationId == key || e.StyleId == key)
+            var fields = _elements.Where(e => e is InputView || e is Picker).Cast<View>().ToList();
+            string NameOf(View field) => _fieldNames.TryGetValue(field, out var name) ? name : (field as InputView)?.Placeholder;
+            var found = fields.FirstOrDefault(e => e.AutomationId == key || e.StyleId == key)
                 ?? fields.FirstOrDefault(e => string.Equals(NameOf(e), key, StringComparison.OrdinalIgnoreCase))
                 ?? fields.FirstOrDefault(e => NameOf(e)?.IndexOf(key, StringComparison.OrdinalIgnoreCase) >= 0)
                 ?? throw new InvalidOperationException($"no field '{key}' on the screen");
+            // A picker takes the item of its list that reads as the text, as a user picks it.
+            if (found is Picker picker)
+            {
+                var index = picker.Items.ToList().FindIndex(i => string.Equals(i, value, StringComparison.OrdinalIgnoreCase));
+                picker.SelectedIndex = index >= 0 ? index : throw new InvalidOperationException($"no item '{value}' in '{key}'");
+                return;
+            }
+            var element = (InputView)found;
             element.Text = value;
             if (element is Entry entry)
             {

@@ -7,6 +7,7 @@ using System.Threading;
 using FenteVel.Example;
 using FenteVel.Mobile.Features.Welcome.Resources;
 using Microsoft.Extensions.Configuration;
+using Rg.Plugins.Popup.Services;
 using Xamarin.Essentials;
 using Xamarin.Forms.Headless;
 using Xunit;
@@ -28,6 +29,11 @@ namespace FenteVel.Tests.Start
             {
                 try
                 {
+                    // The popup stack is the device's: a popup an earlier app left open is gone.
+                    while (PopupNavigation.Instance.PopupStack.Count > 0)
+                    {
+                        PopupNavigation.Instance.PopAsync(false);
+                    }
                     use(MainActivity.Start(configuration));
                 }
                 catch (Exception e)

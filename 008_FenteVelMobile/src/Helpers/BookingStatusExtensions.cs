@@ -7,11 +7,12 @@ public static class BookingStatusExtensions
     #region Methods
 
     /// <summary>
-    /// Ongoing counts as passed, so an ongoing booking is never imminent.
+    /// Refused and completed bookings have passed; an ongoing booking stays imminent, so its card
+    /// leads back to the vehicle access.
     /// </summary>
     public static bool HasPassed(this BookingStatus status)
     {
-        return status is BookingStatus.Refused or BookingStatus.Completed or BookingStatus.InProgress;
+        return status is BookingStatus.Refused or BookingStatus.Completed;
     }
 
     #endregion

@@ -232,7 +232,7 @@ namespace DaldeZo.Library.Mobile.UI.Controls
             segmentedControl.UpdateSelectionVisualStates((SegmentCellObservableBase)newValue);
             segmentedControl.UpdateSelectionFramePosition();
             // An explicit CommandParameter takes precedence over the newly selected item.
-            segmentedControl.Command.ExecuteIfPossible(segmentedControl.CommandParameter ?? newValue);
+            segmentedControl.Command?.ExecuteIfPossible(segmentedControl.CommandParameter ?? newValue);
         }
 
         private void InternalGrid_OnSizeChanged(object sender, EventArgs e)

@@ -276,6 +276,20 @@ namespace FenteVel.Mobile.Features.Inventory
                 await BookingConnectingViewModel.StartCommand.ExecuteIfPossibleAsync();
             }
 
+            ShowAnomalies();
+        }
+
+        /// <summary>
+        /// Back from declaring a damage or a dashboard light, the zones and counts show it.
+        /// </summary>
+        protected override Task UpdateAsync()
+        {
+            ShowAnomalies();
+            return Task.CompletedTask;
+        }
+
+        private void ShowAnomalies()
+        {
             _oldAnomalies = InventoryManager.OldAnomalies;
             _newAnomalies = InventoryManager.NewAnomalies;
 

@@ -1,12 +1,12 @@
 namespace FenteVel.Mobile.Features.Invoices
 {
     /// <summary>
-    /// The tab of the invoices page: unpaid invoices, paid invoices, or the contracts' payment cards.
+    /// The tab of the invoices page, in the order of its sections: paid invoices, unpaid invoices, or the contracts' payment cards.
     /// </summary>
     public enum InvoicesViewState
     {
-        Unpaid,
         Paid,
+        Unpaid,
         CreditCard,
 
         /// <summary>

@@ -68,7 +68,8 @@ public class BookingApiService : ApiServiceBase, IBookingApiService
         Dictionary<string, int> counters = await (await AuthorizeAsync(_bookingClient)).GetCurrentBookingCounters() ?? new Dictionary<string, int>();
 
         return new BookingCounters(counters.GetValueOrDefault(nameof(BookingCounters.CompletedCarpools)),
-                                   counters.GetValueOrDefault(nameof(BookingCounters.MissedCarpools)));
+                                   counters.GetValueOrDefault(nameof(BookingCounters.MissedCarpools)),
+                                   counters.GetValueOrDefault("Completed"));
     }
 
     public async Task<BookingCreateParameter> GetCurrentBookingCreateCheckDateAsync(BookingCreateParameter bookingCreateParameter)

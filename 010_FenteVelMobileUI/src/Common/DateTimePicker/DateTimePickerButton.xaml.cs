@@ -43,7 +43,7 @@ namespace FenteVel.Mobile.UI.Common.DateTimePicker
         /// </summary>
         public static readonly BindableProperty DateTimeProperty = BindableProperty.Create(
             propertyName: nameof(DateTime),
-            returnType: typeof(DateTime),
+            returnType: typeof(DateTime?),
             declaringType: typeof(DateTimePickerButton),
             defaultValue: null,
             defaultBindingMode: BindingMode.OneWay,
@@ -52,9 +52,9 @@ namespace FenteVel.Mobile.UI.Common.DateTimePicker
                 ((DateTimePickerButton)bindable).OnPropertyChanged(nameof(DateTimeDescription));
             });
 
-        public DateTime DateTime
+        public DateTime? DateTime
         {
-            get { return (DateTime)GetValue(DateTimeProperty); }
+            get { return (DateTime?)GetValue(DateTimeProperty); }
             set { SetValue(DateTimeProperty, value); }
         }
 
@@ -62,7 +62,7 @@ namespace FenteVel.Mobile.UI.Common.DateTimePicker
         /// The "g" pattern gives the short date and short time in the current culture, so the text
         /// depends on the device locale.
         /// </summary>
-        public string DateTimeDescription => DateTime.ToString("g");
+        public string DateTimeDescription => DateTime?.ToString("g");
 
         public DateTimePickerButton()
         {

@@ -104,7 +104,14 @@ public class BookingAccessPageViewModel : PageViewModelBase
     public bool CanStopBooking
     {
         get => _canStopBooking;
-        set => this.Set(ref _canStopBooking, value);
+        set
+        {
+            // The stop command reads this flag as its can-execute, so it is told when it changes.
+            if (this.Set(ref _canStopBooking, value))
+            {
+                StopBookingCommand?.NotifyCanExecuteChanged();
+            }
+        }
     }
 
     /// <summary>

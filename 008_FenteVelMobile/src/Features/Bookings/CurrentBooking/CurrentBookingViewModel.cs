@@ -54,7 +54,7 @@ public class CurrentBookingViewModel : ViewModelBase
     /// <summary>
     ///     Gets the access code content.
     /// </summary>
-    public string? AccessCodeFormattedText => IsBookingImminent
+    public string? AccessCodeFormattedText => IsBookingImminent && Booking is not null
         ? !string.IsNullOrEmpty(Booking.Vehicle?.LockerCode) ? VehicleResources.LockerCode + " : " + Booking.Vehicle.LockerCode :
         Booking.IsKeyCabinet() ? KeyCabinetResources.KeyCabinetAccessCode + " : " + Booking.PinCode : null
         : null;
@@ -160,6 +160,13 @@ public class CurrentBookingViewModel : ViewModelBase
         await _signalRApiService.ConnectIfNeededAsync();
         Booking = (await _currentBookingState.GetValueAsync()).Value;
     }
+
+    /// <summary>
+    ///     Updates missed while the home page was hidden (e.g. a booking stopped from the access
+    ///     page) are read again when it shows.
+    /// </summary>
+    protected override Task UpdateAsync()
+        => InitializeAsync();
 
     protected override void RegisterToEvents()
     {

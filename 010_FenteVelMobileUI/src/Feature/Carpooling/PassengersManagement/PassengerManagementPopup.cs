@@ -211,7 +211,7 @@ namespace FenteVel.Mobile.UI.Feature.Carpooling.PassengersManagement
             {
                 Margin = new Thickness(5.0, 0)
             };
-            refuseButton.Background = (Brush)GetStaticResource("NotificationStartGradientColor");
+            refuseButton.Background = new SolidColorBrush((Color)GetStaticResource("NotificationStartGradientColor"));
             refuseButton.SetBinding(ConfirmButton.CommandProperty, new Binding("RefuseCommand"));
             refuseButton.SetBinding(ConfirmButton.IsBusyProperty, new Binding("IsRefusingRequest"));
             refuseButton.SetValue(ConfirmButton.TextProperty, CarpoolResources.RefusePassenger);

@@ -133,7 +133,7 @@ namespace FenteVel.Mobile.UI.Feature.Conversations.ConversationDetail
             var messageBoxView = new MessageBox { StyleId = "MessageBoxView" };
             MessageBoxView = messageBoxView;
             messageBoxView.SetBinding(MessageBox.CanSendProperty, new Binding("CanSend"));
-            messageBoxView.SetBinding(MessageBox.MessageProperty, new Binding("NewMessage", BindingMode.OneWayToSource));
+            messageBoxView.SetBinding(MessageBox.MessageProperty, new Binding("NewMessage"));
             messageBoxView.SetBinding(MessageBox.SendCommandProperty, new Binding("SendCommand"));
             bottomSection.Children.Add(messageBoxView);
 

@@ -1,0 +1,71 @@
+using System;
+using System.IO;
+using FenteVel.Mobile.Features.Bookings;
+using FenteVel.Mobile.Features.Bookings.Resources;
+using FenteVel.Mobile.Features.Home.Resources;
+using FenteVel.Mobile.UI.Feature.Bookings;
+using FenteVel.Mobile.UI.Feature.Bookings.NextBookings.NextBooking;
+using FenteVel.Mobile.UI.Feature.Bookings.PreviousBookings;
+using FenteVel.Mobile.UI.Feature.Bookings.PreviousBookings.PreviousBooking;
+using FenteVel.Tests.Start;
+using Xamarin.Forms.Headless;
+using Xunit;
+
+namespace FenteVel.Tests.Jobs
+{
+    // J8, J9, J11, J13: Alice's bookings, reached from Home.
+    [Collection("Injector")]
+    public class BookingsTests
+    {
+        /// <summary>Runs with the seed, where Alice also drives B000004 (EF-456-GH, in two days) when next is set.</summary>
+        private static void Run(bool next, Action<HeadlessScreen> use)
+        {
+            var seed = File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "seed.json"));
+            int from = seed.IndexOf("\"B000004\""), to = seed.IndexOf("\"B000005\"");
+            var path = Path.GetTempFileName();
+            File.WriteAllText(path, next ? seed[..from] + seed[from..to].Replace("00000009-0000-4000-8000-000000000004", "00000009-0000-4000-8000-000000000001") + seed[to..] : seed);
+            AppHarness.RunWithServer(screen =>
+            {
+                AppHarness.SignIn(screen, "alice@fentevel.test", "Alice#2024");
+                screen.Do("tap " + HomeResources.Rides);
+                Assert.IsType<BookingsPage>(screen.TopPage);
+                use(screen);
+            }, "--Server:Seed=" + path);
+        }
+
+        [Fact]
+        public void J8_NextBookingsListTheComingBookingAndCountsPastRides() => Run(true, screen =>
+        {
+            Assert.Contains("EF-456-GH", screen.Render());
+            Assert.Equal(3, ((BookingsPageViewModel)screen.TopPage.BindingContext).NextBookingsViewModel.CompletedBookingsCount);
+        });
+
+        [Fact]
+        public void J11_NextBookingOpensItsDetail() => Run(true, screen =>
+        {
+            var detail = screen.Do("tap EF-456-GH");
+            Assert.IsType<NextBookingPage>(screen.TopPage);
+            Assert.Contains("B000004", detail);
+            Assert.Contains("Acme Lab", detail);
+        });
+
+        [Fact]
+        public void J13_CancellingFromTheDetailTakesTheBookingOffTheList() => Run(true, screen =>
+        {
+            screen.Do("tap EF-456-GH");
+            screen.Do($"tap [{BookingsResources.CancelBooking}]");
+            screen.Do($"tap [{BookingsResources.CancelMyBooking}]");
+            Assert.IsType<BookingsPage>(screen.TopPage);
+            Assert.DoesNotContain("EF-456-GH", screen.Render());
+        });
+
+        [Fact]
+        public void J9_PastRidesListPreviousBookingsAndOpenOne() => Run(false, screen =>
+        {
+            Assert.Contains("AB-123-CD", screen.Do($"tap [{BookingsResources.PastRides}]"));
+            Assert.IsType<PreviousBookingsPage>(screen.TopPage);
+            Assert.Contains("B000001", screen.Do("tap AB-123-CD"));
+            Assert.IsType<PreviousBookingPage>(screen.TopPage);
+        });
+    }
+}
