@@ -59,20 +59,23 @@ namespace FenteVel.Tests.Jobs
         public void J17_OpenCloseAndStopTheCurrentBooking() => Run((screen, store) =>
         {
             Validate(screen, typeof(BookingAccessPage));
-            // The door command is an API call that may outlast the screen's quiet time.
-            bool Locked(bool locked)
+            // The door command is an API call that may outlast the screen's quiet time; a tap while the
+            // previous command still runs is refused, as on the phone, so the user taps again.
+            bool Door(string segment, bool locked)
             {
-                for (var i = 0; i < 40 && store.IsDoorLocked(Vehicle) != locked; i++)
+                for (var i = 0; i < 60 && store.IsDoorLocked(Vehicle) != locked; i++)
                 {
+                    if (i % 12 == 0)
+                    {
+                        screen.Do("tap " + segment);
+                    }
                     Thread.Sleep(250);
                     screen.Render();
                 }
                 return store.IsDoorLocked(Vehicle) == locked;
             }
-            screen.Do("tap " + BookingsResources.VehicleDoorsOpened);
-            Assert.True(Locked(false));
-            screen.Do("tap " + BookingsResources.VehicleDoorsClosed);
-            Assert.True(Locked(true));
+            Assert.True(Door(BookingsResources.VehicleDoorsOpened, false));
+            Assert.True(Door(BookingsResources.VehicleDoorsClosed, true));
             screen.Do($"tap [{BookingsResources.StopBookingPopinTitle}]");
             screen.Do($"tap [{BookingsResources.ConfirmStopBookingPopin}]");
             screen.Do($"tap [{InventoryResources.AdvicesConfirmationButton}]");
