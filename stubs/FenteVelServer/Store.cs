@@ -312,6 +312,8 @@ namespace FenteVelServer
             person.OrganisationName = organizations.FirstOrDefault()?.Name;
             person.DefaultParkingName = person.DefaultParking?.Location?.Name ?? person.DefaultParking?.LocationBase?.Name;
             person.DefaultContractName = person.DefaultContract?.Name;
+            // The licence section is shown where an organization asks for a licence to book.
+            person.ShowDriverLicenseSection = organizations.Any(o => o.DriverLicenseRequiredForBooking != DriverLicenseRequiredForBooking.No);
             person.ListPersonDriverLicenseType = person.ListPersonDriverLicense?.Select(l => l.Type).Distinct().ToList() ?? new List<VehicleModelType>();
             // The vehicle a person holds (eFleet).
             person.Vehicle = Vehicles.FirstOrDefault(v => v.PersonId == person.Id);

@@ -2,6 +2,7 @@
 // shared Xamarin.Forms code needs on this machine, where nothing is rendered.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Reflection;
 using System.Security.Cryptography;
@@ -19,6 +20,11 @@ namespace Xamarin.Forms.Headless
         public static void Init(string appDataDirectory)
         {
             HeadlessMainThread.Install();
+            // A phone always has a language; where this machine has none (invariant), the device speaks English.
+            if (CultureInfo.CurrentUICulture.Equals(CultureInfo.InvariantCulture))
+            {
+                CultureInfo.DefaultThreadCurrentUICulture = new CultureInfo("en");
+            }
             Device.PlatformServices = new HeadlessPlatformServices(appDataDirectory);
             Device.Info = new HeadlessDeviceInfo();
             Device.SetIdiom(TargetIdiom.Phone);

@@ -30,7 +30,7 @@ namespace Xamarin.Forms.Headless
             _popPopup = popPopup;
         }
 
-        public TimeSpan Quiet { get; set; } = TimeSpan.FromMilliseconds(300);
+        public TimeSpan Quiet { get; set; } = TimeSpan.FromMilliseconds(500);
 
         public TimeSpan MaxWait { get; set; } = TimeSpan.FromSeconds(20);
 
@@ -219,7 +219,7 @@ namespace Xamarin.Forms.Headless
                     text.AppendLine($"{pad}({(check.IsChecked ? "x" : " ")} {Name(check)})");
                     break;
                 case Picker picker:
-                    text.AppendLine($"{pad}<{FieldName(picker, picker.Title)}: {picker.SelectedItem}>");
+                    text.AppendLine($"{pad}<{FieldName(picker, picker.Title)}: {(picker.SelectedIndex >= 0 && picker.SelectedIndex < picker.Items.Count ? picker.Items[picker.SelectedIndex] : picker.SelectedItem)}>");
                     return;
                 case WebView webView:
                     foreach (var line in (HeadlessWebView.TextOf(webView) ?? string.Empty).Split('\n', StringSplitOptions.RemoveEmptyEntries))
@@ -315,6 +315,11 @@ namespace Xamarin.Forms.Headless
         private void WriteItems(ItemsView list, StringBuilder text, int depth)
         {
             var source = (list.ItemsSource as IEnumerable)?.Cast<object>().ToList() ?? new List<object>();
+            // A grouped list shows the items of each group (a group is the list of its items).
+            if (list is GroupableItemsView grouped && grouped.IsGrouped)
+            {
+                source = source.OfType<IEnumerable>().SelectMany(g => g.Cast<object>()).ToList();
+            }
             var pad = new string(' ', depth * 2);
             if (source.Count == 0 && list.EmptyView != null)
             {

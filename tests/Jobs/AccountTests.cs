@@ -89,6 +89,7 @@ namespace FenteVel.Tests.Jobs
             Assert.Contains(DocumentsAndTCUResources.AcceptTosPopupContentText, screen.Render());
             screen.Do("tap UncheckSquare");
             screen.Do($"tap [{DocumentsAndTCUResources.AcceptTosButtonText}]");
+            screen.Do("tap " + AppResources.News_ConfirmText);
             Assert.IsType<HomePage>(screen.TopPage);
             screen.Do("tap menu");
             screen.Do("tap " + MenuResources.Logout);

@@ -49,7 +49,7 @@ namespace FenteVel.Tests.Jobs
             screen.Do("type ReasonTypePicker Training");
             screen.Do($"tap [{NewBookingResources.ConfirmBooking_Title}]");
             screen.Do("tap ArrowForward");
-            Assert.IsType<ConfirmBookingSuccessPage>(screen.TopPage);
+            Assert.True(screen.Until(() => screen.TopPage is ConfirmBookingSuccessPage));
             screen.Do("tap ArrowForward");
             var next = screen.Do("tap " + HomeResources.Rides);
             Assert.IsType<BookingsPage>(screen.TopPage);
@@ -74,7 +74,7 @@ namespace FenteVel.Tests.Jobs
                 TapDay(screen, $"tap {end:g}", end.Date.AddDays(1));
                 screen.Do("toggle IsCarpooling");
                 screen.Do($"tap [{BookingsResources.Modify}]");
-                Assert.IsType<ModifyNextBookingSuccessPage>(screen.TopPage);
+                Assert.True(screen.Until(() => screen.TopPage is ModifyNextBookingSuccessPage));
                 screen.Do("tap ArrowForward");
                 Assert.Contains($"{end.AddDays(1):d}", screen.Do("show"));
             }, "--Server:Seed=" + path);

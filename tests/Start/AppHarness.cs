@@ -6,6 +6,8 @@ using System.Runtime.ExceptionServices;
 using System.Threading;
 using FenteVel.Example;
 using FenteVel.Mobile.Features.Welcome.Resources;
+using FenteVel.Mobile.i18n;
+using FenteVel.Mobile.UI.Common.Html;
 using Microsoft.Extensions.Configuration;
 using Rg.Plugins.Popup.Services;
 using Xamarin.Essentials;
@@ -74,6 +76,22 @@ namespace FenteVel.Tests.Start
             screen.Execute("tap " + WelcomeResources.Welcome_login_button, TextWriter.Null);
             screen.Execute("type UserNameRenvatorEntry " + email, TextWriter.Null);
             screen.Execute("type Password " + password, TextWriter.Null);
+            // Unread news shows once after signing in.
+            if (screen.TopPage is HtmlPopup)
+            {
+                screen.Execute("tap " + AppResources.News_ConfirmText, TextWriter.Null);
+            }
+        }
+
+        /// <summary>Waits (10 s at most) for an answer that may outlast the screen's quiet time, e.g. a slow API call.</summary>
+        public static bool Until(this HeadlessScreen screen, Func<bool> done)
+        {
+            for (var i = 0; i < 40 && !done(); i++)
+            {
+                Thread.Sleep(250);
+                screen.Render();
+            }
+            return done();
         }
 
         /// <summary>Runs a screen command and returns the screen it leaves.</summary>

@@ -1,6 +1,7 @@
 using System.IO;
 using FenteVel.Mobile.Features.Authentication.Resources;
 using FenteVel.Mobile.Features.Welcome.Resources;
+using FenteVel.Mobile.i18n;
 using FenteVel.Mobile.UI.Feature.Authentication;
 using FenteVel.Mobile.UI.Feature.Home;
 using FenteVel.Mobile.UI.Feature.Welcome;
@@ -38,6 +39,7 @@ namespace FenteVel.Tests.Start
                     Assert.IsType<LoginPage>(screen.TopPage);
 
                     screen.Execute("type Password Alice#2024", TextWriter.Null);
+                    screen.Execute("tap " + AppResources.News_ConfirmText, TextWriter.Null);
                     Assert.IsType<HomePage>(screen.TopPage);
                     Assert.Contains("Alice", screen.Render());
                 });

@@ -243,6 +243,9 @@ public class MyContractsPageViewModel : DaldeZo.Library.Mobile.ViewModel.PageVie
 
     await _parkingsManager.UpdateIfNeededAsync(false);
 
+    // The page registers to the parkings updates only after this start, so the list loaded just now is read here.
+    _parkingsList = _parkingsManager.State?.Value?.ToList();
+
     _allContracts = await _contractsManager.GetCurrentActiveContractsAsync();
 
     SetContracts();
