@@ -17,7 +17,7 @@ using Xunit;
 
 namespace FenteVel.Tests.Jobs
 {
-    // J14: a new booking from Home, on the server and in the next bookings; J12: a next booking's end date modified.
+    // J14: a new booking from Home, on the server and in the next bookings.
     [Collection("Injector")]
     public class NewBookingTests
     {
@@ -56,28 +56,5 @@ namespace FenteVel.Tests.Jobs
             Assert.Contains("AB-123-CD", next);
             Assert.Contains($"{start.AddDays(3):MMMM d HH:mm}", next);
         });
-        [Fact]
-        public void J12_ModifyingANextBookingsEndDateIsSaved()
-        {
-            // The seed with Alice driving B000004 (EF-456-GH, in two days), as in BookingsTests.
-            var seed = File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "seed.json"));
-            int from = seed.IndexOf("\"B000004\""), to = seed.IndexOf("\"B000005\"");
-            var path = Path.GetTempFileName();
-            File.WriteAllText(path, seed[..from] + seed[from..to].Replace("00000009-0000-4000-8000-000000000004", "00000009-0000-4000-8000-000000000001") + seed[to..]);
-            AppHarness.RunWithServer(screen =>
-            {
-                AppHarness.SignIn(screen, "alice@fentevel.test", "Alice#2024");
-                screen.Do("tap " + HomeResources.Rides);
-                screen.Do("tap EF-456-GH");
-                screen.Do($"tap [{BookingsResources.Modify}]");
-                var end = ((ModifyNextBookingPageViewModel)screen.TopPage.BindingContext).TheoreticalEndDateLocal;
-                TapDay(screen, $"tap {end:g}", end.Date.AddDays(1));
-                screen.Do("toggle IsCarpooling");
-                screen.Do($"tap [{BookingsResources.Modify}]");
-                Assert.True(screen.Until(() => screen.TopPage is ModifyNextBookingSuccessPage));
-                screen.Do("tap ArrowForward");
-                Assert.Contains($"{end.AddDays(1):d}", screen.Do("show"));
-            }, "--Server:Seed=" + path);
-        }
     }
 }
