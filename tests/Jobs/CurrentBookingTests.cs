@@ -47,11 +47,7 @@ namespace FenteVel.Tests.Jobs
             screen.Do($"tap [{InventoryResources.Validate}]");
             screen.Do("tap I understand the risk");
             screen.Do($"tap [{InventoryResources.Validate}]");
-            for (var i = 0; i < 40 && screen.TopPage.GetType() != next; i++)
-            {
-                Thread.Sleep(250);
-                screen.Render();
-            }
+            screen.Until(() => screen.TopPage.GetType() == next);
             Assert.IsType(next, screen.TopPage);
         }
 
