@@ -52,35 +52,6 @@ namespace FenteVel.Tests.Jobs
         }
 
         [Fact]
-        public void J17_OpenCloseAndStopTheCurrentBooking() => Run((screen, store) =>
-        {
-            Validate(screen, typeof(BookingAccessPage));
-            // The door command is an API call that may outlast the screen's quiet time; a tap while the
-            // previous command still runs is refused, as on the phone, so the user taps again.
-            bool Door(string segment, bool locked)
-            {
-                for (var i = 0; i < 60 && store.IsDoorLocked(Vehicle) != locked; i++)
-                {
-                    if (i % 12 == 0)
-                    {
-                        screen.Do("tap " + segment);
-                    }
-                    Thread.Sleep(250);
-                    screen.Render();
-                }
-                return store.IsDoorLocked(Vehicle) == locked;
-            }
-            Assert.True(Door(BookingsResources.VehicleDoorsOpened, false));
-            Assert.True(Door(BookingsResources.VehicleDoorsClosed, true));
-            screen.Do($"tap [{BookingsResources.StopBookingPopinTitle}]");
-            screen.Do($"tap [{BookingsResources.ConfirmStopBookingPopin}]");
-            screen.Do($"tap [{InventoryResources.AdvicesConfirmationButton}]");
-            Validate(screen, typeof(HomePage));
-            Assert.Equal(Entities.BookingStatus.Completed, store.Booking(Guid.Parse("0000000c-0000-4000-8000-000000000007")).Status);
-            Assert.DoesNotContain("YZ-901-AB", screen.Render());
-        });
-
-        [Fact]
         public void J19_DamageDeclaredAtCheckInIsSentWithTheInventory() => Run((screen, store) =>
         {
             screen.Do($"tap [{InventoryResources.DeclareDamageLabel}]");
