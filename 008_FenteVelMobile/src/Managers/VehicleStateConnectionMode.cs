@@ -18,8 +18,9 @@ namespace FenteVel.Mobile.Managers
         /// </summary>
         Ble,
         /// <summary>
-        /// Through the keyless SDK's own Bluetooth link (QuanoNo Tallatra vehicles)
+        /// Through the keyless SDK's own Bluetooth link (QuanoNo Tallatra vehicles): another name of
+        /// Ble, as connecting, disconnecting and the Bluetooth-only actions treat both links alike
         /// </summary>
-        QuanoNoBluetooth
+        QuanoNoBluetooth = Ble
     }
 }

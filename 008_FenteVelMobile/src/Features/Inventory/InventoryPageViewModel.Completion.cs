@@ -10,7 +10,8 @@ namespace FenteVel.Mobile.Features.Inventory
         /// <summary>
         /// Sends the check-in or check-out through the validation popup, the blocking one when a
         /// new anomaly blocks the vehicle. A check-in then leads to the vehicle access page, a
-        /// check-out stops the booking; a blocking anomaly ends the inventory without access.
+        /// check-out stops the booking (a key-cabinet one shows how to return the key); a blocking
+        /// anomaly ends the inventory without access.
         /// </summary>
         private async Task CompleteCheckInOrCheckoutInventoryAsync()
         {
@@ -46,6 +47,16 @@ namespace FenteVel.Mobile.Features.Inventory
                 InventoryManager.CancelNewInventory(false, false);
                 await NavigationViewService.PopModalAsync();
                 await NavigationViewService.PushModalAsync("BookingAccess", true, bookingVehicleAccessManager);
+                return;
+            }
+
+            // A key-cabinet booking ends when its key is back in the cabinet, not on a stop
+            // request (no stop event closes its wait): the user gets the PIN to return the key.
+            if (booking.IsKeyCabinet())
+            {
+                InventoryManager.CancelNewInventory(true, true);
+                await NavigationViewService.PopModalAsync();
+                await DialogViewService.ShowPopupAsync("KeyCabinetStopInstruction", booking.PinCode);
                 return;
             }
 

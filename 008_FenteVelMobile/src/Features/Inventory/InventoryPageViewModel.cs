@@ -517,8 +517,9 @@ namespace FenteVel.Mobile.Features.Inventory
 
         private async Task<bool> IsStateOkToPerformAction()
         {
-            // Only connected fleet vehicles require the bluetooth connection to submit an inventory.
-            if (!InventoryManager.BookingVehicleAccessManager.IsVehicleQuanoNoTallatra ||
+            // Only connected fleet vehicles require the bluetooth connection to submit an inventory;
+            // an e-fleet inventory has no booking, so no access manager.
+            if (InventoryManager.BookingVehicleAccessManager?.IsVehicleQuanoNoTallatra != true ||
                 BookingConnectingViewModel.IsConnectedByBluetooth)
             {
                 return true;
