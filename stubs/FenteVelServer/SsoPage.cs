@@ -18,6 +18,29 @@ namespace FenteVelServer
             return $"{request.Scheme}://{request.Host}{Path}?ssoDefinitionId={ssoDefinitionId}&user={Uri.EscapeDataString(email ?? string.Empty)}&returnUrl={Uri.EscapeDataString(returnUrl ?? string.Empty)}";
         }
 
+        /// <summary>
+        /// The SAML assertion this service gives for a person: their e-mail, base64-encoded. The app
+        /// receives it in its deep link (fentevel://login?ssoDefinitionId=...&amp;samlAssertion=...)
+        /// and posts it back as the SAMLResponse form field.
+        /// </summary>
+        public static string Assertion(string email) => Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(email ?? string.Empty));
+
+        /// <summary>
+        /// The e-mail an assertion names: its base64 (plain or URL-safe, possibly still
+        /// URL-escaped) decoded, or the text itself; null when there is none.
+        /// </summary>
+        public static string ReadAssertion(string assertion)
+        {
+            if (string.IsNullOrWhiteSpace(assertion))
+            {
+                return null;
+            }
+            var text = Uri.UnescapeDataString(assertion.Trim()).Replace('-', '+').Replace('_', '/');
+            text = text.PadRight(text.Length + (4 - text.Length % 4) % 4, '=');
+            var bytes = new byte[text.Length];
+            return Convert.TryFromBase64String(text, bytes, out var length) ? System.Text.Encoding.UTF8.GetString(bytes, 0, length) : assertion.Trim();
+        }
+
         public static void Map(WebApplication app, Store store, Tokens tokens)
         {
             // GET signs the named person in at once: the cookie is set and the browser is sent back to
@@ -43,7 +66,8 @@ namespace FenteVelServer
                 });
                 context.Response.Cookies.Append("UserToken", value, new CookieOptions { Path = "/", HttpOnly = false, Expires = session.Expiration });
                 var returnUrl = query["returnUrl"].ToString();
-                var body = Page("Single sign-on", $"Signed in as {WebUtility.HtmlEncode(account.Person.Email)}.");
+                var deepLink = $"fentevel://login?ssoDefinitionId={ssoDefinitionId}&samlAssertion={Assertion(account.Person.Email)}";
+                var body = Page("Single sign-on", $"Signed in as {WebUtility.HtmlEncode(account.Person.Email)}. App link: {WebUtility.HtmlEncode(deepLink)}");
                 if (string.IsNullOrEmpty(returnUrl))
                 {
                     return Results.Content(body, "text/html");

@@ -66,6 +66,11 @@ namespace FenteVelServer
         public List<Anomaly> Anomalies { get; set; } = new();
         public List<EcoDrivingTip> EcoDrivingTips { get; set; } = new();
         public List<AtypicalDetection> AtypicalDetections { get; set; } = new();
+
+        /// <summary>
+        /// Payment cards registered on contracts, by contract id.
+        /// </summary>
+        public Dictionary<Guid, Hermes.BusinessObject.Card> Cards { get; set; } = new();
     }
 
     public class Store : Seed
@@ -75,11 +80,6 @@ namespace FenteVelServer
         public List<Inventory> Inventories { get; } = new();
 
         public List<BookingParameter> BookingParameters { get; } = new();
-
-        /// <summary>
-        /// Payment cards registered on contracts, by contract id.
-        /// </summary>
-        public Dictionary<Guid, Hermes.BusinessObject.Card> Cards { get; } = new();
 
         /// <summary>
         /// Door lock state by vehicle id; a vehicle not listed is locked.
@@ -147,6 +147,12 @@ namespace FenteVelServer
             options.Converters.Add(new JsonStringEnumConverter());
             var seed = JsonSerializer.Deserialize<Store>(File.ReadAllText(path), options);
             seed.Shift(DateTime.Today - seed.Today.Date);
+            foreach (var card in seed.Cards.Values)
+            {
+                // A seeded card stays as far from expiry as when the seed was written.
+                card.ExpirationYear = (short)(card.ExpirationYear + DateTime.Today.Year - seed.Today.Year);
+                card.ExpirationCard = $"{card.ExpirationMonth:D2}/{card.ExpirationYear}";
+            }
             seed.Link();
             return seed;
         }
@@ -210,6 +216,14 @@ namespace FenteVelServer
                 booking.EffectiveEndDateLocal = MoveNullable(booking.EffectiveEndDateLocal);
                 booking.EffectiveStartDateUniversal = booking.EffectiveStartDateLocal is DateTime start ? Endpoints.BookingEndpoints.ToUniversal(start) : null;
                 booking.EffectiveEndDateUniversal = booking.EffectiveEndDateLocal is DateTime end ? Endpoints.BookingEndpoints.ToUniversal(end) : null;
+                booking.PendingTheoreticalStartDateLocal = MoveNullable(booking.PendingTheoreticalStartDateLocal);
+                booking.PendingTheoreticalEndDateLocal = MoveNullable(booking.PendingTheoreticalEndDateLocal);
+                booking.PendingTheoreticalStartDateUniversal = booking.PendingTheoreticalStartDateLocal is DateTime pendingStart ? Endpoints.BookingEndpoints.ToUniversal(pendingStart) : null;
+                booking.PendingTheoreticalEndDateUniversal = booking.PendingTheoreticalEndDateLocal is DateTime pendingEnd ? Endpoints.BookingEndpoints.ToUniversal(pendingEnd) : null;
+                foreach (var passenger in booking.Passengers ?? new List<Passenger>())
+                {
+                    passenger.CreatedDate = Move(passenger.CreatedDate);
+                }
                 foreach (var step in booking.JourneySteps ?? new List<JourneyStep>())
                 {
                     step.OutboundDate = Move(step.OutboundDate);
@@ -255,10 +269,23 @@ namespace FenteVelServer
             {
                 vehicle.Parking = Parking(vehicle.Parking?.Id);
             }
+            // A rate type is one object, whichever rate or booking names it.
+            var rateTypes = new Dictionary<Guid, RateType>();
             foreach (var rate in Rates)
             {
                 rate.Parking = Parking(rate.Parking?.Id);
                 rate.Organization = Organization(rate.Organization?.Id) ?? rate.Parking?.Organization;
+                if (rate.RateType != null)
+                {
+                    rate.RateType = rateTypes.TryAdd(rate.RateType.Id, rate.RateType) ? rate.RateType : rateTypes[rate.RateType.Id];
+                }
+            }
+            foreach (var (contractId, card) in Cards)
+            {
+                if (Contract(contractId) is Contract contract)
+                {
+                    contract.HermesCardId = card.Id;
+                }
             }
             foreach (var account in Accounts)
             {
@@ -277,7 +304,17 @@ namespace FenteVelServer
                 booking.Vehicle = Vehicle(booking.Vehicle?.Id);
                 booking.Contract = Contract(booking.Contract?.Id);
                 booking.Parking = Parking(booking.Parking?.Id) ?? booking.Vehicle?.Parking;
+                if (booking.RateType != null && rateTypes.TryGetValue(booking.RateType.Id, out var rateType))
+                {
+                    booking.RateType = rateType;
+                }
                 booking.Passengers ??= new List<Passenger>();
+                // The seed names the destination; the arrival follows from the drive there.
+                foreach (var step in booking.JourneySteps ?? new List<JourneyStep>())
+                {
+                    step.OutboundDate = Endpoints.BookingEndpoints.Arrival(booking, step.Location);
+                    step.OutboundDateUniversal = Endpoints.BookingEndpoints.ToUniversal(step.OutboundDate);
+                }
                 foreach (var passenger in booking.Passengers)
                 {
                     passenger.BookingId = booking.Id;

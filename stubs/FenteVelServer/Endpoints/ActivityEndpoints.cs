@@ -302,7 +302,8 @@ namespace FenteVelServer.Endpoints
                 yield return $"Booking {invoice.Booking.Code}: {invoice.Booking.Vehicle?.DisplayedRegistrationNumber}";
                 yield return $"From {invoice.Booking.EffectiveStartDateLocal ?? invoice.Booking.TheoreticalStartDateLocal:g} to {invoice.Booking.EffectiveEndDateLocal ?? invoice.Booking.TheoreticalEndDateLocal:g}, {invoice.Booking.EffectiveKilometer ?? 0} km";
             }
-            yield return $"Total excl. tax: {data.TaxFreeAmount:0.00} {data.Currency}";
+            // Untaxed lines and the net of taxed lines.
+            yield return $"Total excl. tax: {data.TaxFreeAmount + data.TaxedAmount:0.00} {data.Currency}";
             yield return $"Tax: {data.TaxTotal:0.00} {data.Currency}";
             yield return $"Total: {data.TotalPriceTaxIncl:0.00} {data.Currency}";
             yield return $"Paid: {data.PaidAmount:0.00} {data.Currency} - Due: {data.AmountDue:0.00} {data.Currency}";
@@ -552,12 +553,13 @@ namespace FenteVelServer.Endpoints
         }
 
         /// <summary>
-        /// The anomalies of the caller's vehicles and bookings, or that they declared.
+        /// The anomalies of the caller's vehicles and bookings, of the fleet they manage, or that
+        /// they declared.
         /// </summary>
         private static IEnumerable<Anomaly> Visible(Store store, Call call)
         {
             var me = call.Me.Person.Id;
-            var vehicles = store.Vehicles.Where(v => v.PersonId == me).Select(v => v.Id)
+            var vehicles = store.Vehicles.Where(v => v.PersonId == me || VehicleEndpoints.Manages(store, call.Me, v)).Select(v => v.Id)
                                 .Concat(store.Bookings.Where(b => b.Person?.Id == me).Select(b => b.Vehicle.Id)).ToHashSet();
             return store.Anomalies.Where(a => a.PersonId == me || (a.VehicleId is Guid vehicleId && vehicles.Contains(vehicleId)));
         }

@@ -52,10 +52,12 @@ namespace FenteVelServer.Endpoints
 
             router.Post(prefix, AuthenticationRoute.ExternalAuthenticateCallback, call =>
             {
-                // The assertion is the one the SSO page hands out: the signed-in person's email.
+                // The assertion comes as the SAMLResponse form field (as the app posts a deep link's);
+                // it is the one the SSO page hands out: the signed-in person's email, base64-encoded.
                 var parameter = call.Body<SsoCallbackParameter>() ?? throw ApiException.Bad("Body", "The callback parameter is required.");
                 var login = parameter.Login ?? new Login();
-                var account = store.AccountByEmail(parameter.QueryString);
+                var assertion = parameter.Form?.FirstOrDefault(f => string.Equals(f.Key, "SAMLResponse", StringComparison.OrdinalIgnoreCase)).Value?.FirstOrDefault();
+                var account = store.AccountByEmail(SsoPage.ReadAssertion(assertion) ?? parameter.QueryString);
                 if (account?.SsoDefinitionId == null || (login.SsoDefinitionId != null && login.SsoDefinitionId != account.SsoDefinitionId))
                 {
                     return new Login { Succeeded = false, SsoDefinitionId = login.SsoDefinitionId };

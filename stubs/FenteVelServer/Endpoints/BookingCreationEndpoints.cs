@@ -41,7 +41,7 @@ namespace FenteVelServer.Endpoints
                 ListRateCategory = rates.Select(r => r.RateCategory).Where(c => c != null).GroupBy(c => c.Id).Select(g => g.First()).ToList(),
                 ListDriver = new List<PersonBase> { person },
                 ListVehicle = new List<BookingVehicle>(),
-                ListTrunkCapacity = new List<KeyValuePair<string, int>>(),
+                ListTrunkCapacity = TrunkCapacities(store, parkings),
                 ListVehicleAttachedToContract = new List<Guid>(),
                 Contract = contract?.Id ?? Guid.Empty,
                 Parking = parking?.Id ?? Guid.Empty,
@@ -56,6 +56,22 @@ namespace FenteVelServer.Endpoints
                 Passengers = new List<Passenger>()
             };
         }
+
+        /// <summary>
+        /// The trunk sizes one may ask for: "All", then each size that a shared vehicle of the
+        /// parkings holds.
+        /// </summary>
+        private static List<KeyValuePair<string, int>> TrunkCapacities(Store store, List<Parking> parkings)
+        {
+            var largest = store.Vehicles.Where(v => IsShared(v) && parkings.Any(p => p.Id == v.Parking?.Id))
+                               .Select(TrunkLiters).DefaultIfEmpty(0).Max();
+            return System.Enum.GetValues<VehicleTrunkCapacity>()
+                         .Where(c => c == VehicleTrunkCapacity.All || (int)c <= largest)
+                         .Select(c => new KeyValuePair<string, int>(FenteVel.BusinessObject.Resources.Bookings.BookingResource.ResourceManager.GetString("VehicleTrunkCapacity_" + c) ?? c.ToString(), (int)c))
+                         .ToList();
+        }
+
+        private static double TrunkLiters(VehicleBase vehicle) => vehicle.Registration?.Vehicle?.Car?.TrunkCapacity?.Liters ?? 0;
 
         /// <summary>
         /// A vehicle in the shared fleet: active, in service, and not held by one person (eFleet).
@@ -112,6 +128,7 @@ namespace FenteVelServer.Endpoints
             return store.Vehicles
                 .Where(v => v.Parking?.Id == parking?.Id && IsShared(v) && v.VehicleBookingMode != VehicleBookingModeEnum.OnDemand
                             && (parameter.Seats == null || (v.Registration?.Seats ?? 0) >= parameter.Seats)
+                            && (parameter.TrunkCapacity is not VehicleTrunkCapacity trunk || trunk == VehicleTrunkCapacity.All || TrunkLiters(v) >= (int)trunk)
                             && (parameter.RateCategory == null || v.RateCategory?.Id == parameter.RateCategory))
                 .Select(v =>
                 {
@@ -219,7 +236,8 @@ namespace FenteVelServer.Endpoints
                     Id = Guid.NewGuid(),
                     Code = store.NewBookingCode(),
                     Status = BookingStatus.NotConfirmed,
-                    Type = BookingType.Application,
+                    // An on-demand booking keeps its type ("Leave now").
+                    Type = parameter.Type is BookingType.OnDemand or BookingType.ApplicationOnDemand ? parameter.Type : BookingType.Application,
                     CreatedBy = call.Me.Person.Id,
                     CreatedDate = DateTime.UtcNow,
                     Person = driver.Person,

@@ -160,9 +160,25 @@ namespace FenteVelServer.Endpoints
             booking.TheoreticalEndDateUniversal = ToUniversal(end);
             foreach (var step in booking.JourneySteps ?? new List<JourneyStep>())
             {
-                step.OutboundDate = start;
-                step.OutboundDateUniversal = booking.TheoreticalStartDateUniversal;
+                step.OutboundDate = Arrival(booking, step.Location);
+                step.OutboundDateUniversal = ToUniversal(step.OutboundDate);
             }
+        }
+
+        /// <summary>
+        /// When the driver reaches the destination: the start plus the drive from the booking's
+        /// parking, never after the end; the start itself when there is no place to drive to.
+        /// </summary>
+        public static DateTime Arrival(Booking booking, LORMEVEX.BusinessObject.LocationBase destination)
+        {
+            var start = booking.TheoreticalStartDateLocal;
+            var trip = VehicleEndpoints.Trip(booking.Parking?.Location ?? booking.Parking?.LocationBase, destination);
+            if (trip == null)
+            {
+                return start;
+            }
+            var arrival = start + trip.Value.Time;
+            return arrival > booking.TheoreticalEndDateLocal ? booking.TheoreticalEndDateLocal : arrival;
         }
 
         /// <summary>
@@ -183,8 +199,8 @@ namespace FenteVelServer.Endpoints
                     BookingId = booking.Id,
                     Location = destination,
                     Step = 1,
-                    OutboundDate = booking.TheoreticalStartDateLocal,
-                    OutboundDateUniversal = booking.TheoreticalStartDateUniversal,
+                    OutboundDate = Arrival(booking, destination),
+                    OutboundDateUniversal = ToUniversal(Arrival(booking, destination)),
                     ReturnDate = returnDate,
                     ReturnDateUniversal = returnDate is DateTime date ? ToUniversal(date) : null
                 }

@@ -16,6 +16,32 @@ namespace FenteVelServer.Endpoints
             => (booking.Vehicle?.Registration?.Seats ?? 5) - 1 - (booking.Passengers ?? new List<Passenger>()).Where(p => p.Status == PassengerStatus.Accepted).Sum(p => p.NumberPlaces);
 
         /// <summary>
+        /// A passenger's request read as a booking of its own: waiting for the driver it is not
+        /// confirmed, accepted it follows the trip, refused or cancelled it is closed; a request
+        /// left unanswered when the trip goes is cancelled. Without a request, the trip's status.
+        /// </summary>
+        public static BookingStatus RequestStatus(Booking booking, Passenger passenger)
+        {
+            if (passenger == null)
+            {
+                return booking.Status;
+            }
+            if (passenger.Status == PassengerStatus.Refused || booking.Status == BookingStatus.Refused)
+            {
+                return BookingStatus.Refused;
+            }
+            if (passenger.Status == PassengerStatus.Cancelled || booking.Status is BookingStatus.Cancelled or BookingStatus.CancelInProgress)
+            {
+                return BookingStatus.Cancelled;
+            }
+            if (passenger.Status == PassengerStatus.PendingValidation)
+            {
+                return booking.Status is BookingStatus.Confirmed or BookingStatus.NotConfirmed ? BookingStatus.NotConfirmed : BookingStatus.Cancelled;
+            }
+            return booking.Status;
+        }
+
+        /// <summary>
         /// A driver's carpool as a passenger sees it, with that passenger's request when there is one.
         /// </summary>
         public static CarpoolingBooking View(Store store, Booking booking, Passenger passenger)
@@ -37,7 +63,7 @@ namespace FenteVelServer.Endpoints
                 CommentSubscriber = passenger?.CommentSubscriber,
                 IsOutbound = passenger?.TripType != TripType.Return,
                 Passenger = passenger,
-                BookingStatus = booking.Status,
+                BookingStatus = RequestStatus(booking, passenger),
                 IsCarpooling = booking.IsCarpooling,
                 PassengerToAssistPersonId = assisted?.Id,
                 PassengerToAssistName = assisted?.FullName,
@@ -126,8 +152,8 @@ namespace FenteVelServer.Endpoints
             {
                 var statuses = call.Body<List<BookingStatus>>() ?? new List<BookingStatus>();
                 var me = call.Me.Person.Id;
-                return Page(store.Bookings.Where(b => statuses.Count == 0 || statuses.Contains(b.Status))
-                                  .SelectMany(b => b.Passengers.Where(p => p.PersonId == me).Select(p => View(store, b, p)))
+                return Page(store.Bookings.SelectMany(b => b.Passengers.Where(p => p.PersonId == me).Select(p => View(store, b, p)))
+                                  .Where(c => statuses.Count == 0 || statuses.Contains(c.BookingStatus))
                                   .OrderBy(c => c.StartDate), call, 0);
             });
 
@@ -136,8 +162,8 @@ namespace FenteVelServer.Endpoints
                 bool isHistoric = call.Bool(0);
                 var me = call.Me.Person.Id;
                 var requests = store.Bookings
-                    .Where(b => isHistoric == (b.Status is BookingStatus.Completed or BookingStatus.Cancelled or BookingStatus.Refused || b.TheoreticalEndDateLocal < Now))
-                    .SelectMany(b => b.Passengers.Where(p => p.AssistantPersonId == me).Select(p => View(store, b, p)));
+                    .SelectMany(b => b.Passengers.Where(p => p.AssistantPersonId == me).Select(p => View(store, b, p)))
+                    .Where(c => isHistoric == (c.BookingStatus is BookingStatus.Completed or BookingStatus.Cancelled or BookingStatus.Refused || c.EndDate < Now));
                 return Page(isHistoric ? requests.OrderByDescending(c => c.StartDate) : requests.OrderBy(c => c.StartDate), call, 1);
             });
 
@@ -156,6 +182,10 @@ namespace FenteVelServer.Endpoints
             router.Post(prefix, PassengerRoute.AddPassenger, call =>
             {
                 var passenger = call.Body<Passenger>() ?? throw ApiException.Bad("Body", "The passenger is required.");
+                if (store.Booking(passenger.BookingId)?.Person?.Id == call.Me.Person.Id)
+                {
+                    return AddByDriver(store, call, passenger);
+                }
                 return Request(store, call, passenger.BookingId, passenger.PersonId, passenger.NumberPlaces, passenger.TripType, passenger.CommentSubscriber, passenger.StartLocationId, passenger.DestinationLocationId);
             });
 
@@ -324,6 +354,59 @@ namespace FenteVelServer.Endpoints
             };
             booking.Passengers.Add(passenger);
             store.Notify(booking.Person, "Carpool request", $"{account.Person.FullName} asks for {seats} seat(s) on {booking.TheoreticalStartDateLocal:g}.", booking.Id, account.Person);
+            BookingEndpoints.Send(store, booking, HubEvent.BookingRefresh);
+            return passenger;
+        }
+
+        /// <summary>
+        /// The driver takes someone along: the person is found by the e-mail sent (or stays a guest
+        /// known by that e-mail) and rides as accepted.
+        /// </summary>
+        private static Passenger AddByDriver(Store store, Call call, Passenger sent)
+        {
+            var booking = store.RequiredBooking(sent.BookingId);
+            if (booking.Status is not (BookingStatus.Confirmed or BookingStatus.NotConfirmed))
+            {
+                throw ApiException.Bad("BookingId", "Passengers are added before the trip starts.");
+            }
+            if (string.IsNullOrWhiteSpace(sent.Email))
+            {
+                throw ApiException.Bad(nameof(Passenger.Email), "The passenger's e-mail is required.");
+            }
+            var account = store.AccountByEmail(sent.Email) ?? store.Account(sent.PersonId);
+            if (account == call.Me)
+            {
+                throw ApiException.Bad(nameof(Passenger.Email), "You drive this trip.");
+            }
+            if (booking.Passengers.Any(p => p.Status is PassengerStatus.PendingValidation or PassengerStatus.Accepted
+                                            && (string.Equals(p.Email, sent.Email.Trim(), StringComparison.OrdinalIgnoreCase) || (account != null && p.PersonId == account.Person.Id))))
+            {
+                throw ApiException.Bad(nameof(Passenger.Email), "This person already rides along.");
+            }
+            int seats = Math.Max(1, sent.NumberPlaces);
+            if (seats > BookingEndpoints.AvailableSeats(booking))
+            {
+                throw ApiException.Bad(nameof(Passenger.NumberPlaces), $"Only {BookingEndpoints.AvailableSeats(booking)} seats are left.");
+            }
+            var passenger = new Passenger
+            {
+                Id = Guid.NewGuid(),
+                BookingId = booking.Id,
+                PersonId = account?.Person.Id,
+                Person = account?.Person,
+                Email = account?.Person.Email ?? sent.Email.Trim(),
+                FirstName = account?.Person.FirstName ?? sent.FirstName,
+                LastName = account?.Person.LastName ?? sent.LastName,
+                NumberPlaces = seats,
+                TripType = sent.TripType,
+                CommentSubscriber = sent.CommentSubscriber,
+                CreatedDate = DateTime.UtcNow,
+                StartLocationId = sent.StartLocationId,
+                DestinationLocationId = sent.DestinationLocationId,
+                Status = PassengerStatus.Accepted
+            };
+            booking.Passengers.Add(passenger);
+            Tell(store, passenger, booking, "Carpool", $"{booking.Person.FullName} takes you along on {booking.TheoreticalStartDateLocal:g}.");
             BookingEndpoints.Send(store, booking, HubEvent.BookingRefresh);
             return passenger;
         }

@@ -37,10 +37,12 @@ namespace FenteVelServer.Endpoints
                 return call.Me.Person.ListPersonDriverLicense?.FirstOrDefault(l => l.Id == id) ?? throw ApiException.NotFound("Driver license");
             });
 
+            // The person's id and "FirstName-LastName" (the app shows the part before the first
+            // '-'); an e-mail nobody has answers an empty id, which the app reads as "not found".
             router.Get(prefix, PersonRoute.GetFromEmail, call =>
             {
-                var person = store.AccountByEmail(call.Text(0))?.Person ?? throw ApiException.NotFound("Person");
-                return new KeyValuePair<Guid, string>(person.Id, person.Picture != null ? Convert.ToBase64String(person.Picture) : null);
+                var person = store.AccountByEmail(call.Text(0))?.Person;
+                return person == null ? default : new KeyValuePair<Guid, string>(person.Id, person.FirstName + "-" + person.LastName);
             });
 
             router.Delete(prefix, PersonRoute.RequestDeletePerson, call =>
@@ -147,6 +149,7 @@ namespace FenteVelServer.Endpoints
             person.PhoneNumber = sent.PhoneNumber;
             person.ActivityCenter = sent.ActivityCenter;
             person.ActivityCenterComplement = sent.ActivityCenterComplement;
+            person.SendMail = sent.SendMail;
             person.EnableAdministrationEmails = sent.EnableAdministrationEmails;
             person.EnableBookingEmails = sent.EnableBookingEmails;
             person.EnableVehicleEmails = sent.EnableVehicleEmails;

@@ -49,13 +49,22 @@ namespace FenteVelServer.Endpoints
         }
 
         /// <summary>
-        /// A vehicle the caller may command: their own (eFleet), or the one of their booking under way.
+        /// A fleet manager (a principal role the app gives the Administrative segment: other than
+        /// Subscriber, outside eFleet) manages the vehicles of their organizations' parkings.
+        /// </summary>
+        public static bool Manages(Store store, Account account, VehicleBase vehicle)
+            => account.Person.PrincipalRole != PersonRoleType.Subscriber && account.Person.SolutionType != Pantheon.Entities.SolutionType.EFleet
+               && vehicle?.Parking?.Organization is Organization organization && store.OrganizationsOf(account).Any(o => o.Id == organization.Id);
+
+        /// <summary>
+        /// A vehicle the caller may command: their own (eFleet), the one of their booking under way,
+        /// or one of the fleet they manage.
         /// </summary>
         private static (Vehicle Vehicle, Booking Booking) Commanded(Store store, Call call, Guid vehicleId)
         {
             var vehicle = store.RequiredVehicle(vehicleId);
             var booking = store.Bookings.FirstOrDefault(b => b.Vehicle?.Id == vehicleId && b.Status == BookingStatus.InProgress && b.Person?.Id == call.Me.Person.Id);
-            if (vehicle.PersonId != call.Me.Person.Id && booking == null)
+            if (vehicle.PersonId != call.Me.Person.Id && booking == null && !Manages(store, call.Me, vehicle))
             {
                 throw new ApiException(403, "Vehicle", "This vehicle is not yours to command now.");
             }
@@ -112,9 +121,9 @@ namespace FenteVelServer.Endpoints
             {
                 var sent = call.Body<Vehicle>() ?? throw ApiException.Bad("Body", "The vehicle is required.");
                 var vehicle = store.RequiredVehicle(sent.Id);
-                if (vehicle.PersonId != call.Me.Person.Id)
+                if (vehicle.PersonId != call.Me.Person.Id && !Manages(store, call.Me, vehicle))
                 {
-                    throw new ApiException(403, "Vehicle", "Only the vehicle's holder may enable or disable it.");
+                    throw new ApiException(403, "Vehicle", "Only the vehicle's holder or its fleet manager may enable or disable it.");
                 }
                 if (!sent.Active && string.IsNullOrWhiteSpace(sent.LastDisablingMotive))
                 {
@@ -236,13 +245,23 @@ namespace FenteVelServer.Endpoints
                 var start = Places(store).FirstOrDefault(l => l.Id == call.Int(0)) ?? throw ApiException.NotFound("Start location");
                 var destination = Places(store).FirstOrDefault(l => l.Id == call.Int(1)) ?? throw ApiException.NotFound("Destination location");
                 bool roundtrip = call.Has(2) && call.Bool(2);
-                if (start.Latitude == null || start.Longitude == null || destination.Latitude == null || destination.Longitude == null)
-                {
-                    throw ApiException.Bad("Location", "These places have no position.");
-                }
-                var kilometers = Geo.Meters((double)start.Latitude, (double)start.Longitude, (double)destination.Latitude, (double)destination.Longitude) / 1000 * RoadFactor * (roundtrip ? 2 : 1);
-                return new KeyValuePair<Length, TimeSpan>(Length.FromKilometers(Math.Round(kilometers, 1)), TimeSpan.FromMinutes(Math.Round(kilometers / AverageKilometersPerHour * 60)));
+                var (kilometers, time) = Trip(start, destination, roundtrip) ?? throw ApiException.Bad("Location", "These places have no position.");
+                return new KeyValuePair<Length, TimeSpan>(Length.FromKilometers(kilometers), time);
             });
+        }
+
+        /// <summary>
+        /// The road distance (km, one decimal) and driving time between two places; null when one
+        /// has no position.
+        /// </summary>
+        public static (double Kilometers, TimeSpan Time)? Trip(LocationBase start, LocationBase destination, bool roundtrip = false)
+        {
+            if (start?.Latitude == null || start.Longitude == null || destination?.Latitude == null || destination.Longitude == null)
+            {
+                return null;
+            }
+            var kilometers = Geo.Meters((double)start.Latitude, (double)start.Longitude, (double)destination.Latitude, (double)destination.Longitude) / 1000 * RoadFactor * (roundtrip ? 2 : 1);
+            return (Math.Round(kilometers, 1), TimeSpan.FromMinutes(Math.Round(kilometers / AverageKilometersPerHour * 60)));
         }
 
         private static void MapOnDemand(Router router, Store store)
@@ -256,6 +275,12 @@ namespace FenteVelServer.Endpoints
                 var start = BookingEndpoints.NotBefore;
                 var end = start.AddMinutes(store.Customer?.OnDemandBookingDuration is short minutes && minutes > 0 ? minutes : 60);
                 var parkings = store.ParkingsOf(call.Me).Select(p => p.Id).ToHashSet();
+                var contract = store.ContractsOf(call.Me).FirstOrDefault(c => c.Id == call.Me.Person.DefaultContract?.Id) ?? store.ContractsOf(call.Me).FirstOrDefault();
+                // The booking is made at the first rate type of the contract's package, as the
+                // creation checks it.
+                var rateType = store.Rates.Select(r => r.RateType)
+                                    .Where(t => t != null && t.Active && t.ContractPackage?.Id == contract?.ContractPackageId)
+                                    .OrderBy(t => t.Rank).FirstOrDefault();
                 var vehicles = store.Vehicles
                     .Where(v => BookingEndpoints.IsShared(v) && v.Parking != null && parkings.Contains(v.Parking.Id)
                                 && (exclusive ? v.VehicleBookingMode == VehicleBookingModeEnum.OnDemand : v.IsOnDemand || v.VehicleBookingMode == VehicleBookingModeEnum.OnDemand))
@@ -266,7 +291,7 @@ namespace FenteVelServer.Endpoints
                     .OrderBy(x => x.Meters)
                     .Select(x =>
                     {
-                        var rate = BookingEndpoints.FindRate(store, null, x.Vehicle, x.Vehicle.Parking);
+                        var rate = BookingEndpoints.FindRate(store, rateType?.Id ?? Guid.Empty, x.Vehicle, x.Vehicle.Parking);
                         return new BookingVehicle
                         {
                             Vehicle = x.Vehicle, CanBook = rate != null, Latitude = x.Latitude.Value, Longitude = x.Longitude.Value,
@@ -276,7 +301,6 @@ namespace FenteVelServer.Endpoints
                         };
                     })
                     .ToList();
-                var contract = store.ContractsOf(call.Me).FirstOrDefault(c => c.Id == call.Me.Person.DefaultContract?.Id) ?? store.ContractsOf(call.Me).FirstOrDefault();
                 return new BookingCreateParameter
                 {
                     Type = BookingType.ApplicationOnDemand,
@@ -286,6 +310,8 @@ namespace FenteVelServer.Endpoints
                     Latitude = call.Int(0),
                     Longitude = call.Int(1),
                     Contract = contract?.Id ?? Guid.Empty,
+                    RateType = rateType?.Id ?? Guid.Empty,
+                    ListRateType = rateType != null ? new List<RateType> { rateType } : new List<RateType>(),
                     ListContract = store.ContractsOf(call.Me).Cast<ContractBase>().ToList(),
                     ListVehicle = vehicles,
                     IsBookingForCurrentPerson = true
