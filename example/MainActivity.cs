@@ -15,6 +15,7 @@ namespace FenteVel.Example
     {
         public static HeadlessScreen Start(IConfiguration configuration)
         {
+            Xamarin.Essentials.Platform.Init(() => HeadlessMainThread.Current);
             HeadlessPlatform.Init(FileSystem.AppDataDirectory);
 
             new Bootstrapper(configuration).Run();

@@ -1,6 +1,7 @@
 // Stands in for Rg.Plugins.Popup's IPopupNavigation and PopupNavigation: the stack of popups shown above
 // the app. A pushed popup joins the application (its resources resolve like a page's) and appears; a
-// removed one disappears and leaves it.
+// removed one disappears and leaves it. The stack is touched only on the main thread: a call from another
+// thread is passed to it, as the plugin does.
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
@@ -35,7 +36,41 @@ namespace Rg.Plugins.Popup.Services
 
         public IReadOnlyList<PopupPage> PopupStack => _popupStack;
 
-        public Task PushAsync(PopupPage page, bool animate = true)
+        static Task OnMainThread(Action action) =>
+            InvokeRequired ? Device.InvokeOnMainThreadAsync(action) : Run(action);
+
+        // With no platform set up (Forms.Init not called) the caller's thread is the main thread.
+        static bool InvokeRequired
+        {
+            get
+            {
+                try
+                {
+                    return Device.IsInvokeRequired;
+                }
+                catch (InvalidOperationException)
+                {
+                    return false;
+                }
+            }
+        }
+
+        static Task Run(Action action)
+        {
+            try
+            {
+                action();
+                return Task.CompletedTask;
+            }
+            catch (Exception ex)
+            {
+                return Task.FromException(ex);
+            }
+        }
+
+        public Task PushAsync(PopupPage page, bool animate = true) => OnMainThread(() => Push(page));
+
+        void Push(PopupPage page)
         {
             if (_popupStack.Contains(page))
                 throw new InvalidOperationException("The page has been pushed already. Pop or remove the page before to push it again");
@@ -44,18 +79,19 @@ namespace Rg.Plugins.Popup.Services
             if (page.Parent is null)
                 page.Parent = Application.Current;
             page.SendAppearing();
-            return Task.CompletedTask;
         }
 
-        public Task PopAsync(bool animate = true)
+        public Task PopAsync(bool animate = true) => OnMainThread(() =>
         {
             if (_popupStack.Count == 0)
                 throw new IndexOutOfRangeException("No Page in PopupStack");
 
-            return RemovePageAsync(_popupStack[_popupStack.Count - 1], animate);
-        }
+            Remove(_popupStack[_popupStack.Count - 1]);
+        });
 
-        public Task RemovePageAsync(PopupPage page, bool animate = true)
+        public Task RemovePageAsync(PopupPage page, bool animate = true) => OnMainThread(() => Remove(page));
+
+        void Remove(PopupPage page)
         {
             if (!_popupStack.Remove(page))
                 throw new InvalidOperationException("The page has not been pushed yet or has been removed already");
@@ -63,7 +99,6 @@ namespace Rg.Plugins.Popup.Services
             page.SendDisappearing();
             if (page.Parent == Application.Current)
                 page.Parent = null;
-            return Task.CompletedTask;
         }
     }
 }

@@ -1,6 +1,7 @@
 // Stands in for Xamarin.CommunityToolkit's UserStoppedTypingBehavior: once the text of the input view
 // has not changed for StoppedTypingTimeThreshold milliseconds, Command runs (on the main thread) with
-// CommandParameter, or the text when no parameter is set.
+// CommandParameter, or the text when no parameter is set. Its bindings resolve against the binding
+// context of the view it is attached to, as the toolkit's behaviors do.
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Input;
@@ -9,8 +10,29 @@ using Xamarin.Forms;
 
 namespace Xamarin.CommunityToolkit.Behaviors.Internals
 {
+    /// <summary>A behavior takes the binding context of the view it is attached to, and follows it.</summary>
     public abstract class BaseBehavior<TView> : Behavior<TView> where TView : VisualElement
     {
+        protected TView View { get; private set; }
+
+        protected override void OnAttachedTo(TView bindable)
+        {
+            base.OnAttachedTo(bindable);
+            View = bindable;
+            bindable.BindingContextChanged += OnViewBindingContextChanged;
+            BindingContext = bindable.BindingContext;
+        }
+
+        protected override void OnDetachingFrom(TView bindable)
+        {
+            bindable.BindingContextChanged -= OnViewBindingContextChanged;
+            if (BindingContext == bindable.BindingContext)
+                BindingContext = null;
+            View = null;
+            base.OnDetachingFrom(bindable);
+        }
+
+        void OnViewBindingContextChanged(object sender, System.EventArgs e) => BindingContext = View?.BindingContext;
     }
 }
 

@@ -20,6 +20,7 @@ namespace Xamarin.Forms.Headless
         public static void Init(string appDataDirectory)
         {
             HeadlessMainThread.Install();
+            HttpCalls.Listen();
             // A phone always has a language; where this machine has none (invariant), the device speaks English.
             if (CultureInfo.CurrentUICulture.Equals(CultureInfo.InvariantCulture))
             {

@@ -56,17 +56,23 @@ namespace Xamarin.Forms.Headless
             }
         }
 
-        /// <summary>Runs posted work until none has come for <paramref name="quiet"/>, or <paramref name="max"/> has passed.</summary>
+        /// <summary>
+        /// Runs posted work until none has come for <paramref name="quiet"/> and no HTTP call of the app is
+        /// in flight (its answer would post more), or <paramref name="max"/> has passed.
+        /// </summary>
         public void RunUntilIdle(TimeSpan quiet, TimeSpan max)
         {
             var end = DateTime.UtcNow + max;
             while (DateTime.UtcNow < end)
             {
-                if (!_queue.TryTake(out var item, quiet))
+                if (_queue.TryTake(out var item, quiet))
+                {
+                    item.Item1(item.Item2);
+                }
+                else if (HttpCalls.InFlight == 0)
                 {
                     return;
                 }
-                item.Item1(item.Item2);
             }
         }
     }
