@@ -244,7 +244,13 @@ namespace Xamarin.Forms.Headless
                     }
                     return;
                 case Button button:
-                    text.AppendLine($"{pad}[{button.Text}]{(button.IsEnabled ? "" : " (disabled)")}");
+                    // A button that shows no text (an empty address button) is named by its id or name, else the label before it.
+                    var buttonText = string.IsNullOrEmpty(button.Text) ? Name(button) ?? _lastLabel : button.Text;
+                    if (string.IsNullOrEmpty(button.Text) && buttonText != null)
+                    {
+                        _names[button] = buttonText;
+                    }
+                    text.AppendLine($"{pad}[{buttonText}]{(button.IsEnabled ? "" : " (disabled)")}");
                     return;
                 case SearchBar search:
                     text.AppendLine($"{pad}<{FieldName(search, search.Placeholder)}: {search.Text}> (search)");
@@ -272,19 +278,20 @@ namespace Xamarin.Forms.Headless
                     text.AppendLine($"{pad}({(check.IsChecked ? "x" : " ")} {ToggleName(check)})");
                     break;
                 case DatePicker date:
-                    text.AppendLine($"{pad}<{FieldName(date, null)}: {date.Date.ToString(string.IsNullOrEmpty(date.Format) ? "d" : date.Format, CultureInfo.CurrentCulture)}>");
+                    text.AppendLine($"{pad}<{FieldName(date, nameof(DatePicker), true)}: {date.Date.ToString(string.IsNullOrEmpty(date.Format) ? "d" : date.Format, CultureInfo.CurrentCulture)}>");
                     return;
                 case TimePicker time:
-                    text.AppendLine($"{pad}<{FieldName(time, null)}: {DateTime.Today.Add(time.Time).ToString(string.IsNullOrEmpty(time.Format) ? "t" : time.Format, CultureInfo.CurrentCulture)}>");
+                    text.AppendLine($"{pad}<{FieldName(time, nameof(TimePicker), true)}: {DateTime.Today.Add(time.Time).ToString(string.IsNullOrEmpty(time.Format) ? "t" : time.Format, CultureInfo.CurrentCulture)}>");
                     return;
                 case Slider slider:
-                    text.AppendLine($"{pad}<{FieldName(slider, null)}: {slider.Value:0.##} ({slider.Minimum:0.##}-{slider.Maximum:0.##})>{(IsEnabled(slider) ? "" : " (disabled)")}");
+                    text.AppendLine($"{pad}<{FieldName(slider, nameof(Slider), true)}: {slider.Value:0.##} ({slider.Minimum:0.##}-{slider.Maximum:0.##})>{(IsEnabled(slider) ? "" : " (disabled)")}");
                     return;
                 case Stepper stepper:
-                    text.AppendLine($"{pad}<{FieldName(stepper, null)}: {stepper.Value:0.##} (-/+ {stepper.Increment:0.##}, {stepper.Minimum:0.##}-{stepper.Maximum:0.##})>{(IsEnabled(stepper) ? "" : " (disabled)")}");
+                    text.AppendLine($"{pad}<{FieldName(stepper, nameof(Stepper), true)}: {stepper.Value:0.##} (-/+ {stepper.Increment:0.##}, {stepper.Minimum:0.##}-{stepper.Maximum:0.##})>{(IsEnabled(stepper) ? "" : " (disabled)")}");
                     return;
+                // A picker shows the item of its list that is selected; none selected, only its title (the hint).
                 case Picker picker:
-                    text.AppendLine($"{pad}<{FieldName(picker, picker.Title)}: {(picker.SelectedIndex >= 0 && picker.SelectedIndex < picker.Items.Count ? picker.Items[picker.SelectedIndex] : picker.SelectedItem)}>");
+                    text.AppendLine($"{pad}<{FieldName(picker, picker.Title)}: {(picker.SelectedIndex >= 0 && picker.SelectedIndex < picker.Items.Count ? picker.Items[picker.SelectedIndex] : null)}>");
                     return;
                 case WebView webView:
                     foreach (var line in (HeadlessWebView.TextOf(webView) ?? string.Empty).Split('\n', StringSplitOptions.RemoveEmptyEntries))
@@ -332,10 +339,38 @@ namespace Xamarin.Forms.Headless
                 text.AppendLine($"{pad}[{area}] (no text){(IsEnabled(tappable) ? "" : " (disabled)")}");
             }
             // A control that marks its selected segment by colour says which one is selected.
-            if (element is View control && !(element is Picker) && element.GetType().Assembly != typeof(View).Assembly
-                && element.GetType().GetProperty("SelectedItem")?.GetValue(element) is string selected && !string.IsNullOrEmpty(selected))
+            if (element is View control && element.GetType().Assembly != typeof(View).Assembly
+                && SelectedText(control, element.GetType().GetProperty("SelectedItem")?.GetValue(element)) is string selected)
             {
                 text.AppendLine($"{pad}(selected: {selected})");
+            }
+        }
+
+        /// <summary>The selected segment as it reads: the text itself, else the text of the segment shown for the item.</summary>
+        private static string SelectedText(Element control, object selected)
+        {
+            if (selected is string selectedText)
+            {
+                return string.IsNullOrEmpty(selectedText) ? null : selectedText;
+            }
+            if (selected == null)
+            {
+                return null;
+            }
+            var segment = Descendants(control).FirstOrDefault(e => ReferenceEquals(e.BindingContext, selected) && !ReferenceEquals(e.Parent?.BindingContext, selected));
+            var texts = segment == null ? null : string.Join(" ", Texts(segment));
+            return string.IsNullOrEmpty(texts) ? null : texts;
+        }
+
+        private static IEnumerable<Element> Descendants(Element element)
+        {
+            foreach (var child in ((IElementController)element).LogicalChildren)
+            {
+                yield return child;
+                foreach (var found in Descendants(child))
+                {
+                    yield return found;
+                }
             }
         }
 
@@ -431,10 +466,13 @@ namespace Xamarin.Forms.Headless
 
         private static string Name(Element element) => element.AutomationId ?? element.StyleId;
 
-        /// <summary>What names a field: its id or name, else its placeholder, else the label a user reads just before it, else its kind.</summary>
-        private string FieldName(Element field, string placeholder)
+        /// <summary>
+        /// What names a field: its id or name, else its placeholder, else the label a user reads just before it;
+        /// a date, time, slider or stepper with no id is named by its kind (the label before it often shows its value).
+        /// </summary>
+        private string FieldName(Element field, string placeholder, bool byKind = false)
         {
-            var name = Name(field) ?? (string.IsNullOrEmpty(placeholder) ? _lastLabel ?? field.GetType().Name : placeholder);
+            var name = Name(field) ?? (byKind ? placeholder : string.IsNullOrEmpty(placeholder) ? _lastLabel ?? field.GetType().Name : placeholder);
             _names[field] = name;
             return name;
         }
@@ -932,8 +970,21 @@ namespace Xamarin.Forms.Headless
                 key = key.Substring(0, hash);
             }
             View Nth(IEnumerable<View> found) => found.Skip(nth - 1).FirstOrDefault();
+            // A field is named by its id or name, by the name the screen shows, or by its kind (DatePicker, Slider...).
+            bool OfKind(View field)
+            {
+                for (var type = field.GetType(); type != null && type != typeof(View); type = type.BaseType)
+                {
+                    if (string.Equals(type.Name, key, StringComparison.OrdinalIgnoreCase))
+                    {
+                        return true;
+                    }
+                }
+                return false;
+            }
             var element = Nth(fields.Where(e => e.AutomationId == key || e.StyleId == key))
                 ?? Nth(fields.Where(e => string.Equals(NameOf(e), key, StringComparison.OrdinalIgnoreCase)))
+                ?? Nth(fields.Where(OfKind))
                 ?? Nth(fields.Where(e => NameOf(e)?.IndexOf(key, StringComparison.OrdinalIgnoreCase) >= 0))
                 ?? throw new InvalidOperationException($"no field '{key}' on the screen");
             if (!IsEnabled(element))
@@ -1022,6 +1073,16 @@ namespace Xamarin.Forms.Headless
                     main.Navigation.PopModalAsync();
                 }
                 return;
+            }
+            // The back key acts on the navigation stack the shown page is in (a tab's stack): the page's own
+            // back handling, else a pop; only at the root of that stack does the main page take it.
+            for (var parent = PageBelowPopups?.Parent; parent != null && parent != main; parent = parent.Parent)
+            {
+                if (parent is NavigationPage navigation && navigation.Navigation.NavigationStack.Count > 1)
+                {
+                    navigation.SendBackButtonPressed();
+                    return;
+                }
             }
             main.SendBackButtonPressed();
         }
