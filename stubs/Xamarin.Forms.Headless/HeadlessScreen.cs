@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Globalization;
 using System.Linq;
-using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Text;
 using System.Windows.Input;
@@ -946,15 +945,12 @@ namespace Xamarin.Forms.Headless
             row.List.NotifyRowTapped(position, row.Cell);
         }
 
-        private static readonly BindablePropertyKey IsFocusedKey =
-            typeof(VisualElement).GetField("IsFocusedPropertyKey", BindingFlags.NonPublic | BindingFlags.Static)?.GetValue(null) as BindablePropertyKey;
-
-        /// <summary>Gives the field the focus (a finger on it) or takes it away (leaving it): Focused / Unfocused run.</summary>
+        /// <summary>Gives the field the focus (a finger on it) or takes it away (leaving it), as a renderer does: Focused / Unfocused run.</summary>
         private static void Focus(VisualElement field, bool focused)
         {
-            if (IsFocusedKey != null && field.IsFocused != focused)
+            if (field.IsFocused != focused)
             {
-                ((IElementController)field).SetValueFromRenderer(IsFocusedKey, focused);
+                ((IElementController)field).SetValueFromRenderer(VisualElement.IsFocusedPropertyKey, focused);
             }
         }
 
