@@ -826,7 +826,7 @@ namespace Xamarin.Forms.Headless
                 case Span span when span.Parent?.Parent is Label label && span.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault() is TapGestureRecognizer spanTap:
                     return () => spanTap.SendTapped(label);
             }
-            for (var current = element; current != null; current = current.Parent)
+            for (var current = element; current != null; current = Under(current))
             {
                 if (current is ItemsView || current is ListView || current is Page)
                 {
@@ -854,6 +854,33 @@ namespace Xamarin.Forms.Headless
             }
             var index = IndexOfItem(element);
             return index > 0 ? () => Pick(index) : (Action)null;
+        }
+
+        /// <summary>
+        /// The view a touch passes to from the element: its parent as drawn. A templated view's content is drawn
+        /// in the template's ContentPresenter, though its Parent names the templated view.
+        /// </summary>
+        private static Element Under(Element element)
+        {
+            var parent = element.Parent;
+            if (parent is TemplatedView { ControlTemplate: not null } || parent is ContentView { ControlTemplate: not null } || parent is TemplatedPage { ControlTemplate: not null })
+            {
+                var drawn = new Stack<Element>(((IElementController)parent).LogicalChildren);
+                while (drawn.Count > 0)
+                {
+                    var current = drawn.Pop();
+                    var children = ((IElementController)current).LogicalChildren;
+                    if (children.Contains(element))
+                    {
+                        return current;
+                    }
+                    foreach (var child in children)
+                    {
+                        drawn.Push(child);
+                    }
+                }
+            }
+            return parent;
         }
 
         /// <summary>What the view itself runs when touched: a button's click, else its tap recognizer.</summary>

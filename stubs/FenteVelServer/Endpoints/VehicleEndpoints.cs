@@ -71,9 +71,10 @@ namespace FenteVelServer.Endpoints
             return (vehicle, booking);
         }
 
-        private static void SendVehicle(Store store, Vehicle vehicle, Booking booking, HubEvent hubEvent)
+        /// <summary>Tells the vehicle's holder, its driver now and whoever commanded it (a fleet manager).</summary>
+        private static void SendVehicle(Store store, Vehicle vehicle, Booking booking, HubEvent hubEvent, Call call)
         {
-            var persons = new HashSet<Guid>();
+            var persons = new HashSet<Guid> { call.Me.Person.Id };
             if (vehicle.PersonId is Guid owner)
             {
                 persons.Add(owner);
@@ -143,7 +144,7 @@ namespace FenteVelServer.Endpoints
             {
                 var (vehicle, booking) = Commanded(store, call, call.Id(0));
                 store.DoorsLocked[vehicle.Id] = false;
-                SendVehicle(store, vehicle, booking, HubEvent.VehicleOpenDoor);
+                SendVehicle(store, vehicle, booking, HubEvent.VehicleOpenDoor, call);
                 return Router.NoContent;
             });
 
@@ -151,7 +152,7 @@ namespace FenteVelServer.Endpoints
             {
                 var (vehicle, booking) = Commanded(store, call, call.Id(0));
                 store.DoorsLocked[vehicle.Id] = true;
-                SendVehicle(store, vehicle, booking, HubEvent.VehicleCloseDoor);
+                SendVehicle(store, vehicle, booking, HubEvent.VehicleCloseDoor, call);
                 return Router.NoContent;
             });
 
@@ -159,7 +160,7 @@ namespace FenteVelServer.Endpoints
             {
                 var (vehicle, booking) = Commanded(store, call, call.Id(0));
                 vehicle.ImmobilizerEnable = true;
-                SendVehicle(store, vehicle, booking, HubEvent.VehicleImmobilizerEnabled);
+                SendVehicle(store, vehicle, booking, HubEvent.VehicleImmobilizerEnabled, call);
                 return Router.NoContent;
             });
 
@@ -167,7 +168,7 @@ namespace FenteVelServer.Endpoints
             {
                 var (vehicle, booking) = Commanded(store, call, call.Id(0));
                 vehicle.ImmobilizerEnable = false;
-                SendVehicle(store, vehicle, booking, HubEvent.VehicleImmobilizerDisabled);
+                SendVehicle(store, vehicle, booking, HubEvent.VehicleImmobilizerDisabled, call);
                 return Router.NoContent;
             });
         }
