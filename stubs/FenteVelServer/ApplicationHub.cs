@@ -54,6 +54,17 @@ namespace FenteVelServer
             }
         }
 
+        /// <summary>
+        /// A vehicle's box confirms a command some time after the call that asked for it has been
+        /// answered, as the app, which waits for the answer before it waits for the event, expects.
+        /// </summary>
+        public void SendFromBox(Guid personId, HubEvent hubEvent, Guid id)
+        {
+            Task.Delay(BoxDelay).ContinueWith(_ => Context?.Clients.Group(personId.ToString()).SendAsync(Method, hubEvent, id.ToString()));
+        }
+
+        public static readonly TimeSpan BoxDelay = TimeSpan.FromSeconds(1);
+
         public void Flush()
         {
             List<(Guid PersonId, HubEvent Event, string Id)> pending;

@@ -71,7 +71,10 @@ namespace FenteVelServer.Endpoints
             return (vehicle, booking);
         }
 
-        /// <summary>Tells the vehicle's holder, its driver now and whoever commanded it (a fleet manager).</summary>
+        /// <summary>
+        /// The box tells the vehicle's holder, its driver now and whoever commanded it (a fleet manager),
+        /// once it has carried the command out.
+        /// </summary>
         private static void SendVehicle(Store store, Vehicle vehicle, Booking booking, HubEvent hubEvent, Call call)
         {
             var persons = new HashSet<Guid> { call.Me.Person.Id };
@@ -85,7 +88,7 @@ namespace FenteVelServer.Endpoints
             }
             foreach (var person in persons)
             {
-                store.Hub.Send(person, hubEvent, vehicle.Id);
+                store.Hub.SendFromBox(person, hubEvent, vehicle.Id);
             }
         }
 

@@ -52,7 +52,8 @@ public class VehicleApiService : ApiServiceBase, IVehicleApiService
         => await (await AuthorizeAsync(_vehicleClient)).OpenVehicleDoor(vehicle.Id);
 
     /// <summary>
-    /// The search answers a page as the total count and the vehicles of the page.
+    /// The search answers a page as the total count and the vehicles of the page, whole vehicles, as
+    /// the vehicle page enables or disables them.
     /// </summary>
     public async Task<IEnumerable<VehicleBase>> SearchAsync(int skip, string searchValue)
     {
@@ -65,6 +66,6 @@ public class VehicleApiService : ApiServiceBase, IVehicleApiService
 
         string result = await (await AuthorizeAsync(_vehicleClient)).SearchAsString(vehicleSearchParameter);
 
-        return result.Deserialize<KeyValuePair<int, List<VehicleBase>>>().Value;
+        return result.Deserialize<KeyValuePair<int, List<Vehicle>>>().Value;
     }
 }
