@@ -1,13 +1,16 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Threading;
 using FenteVel.Mobile.Features.Bookings.Resources;
 using FenteVel.Mobile.Features.Inventory.Resources;
+using FenteVel.Mobile.i18n;
 using FenteVel.Mobile.UI.Feature.Bookings.CurrentBooking;
 using FenteVel.Mobile.UI.Feature.Home;
 using FenteVel.Mobile.UI.Feature.Inventory;
 using FenteVel.Tests.Start;
 using FenteVelServer;
+using Xamarin.Essentials;
 using Xamarin.Forms.Headless;
 using Xunit;
 
@@ -20,9 +23,9 @@ namespace FenteVel.Tests.Jobs
         private static readonly Guid Vehicle = Guid.Parse("0000000a-0000-4000-8000-000000000007");
 
         /// <summary>Signs Alice in on a server of its own, taps her current booking and passes the advices.</summary>
-        private static void Run(Action<HeadlessScreen, Store> use)
+        private static void Run(Action<HeadlessScreen, Store> use, string seed = null)
         {
-            var server = ServerHost.Create(new[] { "--Server:Port=0" });
+            var server = ServerHost.Create(seed == null ? new[] { "--Server:Port=0" } : new[] { "--Server:Port=0", seed });
             server.StartAsync().GetAwaiter().GetResult();
             try
             {
@@ -49,6 +52,68 @@ namespace FenteVel.Tests.Jobs
             screen.Do($"tap [{InventoryResources.Validate}]");
             screen.Until(() => screen.TopPage.GetType() == next);
             Assert.IsType(next, screen.TopPage);
+        }
+
+        /// <summary>Picks a day on the extension calendar, which starts at this month, and validates.</summary>
+        private static void ExtendTo(HeadlessScreen screen, DateTime day)
+        {
+            screen.Do($"tap {day.Day}" + (day.Month != DateTime.Today.Month ? " #2" : string.Empty));
+            screen.Do("tap [Validate]");
+        }
+
+        [Fact]
+        public void J17_OpenCloseExtendAndStopTheCurrentBooking() => Run((screen, store) =>
+        {
+            var booking = store.Booking(Guid.Parse("0000000c-0000-4000-8000-000000000007"));
+            Validate(screen, typeof(BookingAccessPage));
+            screen.Do("tap " + BookingsResources.VehicleDoorsOpened);
+            Assert.True(screen.Until(() => !store.IsDoorLocked(Vehicle)));
+            screen.Do("tap " + BookingsResources.VehicleDoorsClosed);
+            Assert.True(screen.Until(() => store.IsDoorLocked(Vehicle)));
+
+            var end = booking.TheoreticalEndDateLocal;
+            screen.Do($"tap [{BookingsResources.ExtendBooking}]");
+            ExtendTo(screen, DateTime.Today.AddMonths(1));
+            Assert.Contains("The booking can run until", screen.Render());
+            screen.Do("tap [OK]");
+            ExtendTo(screen, DateTime.Today.AddDays(2));
+            Assert.IsType<ExtendBookingSuccessPage>(screen.TopPage);
+            Assert.Equal(end.AddDays(1), booking.TheoreticalEndDateLocal);
+            screen.Do("tap [ArrowForward]");
+
+            screen.Do($"tap [{BookingsResources.StopBookingPopinTitle}]");
+            screen.Do($"tap [{BookingsResources.ConfirmStopBookingPopin}]");
+            screen.Do($"tap [{InventoryResources.AdvicesConfirmationButton}]");
+            Validate(screen, typeof(HomePage));
+            Assert.Equal(Entities.BookingStatus.Completed, booking.Status);
+            Assert.DoesNotContain("YZ-901-AB", screen.Render());
+        });
+
+        [Fact]
+        public void J17_TooFarToOpenLeavesNoWaitingPopup()
+        {
+            var seed = File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "seed.json"));
+            var path = Path.GetTempFileName();
+            File.WriteAllText(path, seed.Replace("\"Code\": \"B000007\",", "\"Code\": \"B000007\", \"GeofencingEnabled\": true,"));
+            // The phone is in Lyon, the vehicle in Paris.
+            var location = DeviceSettings.Location;
+            DeviceSettings.Location = "45.76,4.83";
+            try
+            {
+                Run((screen, store) =>
+                {
+                    Validate(screen, typeof(BookingAccessPage));
+                    screen.Do("tap " + BookingsResources.VehicleDoorsOpened);
+                    Assert.True(screen.Until(() => screen.Render().Contains(AppResources.ErrorGeolocationTooFar_Title)));
+                    screen.Do("tap [OK]");
+                    Assert.IsType<BookingAccessPage>(screen.TopPage);
+                    Assert.True(store.IsDoorLocked(Vehicle));
+                }, "--Server:Seed=" + path);
+            }
+            finally
+            {
+                DeviceSettings.Location = location;
+            }
         }
 
         [Fact]

@@ -460,7 +460,10 @@ namespace FenteVelServer.Endpoints
             {
                 var parameter = call.Body<BookingOpenVehicleParameter>() ?? throw ApiException.Bad("Body", "The booking is required.");
                 var booking = Own(store, call, parameter.Booking);
-                CheckNearVehicle(store, booking, parameter.Latitude, parameter.Longitude);
+                if (!IsNearVehicle(store, booking, parameter.Latitude, parameter.Longitude))
+                {
+                    return Router.NoContent;
+                }
                 if (booking.Status == BookingStatus.Confirmed)
                 {
                     // Opening the vehicle starts the booking.
@@ -491,24 +494,26 @@ namespace FenteVelServer.Endpoints
 
         /// <summary>
         /// With geofencing on, a phone position given farther than the parking's radius (500 m when
-        /// unset) from the vehicle is refused, and the hub says why.
+        /// unset) from the vehicle is refused: the call is taken, and the hub says why, as it says
+        /// when the vehicle opens (the app waits for either).
         /// </summary>
-        private static void CheckNearVehicle(Store store, Booking booking, int? latitude, int? longitude)
+        private static bool IsNearVehicle(Store store, Booking booking, int? latitude, int? longitude)
         {
             var vehicle = booking.Vehicle;
             decimal? vehicleLatitude = vehicle.Latitude ?? booking.Parking?.LocationBase?.Latitude;
             decimal? vehicleLongitude = vehicle.Longitude ?? booking.Parking?.LocationBase?.Longitude;
             if (!booking.GeofencingEnabled || latitude == null || longitude == null || vehicleLatitude == null || vehicleLongitude == null)
             {
-                return;
+                return true;
             }
             var meters = Geo.Meters((double)vehicleLatitude, (double)vehicleLongitude, latitude.Value / 100000d, longitude.Value / 100000d);
             var radius = booking.Parking?.LocationBase?.Radius is int r && r > 0 ? r : 500;
             if (meters > radius)
             {
                 Send(store, booking, HubEvent.ErrorGeolocationTooFar);
-                throw ApiException.Bad("Geolocation", $"You are {meters:0} m from the vehicle; come within {radius} m to open it.");
+                return false;
             }
+            return true;
         }
 
         public static void Start(Store store, Booking booking)
