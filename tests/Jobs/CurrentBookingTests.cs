@@ -16,7 +16,8 @@ using Xunit;
 
 namespace FenteVel.Tests.Jobs
 {
-    // J17, J19: Alice's current booking B000007 (YZ-901-AB, lockable box, reached through the API as Bluetooth is off).
+    // J17, J19: Alice's current booking B000007 (YZ-901-AB, lockable box, reached through the API as Bluetooth is off),
+    // and Leo's carpool.
     [Collection("Injector")]
     public class CurrentBookingTests
     {
@@ -115,6 +116,44 @@ namespace FenteVel.Tests.Jobs
                 DeviceSettings.Location = location;
             }
         }
+
+        [Fact]
+        public void J19_WarningLightIsSavedAndReadBackAtCheckOut() => Run((screen, store) =>
+        {
+            screen.Do($"tap [{InventoryResources.DeclareDashboardLightTitle}]");
+            screen.Do("tap [BatteryLevelLight]");
+            screen.Do("type Comment Battery light on");
+            screen.Do($"tap [{InventoryResources.SaveDeclarationButton}]");
+            Assert.Contains(InventoryResources.OneNewDashboardLight, screen.Render());
+            Validate(screen, typeof(BookingAccessPage));
+            Assert.Contains(store.Anomalies, a => a.VehicleId == Vehicle && a.Comment == "Battery light on" && a.TypeAnomaly?.CurrentTitle == "Battery");
+            // Opening starts the booking, which can then be stopped.
+            screen.Do("tap " + BookingsResources.VehicleDoorsOpened);
+            Assert.True(screen.Until(() => !store.IsDoorLocked(Vehicle)));
+            screen.Do($"tap [{BookingsResources.StopBookingPopinTitle}]");
+            screen.Do($"tap [{BookingsResources.ConfirmStopBookingPopin}]");
+            screen.Do($"tap [{InventoryResources.AdvicesConfirmationButton}]");
+            Assert.Contains(InventoryResources.OneOldDashboardLight, screen.Render());
+        });
+
+        [Fact]
+        public void J19_AbsentPassengersAreDeclaredAtCheckOut() => FleetTests.Run("leo", (screen, store) =>
+        {
+            // Leo's carpool B000011 on CP-120-LG, with Mia accepted; the check-out needs the vehicle's own link.
+            screen.Do("tap " + BookingsResources.AccessToMyBooking);
+            screen.Do("tap " + BookingsResources.VehicleDoorsOpened);
+            screen.Do("tap " + BookingsResources.VehicleDoorsClosed);
+            FleetTests.CheckOut(screen);
+            FleetTests.Validate(screen);
+            Assert.True(screen.Until(() => screen.Render().Contains(BookingsResources.CarpoolingBookingReviewButtonText)));
+            screen.Do($"tap [{BookingsResources.CarpoolingBookingReviewButtonText}]");
+            screen.Do("tap Mia Faure");
+            screen.Do("tap [Validate button.]");
+            var booking = store.Booking(Guid.Parse("0000000c-0000-4000-8000-000000000011"));
+            Assert.Equal(Entities.BookingStatus.Completed, booking.Status);
+            Assert.True(booking.Passengers.Single(p => p.FirstName == "Mia").IsAbsent);
+            Assert.IsType<HomePage>(screen.TopPage);
+        });
 
         [Fact]
         public void J19_DamageDeclaredAtCheckInIsSentWithTheInventory() => Run((screen, store) =>

@@ -19,7 +19,7 @@ namespace FenteVel.Tests.Jobs
     public class FleetTests
     {
         /// <summary>Signs a seeded user in on a server of its own.</summary>
-        private static void Run(string name, Action<HeadlessScreen, Store> use)
+        internal static void Run(string name, Action<HeadlessScreen, Store> use)
         {
             var server = ServerHost.Create(new[] { "--Server:Port=0" });
             server.StartAsync().GetAwaiter().GetResult();
@@ -46,7 +46,7 @@ namespace FenteVel.Tests.Jobs
         }
 
         /// <summary>Stops the current booking from its access page, up to the check-out inventory.</summary>
-        private static void CheckOut(HeadlessScreen screen)
+        internal static void CheckOut(HeadlessScreen screen)
         {
             screen.Do($"tap [{BookingsResources.StopBookingPopinTitle}]");
             screen.Do($"tap [{BookingsResources.ConfirmStopBookingPopin}]");
@@ -54,7 +54,7 @@ namespace FenteVel.Tests.Jobs
         }
 
         /// <summary>Validates the inventory on screen.</summary>
-        private static void Validate(HeadlessScreen screen)
+        internal static void Validate(HeadlessScreen screen)
         {
             screen.Do($"tap [{InventoryResources.Validate}]");
             screen.Do("tap I understand the risk");
