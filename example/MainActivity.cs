@@ -1,3 +1,5 @@
+using DaldeZo.Library.Mobile.DependencyInjection;
+using FenteVel.Mobile.Services.Device;
 using FenteVel.Mobile.UI;
 using Microsoft.Extensions.Configuration;
 using Rg.Plugins.Popup.Services;
@@ -9,7 +11,8 @@ namespace FenteVel.Example
 {
     /// <summary>
     /// What the Android app's MainActivity does when it is created: sets up the platform, runs the
-    /// bootstrapper, creates the app and starts it; the screen then shows it.
+    /// bootstrapper, hands it the link that opened it (setting DeepLink), creates the app and starts
+    /// it; the screen then shows it.
     /// </summary>
     public static class MainActivity
     {
@@ -18,6 +21,8 @@ namespace FenteVel.Example
             HeadlessPlatform.Init(FileSystem.AppDataDirectory);
 
             new Bootstrapper(configuration).Run();
+
+            Injector.GetInstance<IDeepLinkAccessDeviceService>().StartFromDeepLink(configuration["DeepLink"]).GetAwaiter().GetResult();
 
             var app = new App();
             Application.Current = app;

@@ -274,10 +274,6 @@ namespace FenteVel.Mobile.Features.Bookings.NextBookings.NextBooking
 				outboundSteps.Add(new ItineraryStepCellObservable(NewBookingResources.EstimatedArrival, Booking.TheoreticalEndDateOutboundLocal.Value, false, Booking.ReturnDate.HasValue, false, ShowLastConfirmedDatesCommand));
 			}
 
-			// outboundSteps is assigned before the final Return step may be added to it, so that
-			// step is added to the list already held by ItinerarySteps.
-			ItinerarySteps = outboundSteps;
-
 			// With a return date the Return step goes into a separate back list; without one it
 			// closes the outbound list and BackItinerarySteps stays null.
 			if (Booking.ReturnDate != null)
@@ -291,6 +287,7 @@ namespace FenteVel.Mobile.Features.Bookings.NextBookings.NextBooking
 				outboundSteps.Add(new ItineraryStepCellObservable(NewBookingResources.Return, Booking.ExpectedTheoreticalEndDateLocal, false, true, Booking.IsEndDatePendingConfirmation(), ShowLastConfirmedDatesCommand));
 			}
 
+			ItinerarySteps = outboundSteps;
 			BackItinerarySteps = backSteps;
 		}
 
