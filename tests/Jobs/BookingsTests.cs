@@ -1,9 +1,14 @@
 using System;
 using System.IO;
+using System.Linq;
+using FenteVel.Mobile.Common.DateTimePicker;
 using FenteVel.Mobile.Features.Bookings;
+using FenteVel.Mobile.Features.Bookings.NextBookings.ModifyNextBooking;
 using FenteVel.Mobile.Features.Bookings.Resources;
 using FenteVel.Mobile.Features.Home.Resources;
+using FenteVel.Mobile.i18n;
 using FenteVel.Mobile.UI.Feature.Bookings;
+using FenteVel.Mobile.UI.Feature.Bookings.NextBookings.ModifyNextBooking;
 using FenteVel.Mobile.UI.Feature.Bookings.NextBookings.NextBooking;
 using FenteVel.Mobile.UI.Feature.Bookings.PreviousBookings;
 using FenteVel.Mobile.UI.Feature.Bookings.PreviousBookings.PreviousBooking;
@@ -13,7 +18,7 @@ using Xunit;
 
 namespace FenteVel.Tests.Jobs
 {
-    // J8, J9, J11, J13: Alice's bookings, reached from Home.
+    // J8, J9, J11, J12, J13: Alice's bookings, reached from Home.
     [Collection("Injector")]
     public class BookingsTests
     {
@@ -57,6 +62,26 @@ namespace FenteVel.Tests.Jobs
             screen.Do($"tap [{BookingsResources.CancelMyBooking}]");
             Assert.IsType<BookingsPage>(screen.TopPage);
             Assert.DoesNotContain("EF-456-GH", screen.Render());
+        });
+
+        [Fact]
+        public void J12_ModifyingANextBookingsEndDateIsSaved() => Run(true, screen =>
+        {
+            screen.Do("tap EF-456-GH");
+            screen.Do($"tap [{BookingsResources.Modify}]");
+            var end = ((ModifyNextBookingPageViewModel)screen.TopPage.BindingContext).TheoreticalEndDateLocal;
+            screen.Do($"tap {end:g}");
+            var day = ((CalendarDateTimeRangePickerPageViewModel)screen.TopPage.BindingContext).CalendarViewModel.Months.SelectMany(m => m.Days).First(d => d.DayDate == end.Date.AddDays(1));
+            day.TapCommand.Execute(day);
+            screen.Do("tap " + AppResources.Calendar_Validate);
+            // Not open to carpooling any more, so no return date is asked.
+            screen.Do("toggle IsCarpooling");
+            screen.Do($"tap [{BookingsResources.Modify}]");
+            Assert.True(screen.Until(() => screen.TopPage is ModifyNextBookingSuccessPage));
+            screen.Do("tap ArrowForward");
+            Assert.IsType<NextBookingPage>(screen.TopPage);
+            // The page shows the new end once the server's push has made the bookings reload.
+            Assert.True(screen.Until(() => screen.Render().Contains($"{end.AddDays(1):d}")));
         });
 
         [Fact]

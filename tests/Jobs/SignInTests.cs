@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using DaldeZo.Library.Mobile.DependencyInjection;
 using FenteVel.Example;
 using FenteVel.Mobile.Features.Authentication.Resources;
@@ -29,6 +30,17 @@ namespace FenteVel.Tests.Jobs
             var screenText = screen.Do("tap " + WelcomeResources.Welcome_sso_login_button);
             Assert.IsType<HomePage>(screen.TopPage);
             Assert.Contains("Carol Petit", screenText);
+        });
+
+        [Fact]
+        public void J3_SamlDeepLinkSignsInAndReachesHome() => AppHarness.RunWithServer(new Dictionary<string, string>
+        {
+            // The identity provider's link that opens the app; the stand-in's assertion is the person's e-mail.
+            ["DeepLink"] = "fentevel://login?ssoDefinitionId=00000002-0000-4000-8000-000000000001&samlAssertion=carol@fentevel.test"
+        }, screen =>
+        {
+            Assert.True(screen.Until(() => screen.TopPage is HomePage));
+            Assert.Contains("Carol Petit", screen.Render());
         });
 
         [Fact]

@@ -20,11 +20,12 @@ namespace FenteVel.Tests.Start
     internal static class AppHarness
     {
         /// <summary>Starts the app on a main thread of its own, so that an app that stops answering fails the test.</summary>
-        public static void RunApp(string webApiUrl, Action<HeadlessScreen> use)
+        public static void RunApp(string webApiUrl, Action<HeadlessScreen> use, IDictionary<string, string> settings = null)
         {
             DeviceSettings.AppDataDirectory = Directory.CreateTempSubdirectory().FullName;
             var configuration = new ConfigurationBuilder()
                 .AddInMemoryCollection(new Dictionary<string, string> { ["FenteVel:WebApiUrl"] = webApiUrl, ["FenteVel:FrontUrl"] = webApiUrl })
+                .AddInMemoryCollection(settings ?? new Dictionary<string, string>())
                 .Build();
             Exception failure = null;
             var main = new Thread(() =>
@@ -56,13 +57,16 @@ namespace FenteVel.Tests.Start
         }
 
         /// <summary>Starts a fresh server stand-in, runs the app against it and stops the server.</summary>
-        public static void RunWithServer(Action<HeadlessScreen> use, params string[] serverArgs)
+        public static void RunWithServer(Action<HeadlessScreen> use, params string[] serverArgs) => RunWithServer(null, use, serverArgs);
+
+        /// <summary>The same, the app started with more settings (e.g. DeepLink), as on the example host's command line.</summary>
+        public static void RunWithServer(IDictionary<string, string> appSettings, Action<HeadlessScreen> use, params string[] serverArgs)
         {
             var server = FenteVelServer.ServerHost.Create(serverArgs.Append("--Server:Port=0").ToArray());
             server.StartAsync().GetAwaiter().GetResult();
             try
             {
-                RunApp(server.Urls.First(), use);
+                RunApp(server.Urls.First(), use, appSettings);
             }
             finally
             {
