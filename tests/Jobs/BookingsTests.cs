@@ -4,6 +4,7 @@ using System.Linq;
 using FenteVel.Mobile.Common.DateTimePicker;
 using FenteVel.Mobile.Features.Bookings;
 using FenteVel.Mobile.Features.Bookings.NextBookings.ModifyNextBooking;
+using FenteVel.Mobile.Features.Bookings.NextBookings.NextBooking;
 using FenteVel.Mobile.Features.Bookings.Resources;
 using FenteVel.Mobile.Features.Home.Resources;
 using FenteVel.Mobile.i18n;
@@ -11,6 +12,7 @@ using FenteVel.Mobile.UI.Feature.Bookings;
 using FenteVel.Mobile.UI.Feature.Bookings.NextBookings.ModifyNextBooking;
 using FenteVel.Mobile.UI.Feature.Bookings.NextBookings.NextBooking;
 using FenteVel.Mobile.UI.Feature.Bookings.PreviousBookings;
+using FenteVel.Mobile.UI.Feature.Bookings.PreviousBookings.EcoDriving;
 using FenteVel.Mobile.UI.Feature.Bookings.PreviousBookings.PreviousBooking;
 using FenteVel.Tests.Start;
 using Xamarin.Forms.Headless;
@@ -18,7 +20,7 @@ using Xunit;
 
 namespace FenteVel.Tests.Jobs
 {
-    // J8, J9, J11, J12, J13: Alice's bookings, reached from Home.
+    // J8-J13: Alice's bookings, reached from Home.
     [Collection("Injector")]
     public class BookingsTests
     {
@@ -52,6 +54,8 @@ namespace FenteVel.Tests.Jobs
             Assert.IsType<NextBookingPage>(screen.TopPage);
             Assert.Contains("B000004", detail);
             Assert.Contains("Acme Lab", detail);
+            // The itinerary ends with the Return step, at the booking's end.
+            Assert.Contains($"{((NextBookingPageViewModel)screen.TopPage.BindingContext).Booking.ExpectedTheoreticalEndDateLocal:g}", detail);
         });
 
         [Fact]
@@ -80,8 +84,24 @@ namespace FenteVel.Tests.Jobs
             Assert.True(screen.Until(() => screen.TopPage is ModifyNextBookingSuccessPage));
             screen.Do("tap ArrowForward");
             Assert.IsType<NextBookingPage>(screen.TopPage);
-            // The page shows the new end once the server's push has made the bookings reload.
-            Assert.True(screen.Until(() => screen.Render().Contains($"{end.AddDays(1):d}")));
+            // The detail is refreshed only by the server's push: the booking is opened again, as the server has it.
+            screen.Do("back");
+            screen.Do("tap " + HomeResources.Rides);
+            Assert.Contains($"{end.AddDays(1):d}", screen.Do("tap EF-456-GH"));
+        });
+
+        [Fact]
+        public void J10_EcoDrivingOpensOnlyForAPastRideWithAScore() => Run(false, screen =>
+        {
+            screen.Do($"tap [{BookingsResources.PastRides}]");
+            // B000002 has no score: its page offers no eco driving.
+            Assert.DoesNotContain(BookingsResources.EcoDrivingTitle, screen.Do("tap EF-456-GH"));
+            screen.Do("back");
+            screen.Do("tap " + HomeResources.Rides);
+            screen.Do($"tap [{BookingsResources.PastRides}]");
+            Assert.Contains("B000001", screen.Do("tap AB-123-CD"));
+            screen.Do($"tap [{BookingsResources.EcoDrivingTitle}]");
+            Assert.IsType<EcoDrivingPage>(screen.TopPage);
         });
 
         [Fact]

@@ -2,8 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
+using DaldeZo.Library.Mobile.NewViewModel;
 using FenteVel.Example;
 using FenteVel.Mobile.Features.Welcome.Resources;
 using FenteVel.Mobile.i18n;
@@ -36,6 +38,13 @@ namespace FenteVel.Tests.Start
                     while (PopupNavigation.Instance.PopupStack.Count > 0)
                     {
                         PopupNavigation.Instance.PopAsync(false);
+                    }
+                    // The activity counter is the process's (AppCommonActivityViewModel.Current): a command an
+                    // earlier app left running would keep this one busy, and buttons bound to IsNotBusy disabled.
+                    // It starts as in a new process.
+                    foreach (var field in typeof(AppCommonActivityViewModel).GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                    {
+                        field.SetValue(AppCommonActivityViewModel.Current, field.FieldType.IsValueType ? Activator.CreateInstance(field.FieldType) : null);
                     }
                     use(MainActivity.Start(configuration));
                 }
