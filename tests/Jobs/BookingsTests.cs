@@ -6,7 +6,9 @@ using FenteVel.Mobile.Features.Bookings;
 using FenteVel.Mobile.Features.Bookings.NextBookings.ModifyNextBooking;
 using FenteVel.Mobile.Features.Bookings.NextBookings.NextBooking;
 using FenteVel.Mobile.Features.Bookings.Resources;
+using FenteVel.Entities;
 using FenteVel.Mobile.Features.Home.Resources;
+using FenteVel.Mobile.Features.Menu.Resources;
 using FenteVel.Mobile.i18n;
 using FenteVel.Mobile.UI.Feature.Bookings;
 using FenteVel.Mobile.UI.Feature.Bookings.NextBookings.ModifyNextBooking;
@@ -15,12 +17,14 @@ using FenteVel.Mobile.UI.Feature.Bookings.PreviousBookings;
 using FenteVel.Mobile.UI.Feature.Bookings.PreviousBookings.EcoDriving;
 using FenteVel.Mobile.UI.Feature.Bookings.PreviousBookings.PreviousBooking;
 using FenteVel.Tests.Start;
+using FenteVelServer;
+using Microsoft.Extensions.DependencyInjection;
 using Xamarin.Forms.Headless;
 using Xunit;
 
 namespace FenteVel.Tests.Jobs
 {
-    // J8-J13: Alice's bookings, reached from Home.
+    // J8-J13: Alice's bookings, reached from Home; J42: the bookings an assistant made for others.
     [Collection("Injector")]
     public class BookingsTests
     {
@@ -69,6 +73,15 @@ namespace FenteVel.Tests.Jobs
         });
 
         [Fact]
+        public void J13_CancellingBySwipingItsCellTakesTheBookingOffTheList() => Run(true, screen =>
+        {
+            // The second cell's bin, under EF-456-GH; the list drops the booking once the server has cancelled it.
+            screen.Do("tap Bin #2");
+            Assert.DoesNotContain("EF-456-GH", screen.Do($"tap [{BookingsResources.CancelMyBooking}]"));
+            Assert.Contains("YZ-901-AB", screen.Render());
+        });
+
+        [Fact]
         public void J12_ModifyingANextBookingsEndDateIsSaved() => Run(true, screen =>
         {
             screen.Do("tap EF-456-GH");
@@ -103,6 +116,34 @@ namespace FenteVel.Tests.Jobs
             screen.Do($"tap [{BookingsResources.EcoDrivingTitle}]");
             Assert.IsType<EcoDrivingPage>(screen.TopPage);
         });
+
+        [Fact]
+        public void J42_AssistantCancelsTheBookingHeMadeForMiaFromTheList()
+        {
+            var server = ServerHost.Create(new[] { "--Server:Port=0" });
+            server.StartAsync().GetAwaiter().GetResult();
+            try
+            {
+                var booking = server.Services.GetRequiredService<Store>().Bookings.Single(b => b.Code == "B000014");
+                AppHarness.RunApp(server.Urls.First(), screen =>
+                {
+                    AppHarness.SignIn(screen, "hugo@fentevel.test", "Hugo#2024");
+                    screen.Do("tap menu");
+                    Assert.Contains("IJ-789-KL", screen.Do("tap " + MenuResources.AssistedBookings));
+                    screen.Do("tap Bin");
+                    screen.Do($"tap [{BookingsResources.CancelBooking}]");
+                    Assert.True(screen.Until(() => booking.Status == BookingStatus.Cancelled));
+                    // The list is read again when the page opens again.
+                    screen.Do("back");
+                    screen.Do("tap menu");
+                    Assert.DoesNotContain("IJ-789-KL", screen.Do("tap " + MenuResources.AssistedBookings));
+                });
+            }
+            finally
+            {
+                server.StopAsync().GetAwaiter().GetResult();
+            }
+        }
 
         [Fact]
         public void J9_PastRidesListPreviousBookingsAndOpenOne() => Run(false, screen =>
