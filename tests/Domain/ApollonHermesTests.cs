@@ -41,7 +41,7 @@ namespace FenteVel.Tests.Domain
             Assert.True(state.ValidationService.Validate(state.CreateEntity()));
             state.Prefix = "B";
             Assert.False(state.ValidationService.Validate(state.CreateEntity()));
-            Assert.Equal("Prefix must be 2 to 3 characters long.", state.ValidationService.ModelState["Prefix"]);
+            Assert.Equal(StateValidationResource.Prefix_Length, state.ValidationService.ModelState["Prefix"]);
             Assert.False(state.ValidationService.ModelState.ContainsKey("Name"));
         }
 
