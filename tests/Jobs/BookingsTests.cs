@@ -1,19 +1,30 @@
 using System;
 using System.IO;
+using System.Linq;
+using FenteVel.Mobile.Common.DateTimePicker;
 using FenteVel.Mobile.Features.Bookings;
+using FenteVel.Mobile.Features.Bookings.NextBookings.ModifyNextBooking;
+using FenteVel.Mobile.Features.Bookings.NextBookings.NextBooking;
 using FenteVel.Mobile.Features.Bookings.Resources;
+using FenteVel.Entities;
 using FenteVel.Mobile.Features.Home.Resources;
+using FenteVel.Mobile.Features.Menu.Resources;
+using FenteVel.Mobile.i18n;
 using FenteVel.Mobile.UI.Feature.Bookings;
+using FenteVel.Mobile.UI.Feature.Bookings.NextBookings.ModifyNextBooking;
 using FenteVel.Mobile.UI.Feature.Bookings.NextBookings.NextBooking;
 using FenteVel.Mobile.UI.Feature.Bookings.PreviousBookings;
+using FenteVel.Mobile.UI.Feature.Bookings.PreviousBookings.EcoDriving;
 using FenteVel.Mobile.UI.Feature.Bookings.PreviousBookings.PreviousBooking;
 using FenteVel.Tests.Start;
+using FenteVelServer;
+using Microsoft.Extensions.DependencyInjection;
 using Xamarin.Forms.Headless;
 using Xunit;
 
 namespace FenteVel.Tests.Jobs
 {
-    // J8, J9, J11, J13: Alice's bookings, reached from Home.
+    // J8-J13: Alice's bookings, reached from Home; J42: the bookings an assistant made for others.
     [Collection("Injector")]
     public class BookingsTests
     {
@@ -47,6 +58,8 @@ namespace FenteVel.Tests.Jobs
             Assert.IsType<NextBookingPage>(screen.TopPage);
             Assert.Contains("B000004", detail);
             Assert.Contains("Acme Lab", detail);
+            // The itinerary ends with the Return step, at the booking's end.
+            Assert.Contains($"{((NextBookingPageViewModel)screen.TopPage.BindingContext).Booking.ExpectedTheoreticalEndDateLocal:g}", detail);
         });
 
         [Fact]
@@ -58,6 +71,79 @@ namespace FenteVel.Tests.Jobs
             Assert.IsType<BookingsPage>(screen.TopPage);
             Assert.DoesNotContain("EF-456-GH", screen.Render());
         });
+
+        [Fact]
+        public void J13_CancellingBySwipingItsCellTakesTheBookingOffTheList() => Run(true, screen =>
+        {
+            // The second cell's bin, under EF-456-GH; the list drops the booking once the server has cancelled it.
+            screen.Do("tap Bin #2");
+            Assert.DoesNotContain("EF-456-GH", screen.Do($"tap [{BookingsResources.CancelMyBooking}]"));
+            Assert.Contains("YZ-901-AB", screen.Render());
+        });
+
+        [Fact]
+        public void J12_ModifyingANextBookingsEndDateIsSaved() => Run(true, screen =>
+        {
+            screen.Do("tap EF-456-GH");
+            screen.Do($"tap [{BookingsResources.Modify}]");
+            var end = ((ModifyNextBookingPageViewModel)screen.TopPage.BindingContext).TheoreticalEndDateLocal;
+            screen.Do($"tap {end:g}");
+            var day = ((CalendarDateTimeRangePickerPageViewModel)screen.TopPage.BindingContext).CalendarViewModel.Months.SelectMany(m => m.Days).First(d => d.DayDate == end.Date.AddDays(1));
+            day.TapCommand.Execute(day);
+            screen.Do("tap " + AppResources.Calendar_Validate);
+            // Not open to carpooling any more, so no return date is asked.
+            screen.Do("toggle IsCarpooling");
+            screen.Do($"tap [{BookingsResources.Modify}]");
+            Assert.True(screen.Until(() => screen.TopPage is ModifyNextBookingSuccessPage));
+            screen.Do("tap ArrowForward");
+            Assert.IsType<NextBookingPage>(screen.TopPage);
+            // The detail is refreshed only by the server's push: the booking is opened again, as the server has it.
+            screen.Do("back");
+            screen.Do("tap " + HomeResources.Rides);
+            Assert.Contains($"{end.AddDays(1):d}", screen.Do("tap EF-456-GH"));
+        });
+
+        [Fact]
+        public void J10_EcoDrivingOpensOnlyForAPastRideWithAScore() => Run(false, screen =>
+        {
+            screen.Do($"tap [{BookingsResources.PastRides}]");
+            // B000002 has no score: its page offers no eco driving.
+            Assert.DoesNotContain(BookingsResources.EcoDrivingTitle, screen.Do("tap EF-456-GH"));
+            screen.Do("back");
+            screen.Do("tap " + HomeResources.Rides);
+            screen.Do($"tap [{BookingsResources.PastRides}]");
+            Assert.Contains("B000001", screen.Do("tap AB-123-CD"));
+            screen.Do($"tap [{BookingsResources.EcoDrivingTitle}]");
+            Assert.IsType<EcoDrivingPage>(screen.TopPage);
+        });
+
+        [Fact]
+        public void J42_AssistantCancelsTheBookingHeMadeForMiaFromTheList()
+        {
+            var server = ServerHost.Create(new[] { "--Server:Port=0" });
+            server.StartAsync().GetAwaiter().GetResult();
+            try
+            {
+                var booking = server.Services.GetRequiredService<Store>().Bookings.Single(b => b.Code == "B000014");
+                AppHarness.RunApp(server.Urls.First(), screen =>
+                {
+                    AppHarness.SignIn(screen, "hugo@fentevel.test", "Hugo#2024");
+                    screen.Do("tap menu");
+                    Assert.Contains("IJ-789-KL", screen.Do("tap " + MenuResources.AssistedBookings));
+                    screen.Do("tap Bin");
+                    screen.Do($"tap [{BookingsResources.CancelBooking}]");
+                    Assert.True(screen.Until(() => booking.Status == BookingStatus.Cancelled));
+                    // The list is read again when the page opens again.
+                    screen.Do("back");
+                    screen.Do("tap menu");
+                    Assert.DoesNotContain("IJ-789-KL", screen.Do("tap " + MenuResources.AssistedBookings));
+                });
+            }
+            finally
+            {
+                server.StopAsync().GetAwaiter().GetResult();
+            }
+        }
 
         [Fact]
         public void J9_PastRidesListPreviousBookingsAndOpenOne() => Run(false, screen =>

@@ -2,8 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
+using DaldeZo.Library.Mobile.NewViewModel;
 using FenteVel.Example;
 using FenteVel.Mobile.Features.Welcome.Resources;
 using FenteVel.Mobile.i18n;
@@ -20,11 +22,12 @@ namespace FenteVel.Tests.Start
     internal static class AppHarness
     {
         /// <summary>Starts the app on a main thread of its own, so that an app that stops answering fails the test.</summary>
-        public static void RunApp(string webApiUrl, Action<HeadlessScreen> use)
+        public static void RunApp(string webApiUrl, Action<HeadlessScreen> use, IDictionary<string, string> settings = null)
         {
             DeviceSettings.AppDataDirectory = Directory.CreateTempSubdirectory().FullName;
             var configuration = new ConfigurationBuilder()
                 .AddInMemoryCollection(new Dictionary<string, string> { ["FenteVel:WebApiUrl"] = webApiUrl, ["FenteVel:FrontUrl"] = webApiUrl })
+                .AddInMemoryCollection(settings ?? new Dictionary<string, string>())
                 .Build();
             Exception failure = null;
             var main = new Thread(() =>
@@ -35,6 +38,13 @@ namespace FenteVel.Tests.Start
                     while (PopupNavigation.Instance.PopupStack.Count > 0)
                     {
                         PopupNavigation.Instance.PopAsync(false);
+                    }
+                    // The activity counter is the process's (AppCommonActivityViewModel.Current): a command an
+                    // earlier app left running would keep this one busy, and buttons bound to IsNotBusy disabled.
+                    // It starts as in a new process.
+                    foreach (var field in typeof(AppCommonActivityViewModel).GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                    {
+                        field.SetValue(AppCommonActivityViewModel.Current, field.FieldType.IsValueType ? Activator.CreateInstance(field.FieldType) : null);
                     }
                     use(MainActivity.Start(configuration));
                 }
@@ -56,13 +66,16 @@ namespace FenteVel.Tests.Start
         }
 
         /// <summary>Starts a fresh server stand-in, runs the app against it and stops the server.</summary>
-        public static void RunWithServer(Action<HeadlessScreen> use, params string[] serverArgs)
+        public static void RunWithServer(Action<HeadlessScreen> use, params string[] serverArgs) => RunWithServer(null, use, serverArgs);
+
+        /// <summary>The same, the app started with more settings (e.g. DeepLink), as on the example host's command line.</summary>
+        public static void RunWithServer(IDictionary<string, string> appSettings, Action<HeadlessScreen> use, params string[] serverArgs)
         {
             var server = FenteVelServer.ServerHost.Create(serverArgs.Append("--Server:Port=0").ToArray());
             server.StartAsync().GetAwaiter().GetResult();
             try
             {
-                RunApp(server.Urls.First(), use);
+                RunApp(server.Urls.First(), use, appSettings);
             }
             finally
             {
