@@ -94,7 +94,7 @@ namespace FenteVel.Tests.Jobs
             screen.Do("tap " + BookingsResources.AccessToMyBooking);
             CheckOut(screen);
             screen.Do("type Slider 40");
-            screen.Do("type mileage 9950");
+            screen.Do("type Entry 9950");
             screen.Do($"tap [{InventoryResources.Validate}]");
             Validate(screen);
             Assert.IsType<KeyCabinetStopInstructionPopup>(screen.TopPage);
