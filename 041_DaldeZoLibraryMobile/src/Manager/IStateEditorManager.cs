@@ -7,13 +7,13 @@ namespace DaldeZo.Library.Mobile.Manager
 	{
 		bool HasPendingModifications { get; }
 
-		void EditProperty<TProperty>(TProperty stateValue, TProperty newValue, [CallerMemberName] string propertyName = null);
+		void EditProperty<TProperty>(TProperty stateValue, TProperty newValue, [CallerArgumentExpression(nameof(stateValue))] string propertyName = null);
 
 		void EndEdition();
 
-		TProperty GetEditedProperty<TProperty>(TProperty stateValue, [CallerMemberName] string propertyName = null);
+		TProperty GetEditedProperty<TProperty>(TProperty stateValue, [CallerArgumentExpression(nameof(stateValue))] string propertyName = null);
 
-		TProperty GetEditedProperty<TProperty>(ref TProperty backingField, TProperty stateValue, [CallerMemberName] string propertyName = null);
+		TProperty GetEditedProperty<TProperty>(ref TProperty backingField, TProperty stateValue, [CallerArgumentExpression(nameof(stateValue))] string propertyName = null);
 
 		void StartEdition();
 

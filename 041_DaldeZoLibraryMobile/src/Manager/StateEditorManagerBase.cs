@@ -19,7 +19,17 @@ namespace DaldeZo.Library.Mobile.Manager
 		/// </summary>
 		protected abstract State<PropertiesEditions> StatePropertiesEditions { get; }
 
-		public bool HasPendingModifications => this.StatePropertiesEditions?.Value?.Any() == true;
+		/// <summary>
+		/// An edition to the same business object (same Id) taken from another list, as a parking
+		/// picked in the list of parkings is, changes nothing.
+		/// </summary>
+		public bool HasPendingModifications => this.StatePropertiesEditions?.Value?.Any(e => !IsSameObject(e.Value.OldValue, e.Value.NewValue)) == true;
+
+		private static bool IsSameObject(object stateValue, object newValue)
+		{
+			var id = stateValue?.GetType().GetProperty("Id");
+			return id != null && newValue?.GetType() == stateValue.GetType() && Equals(id.GetValue(stateValue), id.GetValue(newValue));
+		}
 
 		/// <summary>
 		/// Writes the new values (<see cref="EditionType.Validation"/>) or the old values
@@ -33,11 +43,23 @@ namespace DaldeZo.Library.Mobile.Manager
 		protected abstract Task<TStateValue> UpdateApiStateAsync(TStateValue state);
 
 		/// <summary>
+		/// The state property an edition is kept under: the name given, or, when none is given, the
+		/// member read from the state value's expression ("_person.ListPersonDriverLicense",
+		/// "Person.DefaultContract.Id" give "ListPersonDriverLicense", "DefaultContract").
+		/// </summary>
+		private static string GetPropertyName(string propertyName)
+		{
+			var members = propertyName?.Replace("!", string.Empty).Replace("?", string.Empty).Split('.');
+			return members?.Length > 1 ? members[1].Trim() : propertyName;
+		}
+
+		/// <summary>
 		/// Records an edit. Editing a property back to its state value drops its edition.
 		/// </summary>
-		public void EditProperty<TProperty>(TProperty stateValue, TProperty newValue, [CallerMemberName] string propertyName = null)
+		public void EditProperty<TProperty>(TProperty stateValue, TProperty newValue, [CallerArgumentExpression(nameof(stateValue))] string propertyName = null)
 		{
 			var propertiesEditions = this.StatePropertiesEditions.Value;
+			propertyName = GetPropertyName(propertyName);
 
 			if (EqualityComparer<TProperty>.Default.Equals(stateValue, newValue))
 				propertiesEditions.Remove(propertyName);
@@ -48,9 +70,9 @@ namespace DaldeZo.Library.Mobile.Manager
 		/// <summary>
 		/// The edited value of the property, or <paramref name="stateValue"/> when it is not edited.
 		/// </summary>
-		public TProperty GetEditedProperty<TProperty>(TProperty stateValue, [CallerMemberName] string propertyName = null)
+		public TProperty GetEditedProperty<TProperty>(TProperty stateValue, [CallerArgumentExpression(nameof(stateValue))] string propertyName = null)
 		{
-			if (this.StatePropertiesEditions.Value.TryGetValue(propertyName, out var valueEdition))
+			if (this.StatePropertiesEditions.Value.TryGetValue(GetPropertyName(propertyName), out var valueEdition))
 				return (TProperty)valueEdition.NewValue;
 
 			return stateValue;
@@ -60,7 +82,7 @@ namespace DaldeZo.Library.Mobile.Manager
 		/// Same as <see cref="GetEditedProperty{TProperty}(TProperty, string)"/>, also storing the
 		/// value in <paramref name="backingField"/>.
 		/// </summary>
-		public TProperty GetEditedProperty<TProperty>(ref TProperty backingField, TProperty stateValue, [CallerMemberName] string propertyName = null)
+		public TProperty GetEditedProperty<TProperty>(ref TProperty backingField, TProperty stateValue, [CallerArgumentExpression(nameof(stateValue))] string propertyName = null)
 		{
 			backingField = this.GetEditedProperty(stateValue, propertyName);
 			return backingField;

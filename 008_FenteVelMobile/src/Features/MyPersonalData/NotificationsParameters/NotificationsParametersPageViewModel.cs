@@ -74,7 +74,10 @@ public class NotificationsParametersPageViewModel : PageViewModelBase
         await _personManager.UpdateIfNeededAsync();
 
         Languages = await _languageApiService.List();
-        // Selects the person's current language once the list is loaded, so the picker shows it.
+        // Selects the person's current language once the list is loaded, so the picker shows it:
+        // the picker knows only its list's entries, so the person's language becomes the entry
+        // with its Id.
+        CurrentPerson!.Language = Languages?.Find(l => l.Id == CurrentPerson.Language?.Id) ?? CurrentPerson.Language;
         Language = CurrentPerson!.Language;
     }
 
