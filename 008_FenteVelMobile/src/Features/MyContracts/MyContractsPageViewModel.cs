@@ -66,9 +66,9 @@ public class MyContractsPageViewModel : DaldeZo.Library.Mobile.ViewModel.PageVie
     _contractsManager = contractsManager;
 
     BackCommand = CommandFactory.CreateCommand(NavigateBackAsync, CommandMode.Async, true);
-    CreatePersonalContractCommand = CommandFactory.CreateCommand(CreatePersonalContractAsync);
+    CreatePersonalContractCommand = CommandFactory.CreateCommand(CreatePersonalContractAsync, CommandMode.Default, false);
     SaveCommand = CommandFactory.CreateCommand(SaveAsync, CommandMode.Async, true);
-    EditContractCommand = CommandFactory.CreateCommand<ContractBase>(EditContractAsync);
+    EditContractCommand = CommandFactory.CreateCommand<ContractBase>(EditContractAsync, CommandMode.Default, false);
 
     Person = _personManager.State?.Value;
     _parkingsList = _parkingsManager.State?.Value?.ToList();
@@ -344,7 +344,8 @@ public class MyContractsPageViewModel : DaldeZo.Library.Mobile.ViewModel.PageVie
   {
     var contractEditor = ContractsManager.GetEditorManagerForContract(contract);
 
-    // The busy counter is raised before the form is pushed; nothing shown here lowers it.
+    // The busy counter is raised before the form is pushed; the form lowers it once started (the
+    // commands that open the form hold none while it is open).
     AppCommonActivityViewModel.Current.IncrementBusyCounter();
 
     // A false result from the form means the user cancelled; the editor changes are then neither

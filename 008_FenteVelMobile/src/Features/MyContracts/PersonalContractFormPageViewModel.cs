@@ -90,8 +90,9 @@ namespace FenteVel.Mobile.Features.MyContracts
 			get => _invoiceCountry;
 			set
 			{
-				// Only the country code is tracked by the editor; the Country object is updated
-				// afterwards only when the code really changed.
+				// Only the country code is tracked by the editor; the Country object is set first, so
+				// the change the editor raises reads the new country back.
+				_invoiceCountry = value;
 				if (_contractEditor.SetAndEditProperty(this, ref _invoiceCountryCode, value?.Code))
 				{
 					SetProperty(ref _invoiceCountry, value);
