@@ -31,12 +31,14 @@ namespace FenteVel.Mobile.UI.Converter
     }
 
     /// <summary>
-    /// The name of an organization document.
+    /// The name of an organization document, or its type when it has none (the privacy policy entry).
     /// </summary>
     public class OrganizationDocumentationConverter : ConverterBase<OrganizationDocumentation, string>
     {
         protected override string Convert(OrganizationDocumentation value, object parameter, CultureInfo culture)
         {
+            if (value != null && string.IsNullOrEmpty(value.Name))
+                return FenteVel.BusinessObject.Resources.Sites.OrganizationResource.ResourceManager.GetString("OrganizationFileType_" + value.FileType, culture);
             return value?.Name;
         }
     }

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
-using System.Windows.Input;
 using FenteVel.BusinessObject;
 using FenteVel.Entities;
 using FenteVel.Mobile.Managers;
@@ -19,7 +18,6 @@ namespace FenteVel.Mobile.Features.DocumentsAndTcu
     /// </summary>
     public class DocumentsAndTcuCollectionViewModel : CompleteCollectionViewModelBase<IDocumentsAndTcuManager, OrganizationDocumentation>
     {
-        private readonly ICommand _documentTapCommand;
         private readonly IFileService _fileService;
         private readonly IFileSystemDeviceService _fileSystemDeviceService;
         private readonly ILauncherDeviceService _launcherDeviceService;
@@ -31,15 +29,20 @@ namespace FenteVel.Mobile.Features.DocumentsAndTcu
             _fileService = fileService;
             _fileSystemDeviceService = fileSystemDeviceService;
             _launcherDeviceService = launcherDeviceService;
-
-            _documentTapCommand = CommandFactory.CreateCommand<DocumentCellViewModel>(OpenDocumentAsync);
         }
 
         protected override List<CellViewModelBase> GetCellViewModels(IEnumerable<object> cells)
-            => cells.Cast<OrganizationDocumentation>().ToCellViewModel<DocumentCellViewModel, OrganizationDocumentation>(_documentTapCommand);
+            => WithTapCommand(cells.Cast<OrganizationDocumentation>().ToCellViewModel<DocumentCellViewModel, OrganizationDocumentation>());
 
         protected override List<CellViewModelBase> GetCellViewModelsFromManager()
-            => ListManager.StateList?.ToCellViewModel<DocumentCellViewModel, OrganizationDocumentation>(_documentTapCommand);
+            => WithTapCommand(ListManager.StateList?.ToCellViewModel<DocumentCellViewModel, OrganizationDocumentation>());
+
+        // The page's tap passes no parameter: each cell gets a command that opens its own document.
+        private List<CellViewModelBase> WithTapCommand(List<CellViewModelBase> cells)
+        {
+            cells?.ForEach(cell => cell.TapCommand = CommandFactory.CreateCommand(() => OpenDocumentAsync((DocumentCellViewModel)cell)));
+            return cells;
+        }
 
         private async Task OpenDocumentAsync(DocumentCellViewModel documentCellViewModel)
         {

@@ -14,7 +14,7 @@ namespace FenteVel.Mobile.Features.DocumentsAndTcu
             DocumentsAndTcuCollectionViewModel = documentsAndTcuCollectionViewModel;
             RegisterSubViewModels(DocumentsAndTcuCollectionViewModel);
 
-            BackCommand = CommandFactory.CreateCommand(() => navigationViewService.PopAsync());
+            BackCommand = CommandFactory.CreateCommand(() => navigationViewService.PopModalAsync());
         }
 
         public DocumentsAndTcuCollectionViewModel DocumentsAndTcuCollectionViewModel { get; }
