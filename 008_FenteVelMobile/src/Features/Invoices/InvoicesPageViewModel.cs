@@ -114,6 +114,8 @@ namespace FenteVel.Mobile.Features.Invoices
             // the other.
             await PaidInvoicesCollectionViewModel.StartCommand.ExecuteIfPossibleAsync();
             await UnpaidInvoicesCollectionViewModel.StartCommand.ExecuteIfPossibleAsync();
+            // The lists' counts changed before this view model registers to their events.
+            RaisePropertyChanged(nameof(TotalInvoicesCount));
         }
 
         protected override void RegisterToEvents()
