@@ -558,6 +558,7 @@ namespace FenteVel.Mobile.UI.Feature.Bookings
                             {
                                 FontSize = 14
                             };
+                            label.SetBinding(Label.TextProperty, new Binding(nameof(CustomButton.Text), source: RelativeBindingSource.TemplatedParent));
 
                             view.Content = label;
                             return view;
