@@ -1,4 +1,8 @@
+using System.IO;
+using System.Linq;
 using System.Net.Http;
+using System.Text.RegularExpressions;
+using FenteVel.BusinessObject.Resources.Sites;
 using DaldeZo.Library.Mobile.DependencyInjection;
 using FenteVel.Mobile.Features.Conversations.Resources;
 using FenteVel.Mobile.Features.DocumentsAndTcu.Resources;
@@ -18,7 +22,11 @@ using FenteVel.Mobile.UI.Feature.MyAccount;
 using FenteVel.Mobile.UI.Feature.Notifications;
 using FenteVel.Mobile.UI.Feature.Welcome;
 using FenteVel.Tests.Start;
+using FenteVelServer;
 using Microsoft.Extensions.Configuration;
+using Microsoft.Extensions.DependencyInjection;
+using Xamarin.Essentials;
+using Xamarin.Forms.Headless;
 using Xunit;
 
 namespace FenteVel.Tests.Jobs
@@ -29,6 +37,22 @@ namespace FenteVel.Tests.Jobs
     {
         private static void AsAlice(System.Action<Xamarin.Forms.Headless.HeadlessScreen> use, params string[] serverArgs)
             => AppHarness.RunWithServer(screen => { AppHarness.SignIn(screen, "alice@fentevel.test", "Alice#2024"); use(screen); }, serverArgs);
+
+        /// <summary>Runs Alice's app against a server of its own and reads what the server then holds.</summary>
+        private static T OnServer<T>(System.Action<HeadlessScreen> use, System.Func<Store, T> read)
+        {
+            var server = ServerHost.Create(new[] { "--Server:Port=0" });
+            server.StartAsync().GetAwaiter().GetResult();
+            try
+            {
+                AppHarness.RunApp(server.Urls.First(), screen => { AppHarness.SignIn(screen, "alice@fentevel.test", "Alice#2024"); use(screen); });
+                return read(server.Services.GetRequiredService<Store>());
+            }
+            finally
+            {
+                server.StopAsync().GetAwaiter().GetResult();
+            }
+        }
 
         [Fact]
         public void NotificationsAreListedAndMarkedRead() => AsAlice(screen =>
@@ -59,7 +83,7 @@ namespace FenteVel.Tests.Jobs
             var server = Injector.GetInstance<IConfiguration>().GetFenteVelWebApiUrl().TrimEnd('/');
             new HttpClient().PostAsync(server + "/test/payment/card/00000006-0000-4000-8000-000000000002", null).Result.EnsureSuccessStatusCode();
             screen.Do("tap " + HomeResources.MyAccount);
-            screen.Do("tap Invoices");
+            Assert.Matches(@"\b2\s+" + Regex.Escape(InvoicesResources.TotalInvoices), screen.Do("tap Invoices"));
             screen.Do("tap " + InvoicesResources.Unpaid);
             screen.Do("tap FV-202501-00001");
             Assert.IsType<InvoicePaymentPopup>(screen.TopPage);
@@ -81,6 +105,35 @@ namespace FenteVel.Tests.Jobs
             Assert.IsType<MyAccountPage>(screen.TopPage);
             Assert.Contains("Alicia Durand", screen.Render());
         });
+
+        [Fact]
+        public void DocumentsAreOpened() => AsAlice(screen =>
+        {
+            screen.Do("tap " + HomeResources.MyAccount);
+            screen.Do("tap DocumentsTcu");
+            screen.Do("tap Terms of service");
+            Assert.StartsWith("Acme Mobility car sharing - terms of service.", File.ReadAllText(Path.Combine(FileSystem.CacheDirectory, "Terms of service")));
+            screen.Do("tap " + OrganizationResource.OrganizationFileType_DataProtectionPrivacyPolicy);
+            Assert.StartsWith("Acme Mobility privacy policy.", File.ReadAllText(Path.Combine(FileSystem.CacheDirectory, "PrivacyPolicy.pdf")));
+            screen.Do("tap back");
+            Assert.IsType<MyAccountPage>(screen.TopPage);
+        });
+
+        [Fact]
+        public void NotificationParametersAreSaved()
+        {
+            var person = OnServer(screen =>
+            {
+                screen.Do("tap " + HomeResources.MyAccount);
+                screen.Do("tap PersonalData");
+                Assert.Contains("<English: English>", screen.Do("tap " + MyPersonalDataResources.NotificationsParameters));
+                screen.Do("type English Francais");
+                screen.Do("tap LeftArrow");
+                screen.Do("tap " + MyPersonalDataResources.SaveChanges);
+                Assert.IsType<MyAccountPage>(screen.TopPage);
+            }, store => store.Accounts.Single(a => a.Person.Email == "alice@fentevel.test").Person);
+            Assert.Equal("fr", person.Language.Code);
+        }
 
         [Fact]
         public void BobAcceptsTheTermsOfUseOnce() => AppHarness.RunWithServer(screen =>

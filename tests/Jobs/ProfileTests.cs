@@ -1,3 +1,7 @@
+using System;
+using System.IO;
+using System.Linq;
+using FenteVel.BusinessObject;
 using FenteVel.Mobile.Features.Home.Resources;
 using FenteVel.Mobile.Features.Menu.Resources;
 using FenteVel.Mobile.Features.MyContracts.Resources;
@@ -9,7 +13,14 @@ using FenteVel.Mobile.UI.Feature.MyContracts;
 using FenteVel.Mobile.UI.Feature.MyPersonalData;
 using FenteVel.Mobile.UI.Feature.MyPersonalData.DriverLicenses;
 using FenteVel.Mobile.UI.Feature.Welcome;
+using FenteVel.Mobile.Features.PictureProvider.Resources;
 using FenteVel.Tests.Start;
+using FenteVelServer;
+using Microsoft.Extensions.DependencyInjection;
+using SkiaSharp;
+using Xamarin.Essentials;
+using Xamarin.Forms;
+using Xamarin.Forms.Headless;
 using Xunit;
 
 namespace FenteVel.Tests.Jobs
@@ -20,6 +31,25 @@ namespace FenteVel.Tests.Jobs
     {
         private static void AsAlice(System.Action<Xamarin.Forms.Headless.HeadlessScreen> use)
             => AppHarness.RunWithServer(screen => { AppHarness.SignIn(screen, "alice@fentevel.test", "Alice#2024"); screen.Do("tap " + HomeResources.MyAccount); use(screen); });
+
+        /// <summary>Runs Alice's app against a server of its own and reads what the server then holds.</summary>
+        private static T OnServer<T>(Action<HeadlessScreen> use, Func<Store, T> read)
+        {
+            var server = ServerHost.Create(new[] { "--Server:Port=0" });
+            server.StartAsync().GetAwaiter().GetResult();
+            try
+            {
+                AppHarness.RunApp(server.Urls.First(), screen => { AppHarness.SignIn(screen, "alice@fentevel.test", "Alice#2024"); screen.Do("tap " + HomeResources.MyAccount); use(screen); });
+                return read(server.Services.GetRequiredService<Store>());
+            }
+            finally
+            {
+                server.StopAsync().GetAwaiter().GetResult();
+            }
+        }
+
+        private static Picker Picker(Element element) => element as Picker
+            ?? ((IElementController)element).LogicalChildren.Select(Picker).FirstOrDefault(p => p != null);
 
         [Fact]
         public void DefaultParkingIsChanged() => AsAlice(screen =>
@@ -33,13 +63,57 @@ namespace FenteVel.Tests.Jobs
         });
 
         [Fact]
-        public void DriverLicencesAreListedAndOpened() => AsAlice(screen =>
+        public void PersonalContractCountryIsSaved()
         {
-            screen.Do("tap PersonalData");
-            Assert.Contains("1 " + MyPersonalDataResources.DriverLicensesCount, screen.Do("tap " + MyPersonalDataResources.DriverLicensesTitle));
-            Assert.IsType<DriverLicensesPage>(screen.TopPage);
-            Assert.Contains("<Number: DL-ALICE>", screen.Do("tap DL-ALICE"));
-        });
+            var country = OnServer(screen =>
+            {
+                screen.Do("tap Contract");
+                screen.Do("tap " + MyContractsResources.EditPersonalContract);
+                Assert.IsType<PersonalContractFormPage>(screen.TopPage);
+                var picker = Picker(screen.TopPage);
+                picker.SelectedIndex = picker.Items.IndexOf("France");
+                screen.Do("tap " + MyContractsResources.SaveExistingContractButton);
+                Assert.IsType<MyContractsPage>(screen.TopPage);
+            }, store => store.Contracts.Single(c => c.Name == "Acme - Personal use").InvoiceCountry);
+            Assert.Equal("fr", country, ignoreCase: true);
+        }
+
+        [Fact]
+        public void DriverLicenceIsEditedWithAScan()
+        {
+            // The gallery gives back a phone's JPEG photo.
+            var photo = Path.Combine(Directory.CreateTempSubdirectory().FullName, "licence.jpg");
+            using (var bitmap = new SKBitmap(64, 48))
+            using (var jpeg = bitmap.Encode(SKEncodedImageFormat.Jpeg, 80))
+            {
+                File.WriteAllBytes(photo, jpeg.ToArray());
+            }
+            var gallery = DeviceSettings.MediaFile;
+            DeviceSettings.MediaFile = photo;
+            PersonDriverLicense licence;
+            try
+            {
+                licence = OnServer(screen =>
+                {
+                    screen.Do("tap PersonalData");
+                    Assert.Contains("1 " + MyPersonalDataResources.DriverLicensesCount, screen.Do("tap " + MyPersonalDataResources.DriverLicensesTitle));
+                    Assert.IsType<DriverLicensesPage>(screen.TopPage);
+                    Assert.Contains("<Number: DL-ALICE>", screen.Do("tap DL-ALICE"));
+                    screen.Do("type Number DLALICE2");
+                    screen.Do("tap " + MyPersonalDataResources.AddLicense);
+                    screen.Do("tap " + PictureProviderResources.SelectPicture);
+                    screen.Do("tap " + MyPersonalDataResources.Confirm);
+                    screen.Do("tap " + MyPersonalDataResources.SaveChanges);
+                    Assert.IsType<MyAccountPage>(screen.TopPage);
+                }, store => store.Accounts.Single(a => a.Person.Email == "alice@fentevel.test").Person.ListPersonDriverLicense.Single());
+            }
+            finally
+            {
+                DeviceSettings.MediaFile = gallery;
+            }
+            Assert.Equal("DLALICE2", licence.Number);
+            Assert.NotEmpty(licence.LicenseContent);
+        }
 
         [Fact]
         public void ChangedPasswordSignsIn() => AsAlice(screen =>
