@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using DaldeZo.Library.Mobile.Model.Collections;
@@ -21,5 +22,10 @@ namespace DaldeZo.Library.Mobile.Manager
 		int? TotalCount { get; }
 
 		new Task<PartialList<TListData>> GetPartialStateAsync(int skip);
+
+		/// <summary>
+		/// Items the manager added, removed or replaced in the list it holds.
+		/// </summary>
+		event Action<(IReadOnlyList<TListData> Inserted, IReadOnlyList<TListData> Removed, IReadOnlyList<(TListData OldItem, TListData NewItem)> Replaced)> ListChanged;
 	}
 }

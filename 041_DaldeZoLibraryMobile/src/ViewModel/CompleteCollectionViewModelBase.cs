@@ -109,6 +109,38 @@ namespace DaldeZo.Library.Mobile.ViewModel
 			this.ItemsTotalCount = this.ListManager.TotalCount ?? 0;
 		}
 
+		protected override void RegisterToEvents()
+		{
+			base.RegisterToEvents();
+			this.ListManager.ListChanged += this.OnListChanged;
+		}
+
+		protected override void UnregisterFromEvents()
+		{
+			base.UnregisterFromEvents();
+			this.ListManager.ListChanged -= this.OnListChanged;
+		}
+
+		/// <summary>
+		/// An item the manager replaced or removed (e.g. a request edited or cancelled elsewhere) is
+		/// shown as it now is; items it adds come with the pages read here.
+		/// </summary>
+		private void OnListChanged((IReadOnlyList<TItem> Inserted, IReadOnlyList<TItem> Removed, IReadOnlyList<(TItem OldItem, TItem NewItem)> Replaced) change)
+		{
+			if (this.ItemsSource == null || (change.Removed == null && change.Replaced == null))
+				return;
+
+			foreach (var removed in change.Removed ?? new List<TItem>())
+				this.ItemsSource.Remove(this.ItemsSource.FirstOrDefault(cell => ReferenceEquals(cell.Data, removed)));
+
+			foreach (var (oldItem, newItem) in change.Replaced ?? new List<(TItem, TItem)>())
+			{
+				var index = this.ItemsSource.ToList().FindIndex(cell => ReferenceEquals(cell.Data, oldItem));
+				if (index >= 0)
+					this.ItemsSource[index] = this.GetCellViewModels(new object[] { newItem }).Single();
+			}
+		}
+
 		protected override async Task RetrieveNextItemsAsync()
 		{
 			var count = this.ItemsSource?.Count ?? 0;
