@@ -1,12 +1,19 @@
 using System;
 using System.Linq;
+using System.Text.RegularExpressions;
 using FenteVel.Entities;
+using FenteVel.Mobile.Features.Administrative.Resources;
+using FenteVel.Mobile.Features.Bookings.Resources;
 using FenteVel.Mobile.Features.Carpooling.CarpoolSearch;
 using FenteVel.Mobile.Features.Carpooling.Resources;
 using FenteVel.Mobile.Features.Home.Resources;
+using FenteVel.Mobile.Features.Inventory.Resources;
+using FenteVel.Mobile.Feature.MyCarpoolingPreferences.Resources;
 using FenteVel.Mobile.i18n;
 using FenteVel.Mobile.UI.Feature.Carpooling.CarpoolConfirmation;
 using FenteVel.Mobile.UI.Feature.Carpooling.PassengersManagement;
+using FenteVel.Mobile.UI.Feature.Home;
+using FenteVel.Mobile.UI.Feature.MyAccount;
 using FenteVel.Tests.Start;
 using FenteVelServer;
 using Microsoft.Extensions.DependencyInjection;
@@ -15,12 +22,14 @@ using Xunit;
 
 namespace FenteVel.Tests.Jobs
 {
-    // J24: Alice finds Dave's carpool of the day after tomorrow (Acme HQ to Acme Lab, 08:00) and asks for a seat; J26: Dave accepts her.
+    // J24: Alice (or Hugo for Mia) finds Dave's carpool of the day after tomorrow (Acme HQ to Acme Lab, 08:00) and asks for a seat;
+    // J25: Mia edits and cancels her pending request on Leo's B000012; J26: Dave accepts Alice or adds her, Leo declares Mia absent;
+    // J27: Alice's carpooling preferences.
     [Collection("Injector")]
     public class CarpoolingTests
     {
-        /// <summary>Alice's request as the server holds it, once the apps have run against one server.</summary>
-        private static PassengerStatus? Run(params Action<HeadlessScreen>[] apps)
+        /// <summary>What the server holds once the apps have run against it, one after the other.</summary>
+        private static T Run<T>(Func<Store, T> read, params Action<HeadlessScreen>[] apps)
         {
             var server = ServerHost.Create(new[] { "--Server:Port=0" });
             server.StartAsync().GetAwaiter().GetResult();
@@ -30,7 +39,7 @@ namespace FenteVel.Tests.Jobs
                 {
                     AppHarness.RunApp(server.Urls.First(), app);
                 }
-                return server.Services.GetRequiredService<Store>().Bookings.Single(b => b.Code == "B000004").Passengers.SingleOrDefault()?.Status;
+                return read(server.Services.GetRequiredService<Store>());
             }
             finally
             {
@@ -38,13 +47,21 @@ namespace FenteVel.Tests.Jobs
             }
         }
 
+        /// <summary>The request of the person with this e-mail on the booking, as the server holds it.</summary>
+        private static Func<Store, FenteVel.BusinessObject.Passenger> Request(string booking, string email)
+            => store => store.Bookings.Single(b => b.Code == booking).Passengers
+                .SingleOrDefault(p => p.PersonId == store.Accounts.Single(a => a.Person.Email == email).Person.Id);
+
+        private static Action<HeadlessScreen> As(string name, Action<HeadlessScreen> use) => screen =>
+        {
+            AppHarness.SignIn(screen, name.ToLowerInvariant() + "@fentevel.test", name + "#2024");
+            use(screen);
+        };
+
+        /// <summary>From the search page: Acme Lab, the day after tomorrow at 08:00, Dave's ride, sent.</summary>
         private static void RequestDavesRide(HeadlessScreen screen)
         {
-            AppHarness.SignIn(screen, "alice@fentevel.test", "Alice#2024");
-            screen.Do("tap " + HomeResources.Carpool);
-            // The destination box has no text of its own to tap while empty.
-            ((CarpoolSearchPageViewModel)screen.TopPage.BindingContext).SelectDestinationLocationCommand.Execute(null);
-            screen.Do("show");
+            screen.Do("tap " + CarpoolResources.WhereAreYouGoing);
             screen.Do("type Input Lab");
             screen.Do("tap Acme Lab");
             screen.Do("tap " + CarpoolResources.From);
@@ -58,21 +75,112 @@ namespace FenteVel.Tests.Jobs
             screen.Do("tap Dave Leroy");
             screen.Do("tap " + CarpoolResources.SendCarpoolingRequest);
             Assert.IsType<CarpoolRequestSuccessPage>(screen.TopPage);
+            screen.Do("tap ArrowForward");
+        }
+
+        private static readonly Action<HeadlessScreen> AliceRequestsDavesRide = As("Alice", screen =>
+        {
+            screen.Do("tap " + HomeResources.Carpool);
+            RequestDavesRide(screen);
+            screen.Do("tap " + HomeResources.Rides);
+            Assert.Contains("Dave Leroy", screen.Do("tap " + BookingsResources.Carpools));
+        });
+
+        [Fact]
+        public void J24_AliceRequestsASeatInDavesCarpool()
+            => Assert.Equal(PassengerStatus.PendingValidation, Run(Request("B000004", "alice@fentevel.test"), AliceRequestsDavesRide)?.Status);
+
+        [Fact]
+        public void J24_HugoRequestsASeatForMia() => Assert.Equal(PassengerStatus.PendingValidation, Run(Request("B000004", "mia@fentevel.test"), As("Hugo", screen =>
+        {
+            screen.Do("tap " + HomeResources.Carpool);
+            screen.Do("tap Hugo Bernard (Me)");
+            screen.Do("type Input Mia");
+            Assert.True(screen.Until(() => screen.Render().Contains("Mia Faure")));
+            screen.Do("tap Mia Faure");
+            screen.Do("tap ArrowForward");
+            RequestDavesRide(screen);
+            screen.Do("tap " + HomeResources.Rides);
+            screen.Do("tap " + BookingsResources.Carpools);
+            Assert.Contains("Dave Leroy", screen.Do("tap " + CarpoolResources.CarpoolRequestsForOthers));
+        }))?.Status);
+
+        [Fact]
+        public void J25_MiaEditsThenCancelsHerRequest()
+        {
+            var request = Run(Request("B000012", "mia@fentevel.test"), As("Mia", screen =>
+            {
+                screen.Do("tap " + HomeResources.Rides);
+                screen.Do("tap " + BookingsResources.Carpools);
+                screen.Do("tap Leo Girard");
+                screen.Do("tap " + CarpoolResources.EditCarpoolingBookingModalTitle);
+                screen.Do("tap +");
+                screen.Do("tap " + BookingsResources.Modify);
+                Assert.Matches(@"\n\s*2\n\s*Seats\n", screen.Do("back"));
+                screen.Do("tap Leo Girard");
+                screen.Do("tap " + CarpoolResources.CancelCarpoolRequest);
+                screen.Do($"tap [{CarpoolResources.CancelCarpoolRequest}]");
+                Assert.Contains("Cancelled", screen.Do("back"));
+                Assert.Contains("December", screen.Do("tap " + BookingsResources.PastRides));
+            }));
+            Assert.Equal(PassengerStatus.Cancelled, request.Status);
+            Assert.Equal(2, request.NumberPlaces);
         }
 
         [Fact]
-        public void J24_AliceRequestsASeatInDavesCarpool() => Assert.Equal(PassengerStatus.PendingValidation, Run(RequestDavesRide));
-
-        [Fact]
-        public void J26_DaveAcceptsAlicesRequest() => Assert.Equal(PassengerStatus.Accepted, Run(RequestDavesRide, screen =>
+        public void J26_DaveAcceptsAlicesRequest() => Assert.Equal(PassengerStatus.Accepted, Run(Request("B000004", "alice@fentevel.test"), AliceRequestsDavesRide, As("Dave", screen =>
         {
-            AppHarness.SignIn(screen, "dave@fentevel.test", "Dave#2024");
             screen.Do("tap " + HomeResources.Rides);
             screen.Do("tap EF-456-GH");
             screen.Do("tap " + CarpoolResources.YourPassengersOutbound);
             screen.Do("tap Alice Durand");
             screen.Do("tap " + CarpoolResources.AcceptPassenger);
             Assert.IsType<PassengersManagementPage>(screen.TopPage);
-        }));
+        }))?.Status);
+
+        [Fact]
+        public void J26_DaveAddsAlice() => Assert.Equal(PassengerStatus.Accepted, Run(Request("B000004", "alice@fentevel.test"), As("Dave", screen =>
+        {
+            screen.Do("tap " + HomeResources.Rides);
+            screen.Do("tap EF-456-GH");
+            screen.Do("tap " + CarpoolResources.YourPassengersOutbound);
+            screen.Do("tap AddPassenger");
+            screen.Do("type EmailEntry alice@fentevel.test");
+            Assert.True(screen.Until(() => !screen.Render().Contains($"[{CarpoolResources.AddPassenger}] (disabled)")));
+            Assert.Contains("Alice Durand", screen.Do($"tap [{CarpoolResources.AddPassenger}]"));
+        }))?.Status);
+
+        [Fact]
+        public void J26_LeoDeclaresMiaAbsentAtCheckOut() => Assert.True(Run(Request("B000011", "mia@fentevel.test"), As("Leo", screen =>
+        {
+            screen.Do("tap " + BookingsResources.AccessToMyBooking);
+            screen.Do("tap " + BookingsResources.StopBookingPopinTitle);
+            screen.Do("tap " + BookingsResources.ConfirmStopBookingPopin);
+            screen.Do($"tap [{InventoryResources.AdvicesConfirmationButton}]");
+            screen.Do($"tap [{InventoryResources.Validate}]");
+            screen.Do("tap I understand the risk");
+            screen.Do($"tap [{InventoryResources.Validate}]");
+            Assert.True(screen.Until(() => screen.Render().Contains(BookingsResources.CarpoolingBookingReviewButtonText)));
+            screen.Do("tap " + BookingsResources.CarpoolingBookingReviewButtonText);
+            screen.Do("tap Mia Faure");
+            screen.Do("tap " + AdministrativeResources.ValidateButton);
+            Assert.IsType<HomePage>(screen.TopPage);
+        })).IsAbsent);
+
+        [Fact]
+        public void J27_CarpoolingPreferencesAreSaved()
+        {
+            var alice = Run(store => store.Accounts.Single(a => a.Person.Email == "alice@fentevel.test").Person, As("Alice", screen =>
+            {
+                screen.Do("tap " + HomeResources.MyAccount);
+                screen.Do("tap my-carpooling-preferences");
+                screen.Do("toggle Accepts");
+                screen.Do("tap 2");
+                screen.Do("tap " + MyCarpoolingPreferencesResources.SaveChanges);
+                Assert.IsType<MyAccountPage>(screen.TopPage);
+            }));
+            Assert.True(alice.AcceptedAutomaticallyCarpoolersRequest);
+            Assert.Equal(CarpoolingDetourTolerance.Level2, alice.CarpoolingDetourTolerance);
+        }
     }
 }
