@@ -65,6 +65,38 @@ namespace FenteVel.Tests.Jobs
         });
 
         [Fact]
+        public void NotificationIsDeleted()
+        {
+            var notifications = OnServer(screen =>
+            {
+                screen.Do("tap NotificationBell");
+                Assert.DoesNotContain("Carpool offer", screen.Do("tap Bin #1"));
+            }, store => store.Notifications.Select(n => n.Subject).ToList());
+            Assert.DoesNotContain("Carpool offer", notifications);
+            Assert.Contains("New invoice", notifications);
+        }
+
+        [Fact]
+        public void CardIsShownUpdatedAndDeleted()
+        {
+            var hasCard = OnServer(screen =>
+            {
+                screen.Do("tap " + HomeResources.MyAccount);
+                screen.Do("tap Invoices");
+                screen.Do("tap " + InvoicesResources.CreditCard);
+                Assert.True(screen.Until(() => screen.Render().Contains("[Show]")));
+                Assert.Contains("XXXX XXXX XXXX 1881", screen.Do("tap Show"));
+                screen.Do("tap " + InvoicesResources.UpdateCard);
+                Assert.Contains("Pay", screen.Do("tap Continue"));
+                screen.Do("tap Close");
+                screen.Do("tap " + InvoicesResources.DeleteCard);
+                screen.Do($"tap [{InvoicesResources.DeleteCardActionMessage}]");
+                Assert.IsType<InvoicesPage>(screen.TopPage);
+            }, store => store.Cards.ContainsKey(System.Guid.Parse("00000006-0000-4000-8000-000000000002")));
+            Assert.False(hasCard);
+        }
+
+        [Fact]
         public void ConversationIsOpenedAndAnswered() => AsAlice(screen =>
         {
             screen.Do("tap " + HomeResources.MyAccount);
@@ -128,11 +160,13 @@ namespace FenteVel.Tests.Jobs
                 screen.Do("tap PersonalData");
                 Assert.Contains("<English: English>", screen.Do("tap " + MyPersonalDataResources.NotificationsParameters));
                 screen.Do("type English Francais");
+                screen.Do("toggle Send");
                 screen.Do("tap LeftArrow");
                 screen.Do("tap " + MyPersonalDataResources.SaveChanges);
                 Assert.IsType<MyAccountPage>(screen.TopPage);
             }, store => store.Accounts.Single(a => a.Person.Email == "alice@fentevel.test").Person);
             Assert.Equal("fr", person.Language.Code);
+            Assert.True(person.SendMail);
         }
 
         [Fact]

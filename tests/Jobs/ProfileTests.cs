@@ -19,7 +19,6 @@ using FenteVelServer;
 using Microsoft.Extensions.DependencyInjection;
 using SkiaSharp;
 using Xamarin.Essentials;
-using Xamarin.Forms;
 using Xamarin.Forms.Headless;
 using Xunit;
 
@@ -48,9 +47,6 @@ namespace FenteVel.Tests.Jobs
             }
         }
 
-        private static Picker Picker(Element element) => element as Picker
-            ?? ((IElementController)element).LogicalChildren.Select(Picker).FirstOrDefault(p => p != null);
-
         [Fact]
         public void DefaultParkingIsChanged() => AsAlice(screen =>
         {
@@ -63,6 +59,32 @@ namespace FenteVel.Tests.Jobs
         });
 
         [Fact]
+        public void ErinChoosesHerDefaultParkingAndCentreAtSignIn()
+        {
+            var server = ServerHost.Create(new[] { "--Server:Port=0" });
+            server.StartAsync().GetAwaiter().GetResult();
+            try
+            {
+                AppHarness.RunApp(server.Urls.First(), screen =>
+                {
+                    AppHarness.SignIn(screen, "erin@fentevel.test", "Erin#2024");
+                    Assert.IsType<DefaultParkingSelectionPopup>(screen.TopPage);
+                    screen.Do("pick parking Acme Lab");
+                    screen.Do("type center Sales");
+                    screen.Do("tap " + MyContractsResources.Save);
+                });
+                var store = server.Services.GetRequiredService<Store>();
+                var erin = store.Accounts.Single(a => a.Person.Email == "erin@fentevel.test").Person;
+                Assert.Equal(store.Parkings.Single(p => p.Location?.Name == "Acme Lab").Id, erin.DefaultParking?.Id);
+                Assert.Equal("Sales", erin.ActivityCenter);
+            }
+            finally
+            {
+                server.StopAsync().GetAwaiter().GetResult();
+            }
+        }
+
+        [Fact]
         public void PersonalContractCountryIsSaved()
         {
             var country = OnServer(screen =>
@@ -70,8 +92,7 @@ namespace FenteVel.Tests.Jobs
                 screen.Do("tap Contract");
                 screen.Do("tap " + MyContractsResources.EditPersonalContract);
                 Assert.IsType<PersonalContractFormPage>(screen.TopPage);
-                var picker = Picker(screen.TopPage);
-                picker.SelectedIndex = picker.Items.IndexOf("France");
+                screen.Do("pick country France");
                 screen.Do("tap " + MyContractsResources.SaveExistingContractButton);
                 Assert.IsType<MyContractsPage>(screen.TopPage);
             }, store => store.Contracts.Single(c => c.Name == "Acme - Personal use").InvoiceCountry);
