@@ -119,7 +119,7 @@ namespace FenteVel.Tests.Jobs
                     screen.Do("tap PersonalData");
                     Assert.Contains("1 " + MyPersonalDataResources.DriverLicensesCount, screen.Do("tap " + MyPersonalDataResources.DriverLicensesTitle));
                     Assert.IsType<DriverLicensesPage>(screen.TopPage);
-                    Assert.Contains("<Number: DL-ALICE>", screen.Do("tap DL-ALICE"));
+                    Assert.Contains("<Number: DLALICE>", screen.Do("tap DLALICE"));
                     screen.Do("type Number DLALICE2");
                     screen.Do("tap " + MyPersonalDataResources.AddLicense);
                     screen.Do("tap " + PictureProviderResources.SelectPicture);
