@@ -2,6 +2,7 @@ using System.IO;
 using System.Linq;
 using System.Net.Http;
 using System.Text.RegularExpressions;
+using FenteVel.BusinessObject.Resources.Persons;
 using FenteVel.BusinessObject.Resources.Sites;
 using DaldeZo.Library.Mobile.DependencyInjection;
 using FenteVel.Mobile.Features.Conversations.Resources;
@@ -160,7 +161,7 @@ namespace FenteVel.Tests.Jobs
                 screen.Do("tap PersonalData");
                 Assert.Contains("<English: English>", screen.Do("tap " + MyPersonalDataResources.NotificationsParameters));
                 screen.Do("type English Francais");
-                screen.Do("toggle Send");
+                screen.Do("toggle " + PersonResource.SendMail_Display);
                 screen.Do("tap LeftArrow");
                 screen.Do("tap " + MyPersonalDataResources.SaveChanges);
                 Assert.IsType<MyAccountPage>(screen.TopPage);

@@ -155,7 +155,7 @@ namespace FenteVel.Tests.Jobs
         {
             screen.Do("tap " + BookingsResources.AccessToMyBooking);
             screen.Do("tap " + BookingsResources.StopBookingPopinTitle);
-            screen.Do("tap " + BookingsResources.ConfirmStopBookingPopin);
+            screen.Do($"tap [{BookingsResources.ConfirmStopBookingPopin}]");
             screen.Do($"tap [{InventoryResources.AdvicesConfirmationButton}]");
             screen.Do($"tap [{InventoryResources.Validate}]");
             screen.Do("tap I understand the risk");
@@ -174,7 +174,7 @@ namespace FenteVel.Tests.Jobs
             {
                 screen.Do("tap " + HomeResources.MyAccount);
                 screen.Do("tap my-carpooling-preferences");
-                screen.Do("toggle Accepts");
+                screen.Do("toggle " + MyCarpoolingPreferencesResources.AcceptsAutomaticallyCarpoolersRequestDescription);
                 screen.Do("tap 2");
                 screen.Do("tap " + MyCarpoolingPreferencesResources.SaveChanges);
                 Assert.IsType<MyAccountPage>(screen.TopPage);
