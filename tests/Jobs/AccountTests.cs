@@ -84,9 +84,7 @@ namespace FenteVel.Tests.Jobs
             {
                 screen.Do("tap " + HomeResources.MyAccount);
                 screen.Do("tap Invoices");
-                screen.Do("tap " + InvoicesResources.CreditCard);
-                Assert.True(screen.Until(() => screen.Render().Contains("[Show]")));
-                Assert.Contains("XXXX XXXX XXXX 1881", screen.Do("tap Show"));
+                Assert.Contains("**** **** **** ****", screen.Do("tap " + InvoicesResources.CreditCard));
                 screen.Do("tap " + InvoicesResources.UpdateCard);
                 Assert.Contains("Pay", screen.Do("tap Continue"));
                 screen.Do("tap Close");

@@ -14,6 +14,7 @@ using FenteVel.Mobile.UI.Feature.MyPersonalData;
 using FenteVel.Mobile.UI.Feature.MyPersonalData.DriverLicenses;
 using FenteVel.Mobile.UI.Feature.Welcome;
 using FenteVel.Mobile.Features.PictureProvider.Resources;
+using FenteVel.Mobile.i18n;
 using FenteVel.Tests.Start;
 using FenteVelServer;
 using Microsoft.Extensions.DependencyInjection;
@@ -72,6 +73,9 @@ namespace FenteVel.Tests.Jobs
                     screen.Do("pick parking Acme Lab");
                     screen.Do("type center Sales");
                     screen.Do("tap " + MyContractsResources.Save);
+                    // The news come after the popup; the start of the main page ends with them.
+                    screen.Do("tap " + AppResources.News_ConfirmText);
+                    Assert.IsType<HomePage>(screen.TopPage);
                 });
                 var store = server.Services.GetRequiredService<Store>();
                 var erin = store.Accounts.Single(a => a.Person.Email == "erin@fentevel.test").Person;
