@@ -1,3 +1,7 @@
+using System;
+using System.IO;
+using System.Linq;
+using FenteVel.BusinessObject;
 using FenteVel.Mobile.Features.Home.Resources;
 using FenteVel.Mobile.Features.Menu.Resources;
 using FenteVel.Mobile.Features.MyContracts.Resources;
@@ -9,7 +13,14 @@ using FenteVel.Mobile.UI.Feature.MyContracts;
 using FenteVel.Mobile.UI.Feature.MyPersonalData;
 using FenteVel.Mobile.UI.Feature.MyPersonalData.DriverLicenses;
 using FenteVel.Mobile.UI.Feature.Welcome;
+using FenteVel.Mobile.Features.PictureProvider.Resources;
+using FenteVel.Mobile.i18n;
 using FenteVel.Tests.Start;
+using FenteVelServer;
+using Microsoft.Extensions.DependencyInjection;
+using SkiaSharp;
+using Xamarin.Essentials;
+using Xamarin.Forms.Headless;
 using Xunit;
 
 namespace FenteVel.Tests.Jobs
@@ -20,6 +31,22 @@ namespace FenteVel.Tests.Jobs
     {
         private static void AsAlice(System.Action<Xamarin.Forms.Headless.HeadlessScreen> use)
             => AppHarness.RunWithServer(screen => { AppHarness.SignIn(screen, "alice@fentevel.test", "Alice#2024"); screen.Do("tap " + HomeResources.MyAccount); use(screen); });
+
+        /// <summary>Runs Alice's app against a server of its own and reads what the server then holds.</summary>
+        private static T OnServer<T>(Action<HeadlessScreen> use, Func<Store, T> read)
+        {
+            var server = ServerHost.Create(new[] { "--Server:Port=0" });
+            server.StartAsync().GetAwaiter().GetResult();
+            try
+            {
+                AppHarness.RunApp(server.Urls.First(), screen => { AppHarness.SignIn(screen, "alice@fentevel.test", "Alice#2024"); screen.Do("tap " + HomeResources.MyAccount); use(screen); });
+                return read(server.Services.GetRequiredService<Store>());
+            }
+            finally
+            {
+                server.StopAsync().GetAwaiter().GetResult();
+            }
+        }
 
         [Fact]
         public void DefaultParkingIsChanged() => AsAlice(screen =>
@@ -33,13 +60,85 @@ namespace FenteVel.Tests.Jobs
         });
 
         [Fact]
-        public void DriverLicencesAreListedAndOpened() => AsAlice(screen =>
+        public void ErinChoosesHerDefaultParkingAndCentreAtSignIn()
         {
-            screen.Do("tap PersonalData");
-            Assert.Contains("1 " + MyPersonalDataResources.DriverLicensesCount, screen.Do("tap " + MyPersonalDataResources.DriverLicensesTitle));
-            Assert.IsType<DriverLicensesPage>(screen.TopPage);
-            Assert.Contains("<Number: DL-ALICE>", screen.Do("tap DL-ALICE"));
-        });
+            var server = ServerHost.Create(new[] { "--Server:Port=0" });
+            server.StartAsync().GetAwaiter().GetResult();
+            try
+            {
+                AppHarness.RunApp(server.Urls.First(), screen =>
+                {
+                    AppHarness.SignIn(screen, "erin@fentevel.test", "Erin#2024");
+                    Assert.IsType<DefaultParkingSelectionPopup>(screen.TopPage);
+                    screen.Do("pick parking Acme Lab");
+                    screen.Do("type center Sales");
+                    screen.Do("tap " + MyContractsResources.Save);
+                    // The news come after the popup; the start of the main page ends with them.
+                    screen.Do("tap " + AppResources.News_ConfirmText);
+                    Assert.IsType<HomePage>(screen.TopPage);
+                });
+                var store = server.Services.GetRequiredService<Store>();
+                var erin = store.Accounts.Single(a => a.Person.Email == "erin@fentevel.test").Person;
+                Assert.Equal(store.Parkings.Single(p => p.Location?.Name == "Acme Lab").Id, erin.DefaultParking?.Id);
+                Assert.Equal("Sales", erin.ActivityCenter);
+            }
+            finally
+            {
+                server.StopAsync().GetAwaiter().GetResult();
+            }
+        }
+
+        [Fact]
+        public void PersonalContractCountryIsSaved()
+        {
+            var country = OnServer(screen =>
+            {
+                screen.Do("tap Contract");
+                screen.Do("tap " + MyContractsResources.EditPersonalContract);
+                Assert.IsType<PersonalContractFormPage>(screen.TopPage);
+                screen.Do("pick country France");
+                screen.Do("tap " + MyContractsResources.SaveExistingContractButton);
+                Assert.IsType<MyContractsPage>(screen.TopPage);
+            }, store => store.Contracts.Single(c => c.Name == "Acme - Personal use").InvoiceCountry);
+            Assert.Equal("fr", country, ignoreCase: true);
+        }
+
+        [Fact]
+        public void DriverLicenceIsEditedWithAScan()
+        {
+            // The gallery gives back a phone's JPEG photo.
+            var photo = Path.Combine(Directory.CreateTempSubdirectory().FullName, "licence.jpg");
+            using (var bitmap = new SKBitmap(64, 48))
+            using (var jpeg = bitmap.Encode(SKEncodedImageFormat.Jpeg, 80))
+            {
+                File.WriteAllBytes(photo, jpeg.ToArray());
+            }
+            var gallery = DeviceSettings.MediaFile;
+            DeviceSettings.MediaFile = photo;
+            PersonDriverLicense licence;
+            try
+            {
+                licence = OnServer(screen =>
+                {
+                    screen.Do("tap PersonalData");
+                    Assert.Contains("1 " + MyPersonalDataResources.DriverLicensesCount, screen.Do("tap " + MyPersonalDataResources.DriverLicensesTitle));
+                    Assert.IsType<DriverLicensesPage>(screen.TopPage);
+                    Assert.Contains("<Number: DLALICE>", screen.Do("tap DLALICE"));
+                    screen.Do("type Number DLALICE2");
+                    screen.Do("tap " + MyPersonalDataResources.AddLicense);
+                    screen.Do("tap " + PictureProviderResources.SelectPicture);
+                    screen.Do("tap " + MyPersonalDataResources.Confirm);
+                    screen.Do("tap " + MyPersonalDataResources.SaveChanges);
+                    Assert.IsType<MyAccountPage>(screen.TopPage);
+                }, store => store.Accounts.Single(a => a.Person.Email == "alice@fentevel.test").Person.ListPersonDriverLicense.Single());
+            }
+            finally
+            {
+                DeviceSettings.MediaFile = gallery;
+            }
+            Assert.Equal("DLALICE2", licence.Number);
+            Assert.NotEmpty(licence.LicenseContent);
+        }
 
         [Fact]
         public void ChangedPasswordSignsIn() => AsAlice(screen =>
