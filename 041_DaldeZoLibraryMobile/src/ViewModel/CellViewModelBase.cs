@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Input;
+using CommunityToolkit.Mvvm.Input;
 using DaldeZo.Library.Mobile.Command;
 using DaldeZo.Library.Mobile.DependencyInjection;
 using DaldeZo.Library.Mobile.NewViewModel;
@@ -42,8 +43,8 @@ namespace DaldeZo.Library.Mobile.ViewModel
 	public static class CellViewModelExtensions
 	{
 		/// <summary>
-		/// One cell per item, built by the injector with the item; each cell gets
-		/// <paramref name="tapCommand"/> when one is given.
+		/// One cell per item, built by the injector with the item; when <paramref name="tapCommand"/> is
+		/// given, a tap on the cell runs it with the cell as its parameter.
 		/// </summary>
 		public static List<CellViewModelBase> ToCellViewModel<TCell, TData>(this IEnumerable<TData> items, ICommand tapCommand = null)
 			where TCell : CellViewModelBase<TData>
@@ -52,7 +53,7 @@ namespace DaldeZo.Library.Mobile.ViewModel
 			{
 				CellViewModelBase cell = Injector.GetInstance<TCell>(item);
 				if (tapCommand != null)
-					cell.TapCommand = tapCommand;
+					cell.TapCommand = new RelayCommand(() => tapCommand.Execute(cell), () => tapCommand.CanExecute(cell));
 				return cell;
 			}).ToList();
 		}
