@@ -5,13 +5,18 @@ using FenteVel.Mobile.Features.Bookings.NextBookings.ModifyNextBooking;
 using FenteVel.Mobile.Features.Bookings.Resources;
 using FenteVel.Mobile.Common.DateTimePicker;
 using FenteVel.Mobile.Features.Home.Resources;
+using FenteVel.Mobile.Features.NewBooking.ConfirmBooking.Resources;
 using FenteVel.Mobile.Features.NewBooking.NewBookingForm;
 using FenteVel.Mobile.Features.NewBooking.Resources;
 using FenteVel.Mobile.i18n;
 using FenteVel.Mobile.UI.Feature.Bookings;
 using FenteVel.Mobile.UI.Feature.Bookings.NextBookings.ModifyNextBooking;
 using FenteVel.Mobile.UI.Feature.NewBooking.ConfirmBookingSuccess;
+using FenteVel.BusinessObject.Resources.Bookings;
+using FenteVel.Mobile.Features.Carpooling.Resources;
 using FenteVel.Tests.Start;
+using FenteVelServer;
+using Microsoft.Extensions.DependencyInjection;
 using Xamarin.Forms.Headless;
 using Xunit;
 
@@ -31,30 +36,113 @@ namespace FenteVel.Tests.Jobs
         }
 
         [Fact]
-        public void J14_NewBookingFromHomeIsCreatedAndListed() => AppHarness.RunWithServer(screen =>
+        public void J14_NewBookingFromHomeIsCreatedAndListed()
         {
-            AppHarness.SignIn(screen, "alice@fentevel.test", "Alice#2024");
+            var server = ServerHost.Create(new[] { "--Server:Port=0" });
+            server.StartAsync().GetAwaiter().GetResult();
+            try
+            {
+                DateTime start = default;
+                AppHarness.RunApp(server.Urls.First(), screen =>
+                {
+                    AppHarness.SignIn(screen, "alice@fentevel.test", "Alice#2024");
+                    screen.Do("tap " + HomeResources.NewBooking);
+                    screen.Do("tap DepartureLocationButton");
+                    screen.Do("tap Acme HQ");
+                    screen.Do($"tap [{NewBookingResources.DestinationLocation}]");
+                    screen.Do("type Input Lab");
+                    screen.Do("tap Acme Lab");
+                    screen.Do("tap ArrowForward");
+                    // One passenger and a trunk of 300 l at least; three days on, clear of Alice's current booking.
+                    screen.Do("toggle MoreCriteria");
+                    screen.Do("type Stepper 1");
+                    screen.Do("tap " + BookingResource.VehicleTrunkCapacity_All);
+                    screen.Do("tap " + BookingResource.VehicleTrunkCapacity_L300);
+                    start = ((NewBookingFormPageViewModel)screen.TopPage.BindingContext).TheoreticalStartDate;
+                    TapDay(screen, $"tap {start:g}", start.Date.AddDays(3));
+                    Assert.Contains("AB-123-CD", screen.Do("tap " + NewBookingResources.SearchVehicles_Title));
+                    screen.Do("tap AB-123-CD");
+                    screen.Do($"tap [{NewBookingResources.VehicleDetail_Booking}]");
+                    screen.Do("tap UncheckSquare");
+                    screen.Do("type ReasonTypePicker Training");
+                    screen.Do($"tap [{NewBookingResources.ConfirmBooking_Title}]");
+                    // The carpool offer: Mia rides along, and the return date is the one the calendar proposes.
+                    screen.Do("toggle " + CarpoolResources.AddPassengersToggleTitle);
+                    screen.Do($"type {CarpoolResources.PassengerEmailAddress.Split(' ')[0]} mia@fentevel.test");
+                    screen.Do($"tap [{NewBookingResources.CarpoolingOptions_ScheduledReturnDate}]");
+                    screen.Do("tap " + AppResources.Calendar_Validate);
+                    screen.Do("tap " + AppResources.GlobalErrorActionText);
+                    screen.Do("tap " + AppResources.Calendar_Validate);
+                    screen.Do("tap ArrowForward");
+                    Assert.True(screen.Until(() => screen.TopPage is ConfirmBookingSuccessPage));
+                    screen.Do("tap ArrowForward");
+                    var next = screen.Do("tap " + HomeResources.Rides);
+                    Assert.IsType<BookingsPage>(screen.TopPage);
+                    Assert.Contains("AB-123-CD", next);
+                    Assert.Contains($"{start.AddDays(3):MMMM d HH:mm}", next);
+                });
+                var store = server.Services.GetRequiredService<Store>();
+                var booking = store.Bookings.Single(b => b.Person.Email == "alice@fentevel.test" && b.TheoreticalStartDateLocal == start.AddDays(3));
+                Assert.Equal("Acme Lab", booking.Destination?.Name);
+                Assert.NotNull(booking.ReturnDate);
+                Assert.Equal("mia@fentevel.test", booking.Passengers.Single().Person?.Email);
+                Assert.Contains(store.Notifications, n => n.BookingId == booking.Id && n.Recipient.Email == "mia@fentevel.test");
+            }
+            finally
+            {
+                server.StopAsync().GetAwaiter().GetResult();
+            }
+        }
+
+        // J14: City Hall asks for the department at each booking: Paul picks one on the confirm page and reads it back on the booking.
+        [Fact]
+        public void J14_ActivityCentreAskedAtBookingIsReadBack() => AppHarness.RunWithServer(screen =>
+        {
+            AppHarness.SignIn(screen, "paul@fentevel.test", "Paul#2024");
             screen.Do("tap " + HomeResources.NewBooking);
+            screen.Do("tap DepartureLocationButton");
+            screen.Do("tap City Hall");
+            screen.Do("tap ArrowForward");
+            screen.Do("tap " + NewBookingResources.LocationSelection_EmptyDestinationWarning_ValidationText);
+            var start = ((NewBookingFormPageViewModel)screen.TopPage.BindingContext).TheoreticalStartDate;
+            TapDay(screen, $"tap {start:g}", start.Date.AddDays(3));
+            screen.Do("tap " + NewBookingResources.SearchVehicles_Title);
+            screen.Do("tap MN-012-OP");
+            Assert.DoesNotContain(CarpoolingBookingResources.PickupTime, screen.Do($"tap [{NewBookingResources.VehicleDetail_Booking}]"));
+            screen.Do("tap UncheckSquare");
+            screen.Do($"pick {AppResources.ActivityCenter_Label.Split(' ')[0]} Parks");
+            screen.Do("type ReasonTypePicker Public works");
+            screen.Do($"tap [{NewBookingResources.ConfirmBooking_Title}]");
+            Assert.True(screen.Until(() => screen.TopPage is ConfirmBookingSuccessPage));
+            screen.Do("tap ArrowForward");
+            screen.Do("tap " + HomeResources.Rides);
+            Assert.Contains("Parks", screen.Do("tap MN-012-OP"));
+        });
+
+        // J14b: Hugo, a booking assistant, books for Mia; the confirm page names her.
+        [Fact]
+        public void J14b_AssistantBooksForASubscriber() => AppHarness.RunWithServer(screen =>
+        {
+            AppHarness.SignIn(screen, "hugo@fentevel.test", "Hugo#2024");
+            screen.Do("tap " + HomeResources.NewBooking);
+            screen.Do("tap Hugo Bernard");
+            screen.Do("type Input Mia");
+            screen.Do("tap Mia Faure");
+            screen.Do("tap ArrowForward");
             screen.Do("tap DepartureLocationButton");
             screen.Do("tap Acme HQ");
             screen.Do("tap ArrowForward");
             screen.Do("tap " + NewBookingResources.LocationSelection_EmptyDestinationWarning_ValidationText);
-            // Three days on, clear of Alice's current booking: the start day is tapped in the calendar.
             var start = ((NewBookingFormPageViewModel)screen.TopPage.BindingContext).TheoreticalStartDate;
             TapDay(screen, $"tap {start:g}", start.Date.AddDays(3));
-            Assert.Contains("AB-123-CD", screen.Do("tap " + NewBookingResources.SearchVehicles_Title));
+            screen.Do("tap " + NewBookingResources.SearchVehicles_Title);
             screen.Do("tap AB-123-CD");
-            screen.Do($"tap [{NewBookingResources.VehicleDetail_Booking}]");
+            Assert.Contains("Mia Faure", screen.Do($"tap [{NewBookingResources.VehicleDetail_Booking}]"));
             screen.Do("tap UncheckSquare");
             screen.Do("type ReasonTypePicker Training");
             screen.Do($"tap [{NewBookingResources.ConfirmBooking_Title}]");
             screen.Do("tap ArrowForward");
             Assert.True(screen.Until(() => screen.TopPage is ConfirmBookingSuccessPage));
-            screen.Do("tap ArrowForward");
-            var next = screen.Do("tap " + HomeResources.Rides);
-            Assert.IsType<BookingsPage>(screen.TopPage);
-            Assert.Contains("AB-123-CD", next);
-            Assert.Contains($"{start.AddDays(3):MMMM d HH:mm}", next);
         });
     }
 }
