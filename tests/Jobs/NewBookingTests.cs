@@ -1,28 +1,33 @@
 using System;
 using System.IO;
 using System.Linq;
+using FenteVel.BusinessObject.Resources.Bookings;
 using FenteVel.Mobile.Features.Bookings.NextBookings.ModifyNextBooking;
 using FenteVel.Mobile.Features.Bookings.Resources;
+using FenteVel.Mobile.Features.Carpooling.Resources;
 using FenteVel.Mobile.Common.DateTimePicker;
 using FenteVel.Mobile.Features.Home.Resources;
+using FenteVel.Mobile.Features.MyPersonalData.Resources;
 using FenteVel.Mobile.Features.NewBooking.ConfirmBooking.Resources;
 using FenteVel.Mobile.Features.NewBooking.NewBookingForm;
 using FenteVel.Mobile.Features.NewBooking.Resources;
+using FenteVel.Mobile.Features.PictureProvider.Resources;
 using FenteVel.Mobile.i18n;
 using FenteVel.Mobile.UI.Feature.Bookings;
 using FenteVel.Mobile.UI.Feature.Bookings.NextBookings.ModifyNextBooking;
 using FenteVel.Mobile.UI.Feature.NewBooking.ConfirmBookingSuccess;
-using FenteVel.BusinessObject.Resources.Bookings;
-using FenteVel.Mobile.Features.Carpooling.Resources;
+using FenteVel.Mobile.UI.Feature.NewBooking.VehicleSelection;
 using FenteVel.Tests.Start;
 using FenteVelServer;
 using Microsoft.Extensions.DependencyInjection;
+using SkiaSharp;
+using Xamarin.Essentials;
 using Xamarin.Forms.Headless;
 using Xunit;
 
 namespace FenteVel.Tests.Jobs
 {
-    // J14: a new booking from Home, on the server and in the next bookings.
+    // J14, J14b, J15: new bookings from Home, on the server and in the next bookings.
     [Collection("Injector")]
     public class NewBookingTests
     {
@@ -144,5 +149,42 @@ namespace FenteVel.Tests.Jobs
             screen.Do("tap ArrowForward");
             Assert.True(screen.Until(() => screen.TopPage is ConfirmBookingSuccessPage));
         });
+
+        // J15: Riverside Clinic asks for a licence scan and Oscar has none: he adds one from the missing-licence popup and goes on to the vehicles.
+        [Fact]
+        public void J15_MissingLicenceIsAddedAndTheBookingGoesOn()
+        {
+            var photo = Path.Combine(Directory.CreateTempSubdirectory().FullName, "licence.jpg");
+            using (var bitmap = new SKBitmap(64, 48))
+            using (var jpeg = bitmap.Encode(SKEncodedImageFormat.Jpeg, 80))
+            {
+                File.WriteAllBytes(photo, jpeg.ToArray());
+            }
+            var gallery = DeviceSettings.MediaFile;
+            DeviceSettings.MediaFile = photo;
+            try
+            {
+                AppHarness.RunWithServer(screen =>
+                {
+                    AppHarness.SignIn(screen, "oscar@fentevel.test", "Oscar#2024");
+                    screen.Do("tap " + HomeResources.NewBooking);
+                    screen.Do("tap DepartureLocationButton");
+                    screen.Do("tap Riverside");
+                    screen.Do("tap ArrowForward");
+                    screen.Do("tap " + NewBookingResources.LocationSelection_EmptyDestinationWarning_ValidationText);
+                    screen.Do("tap " + NewBookingResources.SearchVehicles_Title);
+                    screen.Do($"tap [{MyPersonalDataResources.AddLicenseTitle}]");
+                    screen.Do("type Number OSC123");
+                    screen.Do("tap " + MyPersonalDataResources.AddLicense);
+                    screen.Do("tap " + PictureProviderResources.SelectPicture);
+                    Assert.Contains("RV-140-CL", screen.Do("tap " + MyPersonalDataResources.Confirm));
+                    Assert.IsType<VehicleSelectionPage>(screen.TopPage);
+                });
+            }
+            finally
+            {
+                DeviceSettings.MediaFile = gallery;
+            }
+        }
     }
 }
