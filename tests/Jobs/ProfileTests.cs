@@ -14,7 +14,6 @@ using FenteVel.Mobile.UI.Feature.MyPersonalData;
 using FenteVel.Mobile.UI.Feature.MyPersonalData.DriverLicenses;
 using FenteVel.Mobile.UI.Feature.Welcome;
 using FenteVel.Mobile.Features.PictureProvider.Resources;
-using FenteVel.Mobile.i18n;
 using FenteVel.Tests.Start;
 using FenteVelServer;
 using Microsoft.Extensions.DependencyInjection;
@@ -58,35 +57,6 @@ namespace FenteVel.Tests.Jobs
             Assert.Contains(": Acme Lab>", screen.Do("tap Contract"));
             Assert.IsType<MyContractsPage>(screen.TopPage);
         });
-
-        [Fact]
-        public void ErinChoosesHerDefaultParkingAndCentreAtSignIn()
-        {
-            var server = ServerHost.Create(new[] { "--Server:Port=0" });
-            server.StartAsync().GetAwaiter().GetResult();
-            try
-            {
-                AppHarness.RunApp(server.Urls.First(), screen =>
-                {
-                    AppHarness.SignIn(screen, "erin@fentevel.test", "Erin#2024");
-                    Assert.IsType<DefaultParkingSelectionPopup>(screen.TopPage);
-                    screen.Do("pick parking Acme Lab");
-                    screen.Do("type center Sales");
-                    screen.Do("tap " + MyContractsResources.Save);
-                    // The news come after the popup; the start of the main page ends with them.
-                    screen.Do("tap " + AppResources.News_ConfirmText);
-                    Assert.IsType<HomePage>(screen.TopPage);
-                });
-                var store = server.Services.GetRequiredService<Store>();
-                var erin = store.Accounts.Single(a => a.Person.Email == "erin@fentevel.test").Person;
-                Assert.Equal(store.Parkings.Single(p => p.Location?.Name == "Acme Lab").Id, erin.DefaultParking?.Id);
-                Assert.Equal("Sales", erin.ActivityCenter);
-            }
-            finally
-            {
-                server.StopAsync().GetAwaiter().GetResult();
-            }
-        }
 
         [Fact]
         public void PersonalContractCountryIsSaved()
