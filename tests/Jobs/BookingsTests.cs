@@ -133,10 +133,7 @@ namespace FenteVel.Tests.Jobs
                     screen.Do("tap Bin");
                     screen.Do($"tap [{BookingsResources.CancelBooking}]");
                     Assert.True(screen.Until(() => booking.Status == BookingStatus.Cancelled));
-                    // The list is read again when the page opens again.
-                    screen.Do("back");
-                    screen.Do("tap menu");
-                    Assert.DoesNotContain("IJ-789-KL", screen.Do("tap " + MenuResources.AssistedBookings));
+                    Assert.DoesNotContain("IJ-789-KL", screen.Render());
                 });
             }
             finally

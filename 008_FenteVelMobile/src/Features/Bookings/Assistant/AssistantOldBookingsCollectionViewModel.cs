@@ -69,6 +69,7 @@ namespace FenteVel.Mobile.Features.Bookings.Assistant
             if (canCancelBooking)
             {
                 await _assistantOldBookingsManager.CancelBooking(bookingCellViewModel.Booking);
+                ItemsSource.Remove(bookingCellViewModel);
                 // The toast comes only after the cancel call completes, so a failing call shows no
                 // success message.
                 _dialogViewService.ShowToast(BookingsResources.BookingCanceled, true);
