@@ -86,6 +86,14 @@ namespace FenteVel.Tests.Jobs
             screen.Do($"tap [{InventoryResources.Validate}]");
             Assert.Equal(AnomalyState.InProgress, store.Anomalies.Single(a => a.Comment == "Rear bumper cracked").State);
             Assert.Contains(InventoryResources.AnomaliesAdminPage_NoDamage, screen.Render());
+            // A damage added from the list, at a zone picked by its name.
+            screen.Do("tap [Add]");
+            screen.Do("tap [Warning]");
+            screen.Do("type Localisation " + FenteVel.BusinessObject.Resources.Anomalies.AnomalyResource.AnomalyLocalization_FrontRightView);
+            screen.Do("type Damage Dent");
+            screen.Do("type CommentEditor Scratch on the right wing");
+            screen.Do($"tap [{InventoryResources.SaveDeclarationButton}]");
+            Assert.Contains(store.Anomalies, a => a.Comment == "Scratch on the right wing" && a.Localization == AnomalyLocalization.FrontRightView);
         });
 
         [Fact]

@@ -11,6 +11,11 @@ namespace FenteVel.Mobile.Model
     {
         public AnomalyLocalization Localization { get; set; }
 
+        /// <summary>
+        /// The text the localisation picker shows (its TextPropertyName).
+        /// </summary>
+        public string Description => ToString();
+
         public override string ToString() => Localization.GetDisplayName(typeof(AnomalyResource));
     }
 }
