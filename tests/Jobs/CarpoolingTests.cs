@@ -164,6 +164,7 @@ namespace FenteVel.Tests.Jobs
             screen.Do("tap " + BookingsResources.CarpoolingBookingReviewButtonText);
             screen.Do("tap Mia Faure");
             screen.Do("tap " + AdministrativeResources.ValidateButton);
+            screen.Until(() => screen.TopPage is HomePage);
             Assert.IsType<HomePage>(screen.TopPage);
         })).IsAbsent);
 
