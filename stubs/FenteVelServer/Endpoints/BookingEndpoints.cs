@@ -259,7 +259,8 @@ namespace FenteVelServer.Endpoints
         /// <summary>
         /// Sends a hub event to the driver, the assistant who made the booking and its passengers.
         /// </summary>
-        public static void Send(Store store, Booking booking, HubEvent hubEvent)
+        /// <param name="fromBox">The vehicle's box confirms it (a start or a stop), after the call is answered.</param>
+        public static void Send(Store store, Booking booking, HubEvent hubEvent, bool fromBox = false)
         {
             var persons = new HashSet<Guid>();
             if (booking.Person != null)
@@ -279,7 +280,14 @@ namespace FenteVelServer.Endpoints
             }
             foreach (var person in persons)
             {
-                store.Hub.Send(person, hubEvent, booking.Id);
+                if (fromBox)
+                {
+                    store.Hub.SendFromBox(person, hubEvent, booking.Id);
+                }
+                else
+                {
+                    store.Hub.Send(person, hubEvent, booking.Id);
+                }
             }
         }
 
@@ -536,7 +544,7 @@ namespace FenteVelServer.Endpoints
             booking.EffectiveStartDateUniversal = DateTime.UtcNow;
             booking.StartKilometer = booking.Vehicle.Kilometers;
             booking.StartEnergyPercentageLeft = booking.Vehicle.EnergyPercentageLeft;
-            Send(store, booking, HubEvent.BookingStart);
+            Send(store, booking, HubEvent.BookingStart, true);
         }
 
         /// <summary>
@@ -561,7 +569,7 @@ namespace FenteVelServer.Endpoints
             {
                 AddInvoice(store, booking, rate, end);
             }
-            Send(store, booking, HubEvent.BookingStop);
+            Send(store, booking, HubEvent.BookingStop, true);
         }
 
         private static void AddInvoice(Store store, Booking booking, Rate rate, DateTime end)
