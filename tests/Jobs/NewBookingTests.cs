@@ -20,8 +20,6 @@ using FenteVel.Mobile.UI.Feature.NewBooking.VehicleSelection;
 using FenteVel.Tests.Start;
 using FenteVelServer;
 using Microsoft.Extensions.DependencyInjection;
-using SkiaSharp;
-using Xamarin.Essentials;
 using Xamarin.Forms.Headless;
 using Xunit;
 
@@ -154,37 +152,22 @@ namespace FenteVel.Tests.Jobs
         [Fact]
         public void J15_MissingLicenceIsAddedAndTheBookingGoesOn()
         {
-            var photo = Path.Combine(Directory.CreateTempSubdirectory().FullName, "licence.jpg");
-            using (var bitmap = new SKBitmap(64, 48))
-            using (var jpeg = bitmap.Encode(SKEncodedImageFormat.Jpeg, 80))
+            AppHarness.WithGalleryPhoto(() => AppHarness.RunWithServer(screen =>
             {
-                File.WriteAllBytes(photo, jpeg.ToArray());
-            }
-            var gallery = DeviceSettings.MediaFile;
-            DeviceSettings.MediaFile = photo;
-            try
-            {
-                AppHarness.RunWithServer(screen =>
-                {
-                    AppHarness.SignIn(screen, "oscar@fentevel.test", "Oscar#2024");
-                    screen.Do("tap " + HomeResources.NewBooking);
-                    screen.Do("tap DepartureLocationButton");
-                    screen.Do("tap Riverside");
-                    screen.Do("tap ArrowForward");
-                    screen.Do("tap " + NewBookingResources.LocationSelection_EmptyDestinationWarning_ValidationText);
-                    screen.Do("tap " + NewBookingResources.SearchVehicles_Title);
-                    screen.Do($"tap [{MyPersonalDataResources.AddLicenseTitle}]");
-                    screen.Do("type Number OSC123");
-                    screen.Do("tap " + MyPersonalDataResources.AddLicense);
-                    screen.Do("tap " + PictureProviderResources.SelectPicture);
-                    Assert.Contains("RV-140-CL", screen.Do("tap " + MyPersonalDataResources.Confirm));
-                    Assert.IsType<VehicleSelectionPage>(screen.TopPage);
-                });
-            }
-            finally
-            {
-                DeviceSettings.MediaFile = gallery;
-            }
+                AppHarness.SignIn(screen, "oscar@fentevel.test", "Oscar#2024");
+                screen.Do("tap " + HomeResources.NewBooking);
+                screen.Do("tap DepartureLocationButton");
+                screen.Do("tap Riverside");
+                screen.Do("tap ArrowForward");
+                screen.Do("tap " + NewBookingResources.LocationSelection_EmptyDestinationWarning_ValidationText);
+                screen.Do("tap " + NewBookingResources.SearchVehicles_Title);
+                screen.Do($"tap [{MyPersonalDataResources.AddLicenseTitle}]");
+                screen.Do("type Number OSC123");
+                screen.Do("tap " + MyPersonalDataResources.AddLicense);
+                screen.Do("tap " + PictureProviderResources.SelectPicture);
+                Assert.Contains("RV-140-CL", screen.Do("tap " + MyPersonalDataResources.Confirm));
+                Assert.IsType<VehicleSelectionPage>(screen.TopPage);
+            }));
         }
     }
 }

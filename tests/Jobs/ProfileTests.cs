@@ -17,8 +17,6 @@ using FenteVel.Mobile.Features.PictureProvider.Resources;
 using FenteVel.Tests.Start;
 using FenteVelServer;
 using Microsoft.Extensions.DependencyInjection;
-using SkiaSharp;
-using Xamarin.Essentials;
 using Xamarin.Forms.Headless;
 using Xunit;
 
@@ -76,36 +74,20 @@ namespace FenteVel.Tests.Jobs
         [Fact]
         public void DriverLicenceIsEditedWithAScan()
         {
-            // The gallery gives back a phone's JPEG photo.
-            var photo = Path.Combine(Directory.CreateTempSubdirectory().FullName, "licence.jpg");
-            using (var bitmap = new SKBitmap(64, 48))
-            using (var jpeg = bitmap.Encode(SKEncodedImageFormat.Jpeg, 80))
+            PersonDriverLicense licence = null;
+            AppHarness.WithGalleryPhoto(() => licence = OnServer(screen =>
             {
-                File.WriteAllBytes(photo, jpeg.ToArray());
-            }
-            var gallery = DeviceSettings.MediaFile;
-            DeviceSettings.MediaFile = photo;
-            PersonDriverLicense licence;
-            try
-            {
-                licence = OnServer(screen =>
-                {
-                    screen.Do("tap PersonalData");
-                    Assert.Contains("1 " + MyPersonalDataResources.DriverLicensesCount, screen.Do("tap " + MyPersonalDataResources.DriverLicensesTitle));
-                    Assert.IsType<DriverLicensesPage>(screen.TopPage);
-                    Assert.Contains("<Number: DLALICE>", screen.Do("tap DLALICE"));
-                    screen.Do("type Number DLALICE2");
-                    screen.Do("tap " + MyPersonalDataResources.AddLicense);
-                    screen.Do("tap " + PictureProviderResources.SelectPicture);
-                    screen.Do("tap " + MyPersonalDataResources.Confirm);
-                    screen.Do("tap " + MyPersonalDataResources.SaveChanges);
-                    Assert.IsType<MyAccountPage>(screen.TopPage);
-                }, store => store.Accounts.Single(a => a.Person.Email == "alice@fentevel.test").Person.ListPersonDriverLicense.Single());
-            }
-            finally
-            {
-                DeviceSettings.MediaFile = gallery;
-            }
+                screen.Do("tap PersonalData");
+                Assert.Contains("1 " + MyPersonalDataResources.DriverLicensesCount, screen.Do("tap " + MyPersonalDataResources.DriverLicensesTitle));
+                Assert.IsType<DriverLicensesPage>(screen.TopPage);
+                Assert.Contains("<Number: DLALICE>", screen.Do("tap DLALICE"));
+                screen.Do("type Number DLALICE2");
+                screen.Do("tap " + MyPersonalDataResources.AddLicense);
+                screen.Do("tap " + PictureProviderResources.SelectPicture);
+                screen.Do("tap " + MyPersonalDataResources.Confirm);
+                screen.Do("tap " + MyPersonalDataResources.SaveChanges);
+                Assert.IsType<MyAccountPage>(screen.TopPage);
+            }, store => store.Accounts.Single(a => a.Person.Email == "alice@fentevel.test").Person.ListPersonDriverLicense.Single()));
             Assert.Equal("DLALICE2", licence.Number);
             Assert.NotEmpty(licence.LicenseContent);
         }

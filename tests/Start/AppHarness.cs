@@ -12,6 +12,7 @@ using FenteVel.Mobile.i18n;
 using FenteVel.Mobile.UI.Common.Html;
 using Microsoft.Extensions.Configuration;
 using Rg.Plugins.Popup.Services;
+using SkiaSharp;
 using Xamarin.Essentials;
 using Xamarin.Forms.Headless;
 using Xunit;
@@ -93,6 +94,27 @@ namespace FenteVel.Tests.Start
             if (screen.TopPage is HtmlPopup)
             {
                 screen.Execute("tap " + AppResources.News_ConfirmText, TextWriter.Null);
+            }
+        }
+
+        /// <summary>Runs <paramref name="use"/> while the camera and the gallery give back a phone's JPEG photo.</summary>
+        public static void WithGalleryPhoto(Action use)
+        {
+            var photo = Path.Combine(Directory.CreateTempSubdirectory().FullName, "licence.jpg");
+            using (var bitmap = new SKBitmap(64, 48))
+            using (var jpeg = bitmap.Encode(SKEncodedImageFormat.Jpeg, 80))
+            {
+                File.WriteAllBytes(photo, jpeg.ToArray());
+            }
+            var gallery = DeviceSettings.MediaFile;
+            DeviceSettings.MediaFile = photo;
+            try
+            {
+                use();
+            }
+            finally
+            {
+                DeviceSettings.MediaFile = gallery;
             }
         }
 
