@@ -38,6 +38,20 @@ namespace FenteVel.Tests.Jobs
             screen.Do("tap " + AppResources.Calendar_Validate);
         }
 
+        /// <summary>
+        /// A Monday to Thursday five days on at least: clear of the seed's bookings, of a carpool leaving within the hour
+        /// (offered instead of the vehicles) and of Acme's weekend rule (a booking that takes in a weekend asks why).
+        /// </summary>
+        private static DateTime ClearDay(DateTime start)
+        {
+            var day = start.Date.AddDays(5);
+            while (day.DayOfWeek is DayOfWeek.Friday or DayOfWeek.Saturday or DayOfWeek.Sunday)
+            {
+                day = day.AddDays(1);
+            }
+            return day;
+        }
+
         [Fact]
         public void J14_NewBookingFromHomeIsCreatedAndListed()
         {
@@ -56,13 +70,15 @@ namespace FenteVel.Tests.Jobs
                     screen.Do("type Input Lab");
                     screen.Do("tap Acme Lab");
                     screen.Do("tap ArrowForward");
-                    // One passenger and a trunk of 300 l at least; three days on, clear of Alice's current booking.
+                    // One passenger and a trunk of 300 l at least.
                     screen.Do("toggle MoreCriteria");
                     screen.Do("type Stepper 1");
                     screen.Do("tap " + BookingResource.VehicleTrunkCapacity_All);
                     screen.Do("tap " + BookingResource.VehicleTrunkCapacity_L300);
                     start = ((NewBookingFormPageViewModel)screen.TopPage.BindingContext).TheoreticalStartDate;
-                    TapDay(screen, $"tap {start:g}", start.Date.AddDays(3));
+                    var day = ClearDay(start);
+                    TapDay(screen, $"tap {start:g}", day);
+                    start = day + start.TimeOfDay;
                     Assert.Contains("AB-123-CD", screen.Do("tap " + NewBookingResources.SearchVehicles_Title));
                     screen.Do("tap AB-123-CD");
                     screen.Do($"tap [{NewBookingResources.VehicleDetail_Booking}]");
@@ -82,10 +98,10 @@ namespace FenteVel.Tests.Jobs
                     var next = screen.Do("tap " + HomeResources.Rides);
                     Assert.IsType<BookingsPage>(screen.TopPage);
                     Assert.Contains("AB-123-CD", next);
-                    Assert.Contains($"{start.AddDays(3):MMMM d HH:mm}", next);
+                    Assert.Contains($"{start:MMMM d HH:mm}", next);
                 });
                 var store = server.Services.GetRequiredService<Store>();
-                var booking = store.Bookings.Single(b => b.Person.Email == "alice@fentevel.test" && b.TheoreticalStartDateLocal == start.AddDays(3));
+                var booking = store.Bookings.Single(b => b.Person.Email == "alice@fentevel.test" && b.TheoreticalStartDateLocal == start);
                 Assert.Equal("Acme Lab", booking.Destination?.Name);
                 Assert.NotNull(booking.ReturnDate);
                 Assert.Equal("mia@fentevel.test", booking.Passengers.Single().Person?.Email);
@@ -137,7 +153,7 @@ namespace FenteVel.Tests.Jobs
             screen.Do("tap ArrowForward");
             screen.Do("tap " + NewBookingResources.LocationSelection_EmptyDestinationWarning_ValidationText);
             var start = ((NewBookingFormPageViewModel)screen.TopPage.BindingContext).TheoreticalStartDate;
-            TapDay(screen, $"tap {start:g}", start.Date.AddDays(3));
+            TapDay(screen, $"tap {start:g}", ClearDay(start));
             screen.Do("tap " + NewBookingResources.SearchVehicles_Title);
             screen.Do("tap AB-123-CD");
             Assert.Contains("Mia Faure", screen.Do($"tap [{NewBookingResources.VehicleDetail_Booking}]"));
