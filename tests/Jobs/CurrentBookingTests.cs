@@ -73,14 +73,17 @@ namespace FenteVel.Tests.Jobs
             screen.Do("tap " + BookingsResources.VehicleDoorsClosed);
             Assert.True(screen.Until(() => store.IsDoorLocked(Vehicle)));
 
-            var end = booking.TheoreticalEndDateLocal;
+            // Too far: the check proposes the latest end (Acme Mobility books 72 hours at most), which the
+            // app's dates message tells and its picker takes; validating again extends to it.
+            var latest = booking.TheoreticalStartDateLocal.AddHours(72);
             screen.Do($"tap [{BookingsResources.ExtendBooking}]");
             ExtendTo(screen, DateTime.Today.AddMonths(1));
+            Assert.Contains(AppResources.GlobalAttention, screen.Render());
             Assert.Contains("The booking can run until", screen.Render());
             screen.Do("tap [OK]");
-            ExtendTo(screen, DateTime.Today.AddDays(2));
+            screen.Do("tap [Validate]");
             Assert.IsType<ExtendBookingSuccessPage>(screen.TopPage);
-            Assert.Equal(end.AddDays(1), booking.TheoreticalEndDateLocal);
+            Assert.Equal(latest, booking.TheoreticalEndDateLocal);
             screen.Do("tap [ArrowForward]");
 
             screen.Do($"tap [{BookingsResources.StopBookingPopinTitle}]");

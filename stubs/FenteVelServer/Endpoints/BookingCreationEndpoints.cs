@@ -554,11 +554,14 @@ namespace FenteVelServer.Endpoints
             else if (newEnd > notAfter)
             {
                 errors.Add(next != null ? $"The vehicle is booked from {next.TheoreticalStartDateLocal:g}; the booking can run until {notAfter:g}." : $"The booking can run until {notAfter:g}.");
+                // The check proposes the latest end it accepts, which the app puts back in its picker
+                // with this message; the extension itself still refuses the too-long end.
+                parameter.BookingDatesErrorMesssage = errors[^1];
             }
             parameter.InitialTheoreticalEndDate = currentEnd;
             parameter.TheoreticalSelectableMinDate = currentEnd.AddMinutes(TimeInterval);
             parameter.NotAfter = notAfter;
-            parameter.TheoreticalEndDate = newEnd;
+            parameter.TheoreticalEndDate = newEnd > notAfter ? notAfter : newEnd;
             parameter.Vehicle = new BookingVehicle { Vehicle = booking.Vehicle, CanBook = newEnd <= notAfter };
             parameter.ErrorsMessages = errors;
             parameter.ResultBooking = booking;
