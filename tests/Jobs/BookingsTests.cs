@@ -86,10 +86,14 @@ namespace FenteVel.Tests.Jobs
         {
             screen.Do("tap EF-456-GH");
             screen.Do($"tap [{BookingsResources.Modify}]");
-            var end = ((ModifyNextBookingPageViewModel)screen.TopPage.BindingContext).TheoreticalEndDateLocal;
-            screen.Do($"tap {end:g}");
-            var day = ((CalendarDateTimeRangePickerPageViewModel)screen.TopPage.BindingContext).CalendarViewModel.Months.SelectMany(m => m.Days).First(d => d.DayDate == end.Date.AddDays(1));
+            var form = (ModifyNextBookingPageViewModel)screen.TopPage.BindingContext;
+            var end = form.TheoreticalStartDateLocal.AddHours(72);
+            screen.Do($"tap {form.TheoreticalEndDateLocal:g}");
+            // Three days on is past Acme's 72 h: the calendar shows the dates message and takes the proposed end.
+            var day = ((CalendarDateTimeRangePickerPageViewModel)screen.TopPage.BindingContext).CalendarViewModel.Months.SelectMany(m => m.Days).First(d => d.DayDate == end.Date);
             day.TapCommand.Execute(day);
+            screen.Do("tap " + AppResources.Calendar_Validate);
+            Assert.Contains($"{end:g}", screen.Do("tap " + AppResources.GlobalErrorActionText));
             screen.Do("tap " + AppResources.Calendar_Validate);
             // Not open to carpooling any more, so no return date is asked.
             screen.Do("toggle IsCarpooling");
@@ -100,7 +104,7 @@ namespace FenteVel.Tests.Jobs
             // The detail is refreshed only by the server's push: the booking is opened again, as the server has it.
             screen.Do("back");
             screen.Do("tap " + HomeResources.Rides);
-            Assert.Contains($"{end.AddDays(1):d}", screen.Do("tap EF-456-GH"));
+            Assert.Contains($"{end:g}", screen.Do("tap EF-456-GH"));
         });
 
         [Fact]

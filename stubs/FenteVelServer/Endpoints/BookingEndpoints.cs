@@ -88,7 +88,8 @@ namespace FenteVelServer.Endpoints
                                        && b.TheoreticalStartDateLocal < end && start < BlockedUntil(b));
 
         /// <summary>
-        /// Puts the dates on the grid and no earlier than now; returns what is wrong with them.
+        /// Puts the dates on the grid and no earlier than now, and moves a too-long booking's end back to
+        /// the organisation's maximum duration; returns what is wrong with them.
         /// </summary>
         public static BookingDatesError CheckDates(Organization organization, ref DateTime start, ref DateTime end, out bool recalculated)
         {
@@ -110,6 +111,8 @@ namespace FenteVelServer.Endpoints
             }
             if (organization?.BookingMaximumDuration is int maximumHours && (end - start).TotalHours > maximumHours)
             {
+                end = start.AddHours(maximumHours);
+                recalculated = true;
                 return BookingDatesError.DurationOverflow;
             }
             if (organization?.BookingMaximumPlanningDelay is int maximumDays && start > Now.AddDays(maximumDays))
