@@ -138,7 +138,7 @@ namespace FenteVelServer.Endpoints
                     {
                         Vehicle = v,
                         CanBook = !conflicts.Any() && rate != null,
-                        Planning = conflicts.Select(b => Planning(b, start, end, driver)).ToList(),
+                        Planning = conflicts.Select(b => Planning(b, start, end)).ToList(),
                         Price = Price(rate, start, end, parameter.EstimatedKilometers),
                         PriceHour = rate?.EnvoiceRate?.DayHourlyPrice ?? 0m,
                         PricePerHour = rate?.EnvoiceRate?.DayHourlyPrice ?? 0m,
@@ -491,7 +491,7 @@ namespace FenteVelServer.Endpoints
             {
                 Vehicle = booking.Vehicle,
                 CanBook = !conflicts.Any(),
-                Planning = conflicts.Select(b => Planning(b, start, end, call.Me)).ToList(),
+                Planning = conflicts.Select(b => Planning(b, start, end)).ToList(),
                 Price = Price(FindRate(store, booking.RateType?.Id, booking.Vehicle, booking.Parking), start, end, parameter.EstimatedKilometers),
                 Currency = store.Customer?.CurrencyType.ToString()
             };

@@ -359,7 +359,7 @@ namespace FenteVelServer.Endpoints
                 var others = store.Bookings.Where(b => b.Vehicle?.Id == vehicle.Id && b.Id != excluded && Blocks(b)).ToList();
                 var previous = others.Where(b => b.TheoreticalStartDateLocal < start).OrderByDescending(b => BlockedUntil(b)).FirstOrDefault();
                 var next = others.Where(b => b.TheoreticalStartDateLocal >= start).OrderBy(b => b.TheoreticalStartDateLocal).FirstOrDefault();
-                return Tuple.Create(Planning(previous, start, end, call.Me), Planning(next, start, end, call.Me));
+                return Tuple.Create(Planning(previous, start, end), Planning(next, start, end));
             });
 
             router.Post(prefix, BookingRoute.ListBookingPlanning, call =>
@@ -373,7 +373,7 @@ namespace FenteVelServer.Endpoints
                 var planning = store.Bookings.Where(b => b.Vehicle?.Id == booking.Vehicle?.Id && b.Id != booking.Id && Blocks(b)
                                                          && b.TheoreticalStartDateLocal < to && BlockedUntil(b) > from)
                                     .OrderBy(b => b.TheoreticalStartDateLocal)
-                                    .Select(b => Planning(b, start, end, call.Me))
+                                    .Select(b => Planning(b, start, end))
                                     .ToList();
                 planning.Add(new BookingPlanning
                 {
@@ -397,10 +397,10 @@ namespace FenteVelServer.Endpoints
         }
 
         /// <summary>
-        /// Another booking of the vehicle as a planning entry; the driver's name is shown only to
-        /// that driver.
+        /// Another booking of the vehicle as a planning entry, carrying that booking (its contract
+        /// and driver); the app decides what of it to show.
         /// </summary>
-        private static BookingPlanning Planning(Booking booking, DateTime start, DateTime end, Account me)
+        private static BookingPlanning Planning(Booking booking, DateTime start, DateTime end)
         {
             if (booking == null)
             {
@@ -414,7 +414,7 @@ namespace FenteVelServer.Endpoints
                 ChargeStart = booking.TheoreticalStartDateLocal,
                 ChargeEnd = BlockedUntil(booking),
                 State = conflict ? BookingPlanningState.Conflict : BookingPlanningState.Unavailable,
-                BookingInConflict = conflict && booking.Person?.Id == me.Person.Id ? booking : null,
+                BookingInConflict = booking,
                 Type = UnavailabilityType.Booking
             };
         }
