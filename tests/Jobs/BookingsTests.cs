@@ -62,6 +62,19 @@ namespace FenteVel.Tests.Jobs
             Assert.Contains($"{((NextBookingPageViewModel)screen.TopPage.BindingContext).Booking.ExpectedTheoreticalEndDateLocal:g}", detail);
         });
 
+        // J11: Leo's B000012 (in three days) comes after his B000011 on the same vehicle, a business booking; Acme lets names
+        // show, so the neighbours popup (the duration) names him.
+        [Fact]
+        public void J11_NeighbouringBookingNamesItsDriver() => AppHarness.RunWithServer(screen =>
+        {
+            AppHarness.SignIn(screen, "leo@fentevel.test", "Leo#2024");
+            screen.Do("tap " + HomeResources.Rides);
+            screen.Do($"tap {DateTime.Today.AddDays(3):MMMM d} 08:00");
+            var neighbours = screen.Do("tap 04h00");
+            Assert.Contains("Leo Girard", neighbours);
+            Assert.DoesNotContain(BookingsResources.NeighboringBookings_PersonalBookingMessage, neighbours);
+        });
+
         [Fact]
         public void J13_CancellingFromTheDetailTakesTheBookingOffTheList() => Run(true, screen =>
         {
