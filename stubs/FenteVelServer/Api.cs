@@ -1,4 +1,4 @@
-// Stand-in for the FenteVel Web API: the routing of "{prefix}/{action}/{segment}..." calls, the JSON settings and the error answers.
+// Stand-in for the FenteVel Web API: the JSON settings, the calls and their routing by token (the routing and answers both stand-ins share are in stubs/Shared/StandInHost.cs).
 using System.Globalization;
 using System.Text;
 using System.Text.Json;
@@ -8,27 +8,6 @@ using UnitsNet;
 
 namespace FenteVelServer
 {
-    /// <summary>
-    /// An answer other than 200: 400 carries {"Field":"message"} (what WebApiException reads), 401 and
-    /// 404 carry the same shape with one entry.
-    /// </summary>
-    public class ApiException : Exception
-    {
-        public ApiException(int statusCode, string field, string message) : base(message)
-        {
-            StatusCode = statusCode;
-            Errors = new Dictionary<string, string> { { field, message } };
-        }
-
-        public int StatusCode { get; }
-
-        public Dictionary<string, string> Errors { get; }
-
-        public static ApiException Bad(string field, string message) => new ApiException(400, field, message);
-
-        public static ApiException NotFound(string what) => new ApiException(404, what, what + " not found.");
-    }
-
     public static class Json
     {
         /// <summary>
@@ -140,103 +119,47 @@ namespace FenteVelServer
     }
 
     /// <summary>
-    /// Calls are found by verb and "{prefix}/{action}" (the 012 route constants); the rest of the path
-    /// are the segments. Every call runs under the state's lock, its answer serialized there too.
+    /// Calls are found by verb and "{prefix}/{action}" (the 012 route constants), their segments
+    /// unescaped; a call not marked anonymous needs the bearer token of a session, and the hub's
+    /// events are sent once the call is answered.
     /// </summary>
-    public class Router
+    public class Router : StandInRouter<(Func<Call, object> Handler, bool Anonymous)>
     {
-        /// <summary>
-        /// What a call with no result returns: an empty 200.
-        /// </summary>
-        public static readonly object NoContent = new object();
-
-        private readonly Dictionary<string, (Func<Call, object> Handler, bool Anonymous)> _routes = new(StringComparer.OrdinalIgnoreCase);
         private readonly Store _store;
         private readonly Tokens _tokens;
 
-        public Router(Store store, Tokens tokens)
+        public Router(Store store, Tokens tokens) : base(store, Json.Serialize)
         {
             _store = store;
             _tokens = tokens;
         }
 
-        public IEnumerable<string> Routes => _routes.Keys;
+        public void Get(string prefix, string action, Func<Call, object> handler, bool anonymous = false) => Add("GET", prefix, action, (handler, anonymous));
 
-        public void Get(string prefix, string action, Func<Call, object> handler, bool anonymous = false) => Add("GET", prefix, action, handler, anonymous);
+        public void Post(string prefix, string action, Func<Call, object> handler, bool anonymous = false) => Add("POST", prefix, action, (handler, anonymous));
 
-        public void Post(string prefix, string action, Func<Call, object> handler, bool anonymous = false) => Add("POST", prefix, action, handler, anonymous);
+        public void Put(string prefix, string action, Func<Call, object> handler, bool anonymous = false) => Add("PUT", prefix, action, (handler, anonymous));
 
-        public void Put(string prefix, string action, Func<Call, object> handler, bool anonymous = false) => Add("PUT", prefix, action, handler, anonymous);
+        public void Delete(string prefix, string action, Func<Call, object> handler, bool anonymous = false) => Add("DELETE", prefix, action, (handler, anonymous));
 
-        public void Delete(string prefix, string action, Func<Call, object> handler, bool anonymous = false) => Add("DELETE", prefix, action, handler, anonymous);
+        protected override string Segment(string part) => Uri.UnescapeDataString(part);
 
-        private void Add(string verb, string prefix, string action, Func<Call, object> handler, bool anonymous)
-            => _routes[verb + " " + prefix.Trim('/') + "/" + action] = (handler, anonymous);
-
-        public bool CanHandle(HttpContext context) => Find(context, out _, out _);
-
-        private bool Find(HttpContext context, out (Func<Call, object> Handler, bool Anonymous) route, out string[] segments)
+        protected override object Run(HttpContext context, (Func<Call, object> Handler, bool Anonymous) route, string[] segments, string body)
         {
-            var parts = (context.Request.Path.Value ?? string.Empty).Trim('/').Split('/');
-            // "V1/Booking/GetBooking" has three parts, "V1/ODE/..." too; the longest known prefix wins.
-            for (int length = Math.Min(parts.Length, 4); length >= 2; length--)
+            var call = new Call { Http = context, Segments = segments, RawBody = body };
+            var session = _tokens.Read(context.Request.Headers.Authorization.ToString());
+            if (session != null)
             {
-                var key = context.Request.Method + " " + string.Join('/', parts.Take(length));
-                if (_routes.TryGetValue(key, out route))
-                {
-                    segments = parts.Skip(length).Select(Uri.UnescapeDataString).ToArray();
-                    return true;
-                }
+                call.Session = session;
+                call.Me = _store.Accounts.FirstOrDefault(a => a.Person.Id == session.PersonId);
             }
-            route = default;
-            segments = null;
-            return false;
+            if (!route.Anonymous && call.Me == null)
+            {
+                throw new ApiException(401, "Authorization", "A valid token is required.");
+            }
+            return route.Handler(call);
         }
 
-        public async Task Handle(HttpContext context)
-        {
-            Find(context, out var route, out var segments);
-            string body;
-            using (var reader = new StreamReader(context.Request.Body, Encoding.UTF8))
-            {
-                body = await reader.ReadToEndAsync();
-            }
-            int status = 200;
-            string answer;
-            lock (_store)
-            {
-                try
-                {
-                    var call = new Call { Http = context, Segments = segments, RawBody = body };
-                    var session = _tokens.Read(context.Request.Headers.Authorization.ToString());
-                    if (session != null)
-                    {
-                        call.Session = session;
-                        call.Me = _store.Accounts.FirstOrDefault(a => a.Person.Id == session.PersonId);
-                    }
-                    if (!route.Anonymous && call.Me == null)
-                    {
-                        throw new ApiException(401, "Authorization", "A valid token is required.");
-                    }
-                    var result = route.Handler(call);
-                    answer = ReferenceEquals(result, NoContent) ? string.Empty : Json.Serialize(result);
-                }
-                catch (ApiException exception)
-                {
-                    status = exception.StatusCode;
-                    answer = Json.Serialize(exception.Errors);
-                }
-                catch (Exception exception)
-                {
-                    Console.Error.WriteLine($"{context.Request.Method} {context.Request.Path}: {exception}");
-                    status = 500;
-                    answer = Json.Serialize(new Dictionary<string, string> { { "Server", exception.Message } });
-                }
-            }
-            context.Response.StatusCode = status;
-            context.Response.ContentType = "application/json; charset=utf-8";
-            await context.Response.WriteAsync(answer);
-            _store.Hub.Flush();
-        }
+        protected override void Answered() => _store.Hub.Flush();
     }
 }

@@ -14,21 +14,9 @@ namespace FenteVelServer
     {
         public static WebApplication Create(string[] args)
         {
-            var builder = WebApplication.CreateBuilder(new WebApplicationOptions
-            {
-                Args = args,
-                // appsettings.json and seed.json are read beside the program, wherever it is started from.
-                ContentRootPath = AppContext.BaseDirectory
-            });
-            builder.Logging.SetMinimumLevel(LogLevel.Warning);
+            var builder = StandInHost.CreateBuilder(args, 5080, out var seedPath);
             var configuration = builder.Configuration;
-            if (string.IsNullOrEmpty(configuration["urls"]))
-            {
-                builder.WebHost.UseUrls($"http://127.0.0.1:{configuration.GetValue("Server:Port", 5080)}");
-            }
-
-            var seedPath = configuration.GetValue("Server:Seed", "seed.json");
-            var store = Store.Load(Path.IsPathRooted(seedPath) ? seedPath : Path.Combine(AppContext.BaseDirectory, seedPath));
+            var store = Store.Load(seedPath);
             var tokens = new Tokens(configuration.GetValue("Server:SigningKey", Convert.ToBase64String(System.Security.Cryptography.RandomNumberGenerator.GetBytes(32))),
                                     TimeSpan.FromMinutes(configuration.GetValue("Server:TokenMinutes", 720)));
             var settings = new ServerSettings
@@ -59,25 +47,7 @@ namespace FenteVelServer
             {
                 ActivityEndpoints.MapTestPayment(app, store);
             }
-            app.Use(async (context, next) =>
-            {
-                if (router.CanHandle(context))
-                {
-                    await router.Handle(context);
-                }
-                else
-                {
-                    await next();
-                }
-            });
-            app.MapFallback(async context =>
-            {
-                context.Response.StatusCode = 404;
-                context.Response.ContentType = "application/json; charset=utf-8";
-                await context.Response.WriteAsync(Json.Serialize(new Dictionary<string, string> { { "Route", context.Request.Method + " " + context.Request.Path + " is not served." } }));
-            });
-
-            app.Lifetime.ApplicationStarted.Register(() => Console.WriteLine("FenteVel Web API stand-in listening on " + string.Join(", ", app.Urls)));
+            router.Serve(app, "FenteVel Web API stand-in");
             return app;
         }
     }

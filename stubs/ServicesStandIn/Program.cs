@@ -12,21 +12,8 @@ namespace ServicesStandIn
     {
         public static WebApplication Create(string[] args)
         {
-            var builder = WebApplication.CreateBuilder(new WebApplicationOptions
-            {
-                Args = args,
-                // appsettings.json and seed.json are read beside the program, wherever it is started from.
-                ContentRootPath = AppContext.BaseDirectory
-            });
-            builder.Logging.SetMinimumLevel(LogLevel.Warning);
-            var configuration = builder.Configuration;
-            if (string.IsNullOrEmpty(configuration["urls"]))
-            {
-                builder.WebHost.UseUrls($"http://127.0.0.1:{configuration.GetValue("Server:Port", 5090)}");
-            }
-
-            var seedPath = configuration.GetValue("Server:Seed", "seed.json");
-            var store = Store.Load(Path.IsPathRooted(seedPath) ? seedPath : Path.Combine(AppContext.BaseDirectory, seedPath));
+            var builder = StandInHost.CreateBuilder(args, 5090, out var seedPath);
+            var store = Store.Load(seedPath);
 
             var app = builder.Build();
 
@@ -39,25 +26,7 @@ namespace ServicesStandIn
             PantheonEndpoints.Map(router, store);
             WheelerEndpoints.Map(router, store);
 
-            app.Use(async (context, next) =>
-            {
-                if (router.CanHandle(context))
-                {
-                    await router.Handle(context);
-                }
-                else
-                {
-                    await next();
-                }
-            });
-            app.MapFallback(async context =>
-            {
-                context.Response.StatusCode = 404;
-                context.Response.ContentType = "application/json; charset=utf-8";
-                await context.Response.WriteAsync(Json.Serialize(new Dictionary<string, string> { { "Route", context.Request.Method + " " + context.Request.Path + " is not served." } }));
-            });
-
-            app.Lifetime.ApplicationStarted.Register(() => Console.WriteLine("Services stand-in (Apollon, TalraLor, ENvoice, LORMEVEX, Hermes, Pantheon, Wheeler) listening on " + string.Join(", ", app.Urls)));
+            router.Serve(app, "Services stand-in (Apollon, TalraLor, ENvoice, LORMEVEX, Hermes, Pantheon, Wheeler)");
             return app;
         }
     }
