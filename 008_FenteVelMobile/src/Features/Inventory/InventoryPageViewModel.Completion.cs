@@ -62,8 +62,25 @@ namespace FenteVel.Mobile.Features.Inventory
 
             if (await bookingVehicleAccessManager.StopBookingAsync())
             {
-                InventoryManager.CancelNewInventory(true, true);
-                await NavigationViewService.PopModalAsync();
+                InventoryManager.CancelNewInventory(true, false);
+
+                // The stop's hub event reads the booking back, and the stopped booking closes the
+                // access page (this page over it), which then disposes its access manager. The read
+                // ends before or after the stop's wait, or after its answer for a virtual key: it is
+                // awaited here, so the modal is closed once and the carpool review comes after.
+                var bookingStopped = new TaskCompletionSource<bool>();
+                void OnBookingStopped()
+                {
+                    if (InventoryManager.NewInventoryBooking?.Status != BookingStatus.InProgress)
+                    {
+                        bookingStopped.TrySetResult(true);
+                    }
+                }
+
+                InventoryManager.BookingUpdated += OnBookingStopped;
+                OnBookingStopped();
+                await bookingStopped.Task;
+                InventoryManager.BookingUpdated -= OnBookingStopped;
 
                 // The driver of a carpool declares the passengers who did not come.
                 if (booking.IsCarpoolingAndHasConfirmedPassengers())
