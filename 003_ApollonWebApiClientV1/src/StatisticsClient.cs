@@ -182,7 +182,7 @@ namespace Apollon.WebApi.Client.V1
         /// </summary>
         public async Task<Dictionary<int, (int allBooking, int successfulBooking, decimal successfulBookingRate, int fictitiousBooking, int successfulFictitiousBooking, decimal successfulFictitiousBookingRate)>> GetUseRateInformationsByVehicle(List<Guid> organisationIds, DateTime startDate, DateTime endDate)
         {
-            return JsonSerializer.Deserialize<Dictionary<int, (int allBooking, int successfulBooking, decimal successfulBookingRate, int fictitiousBooking, int successfulFictitiousBooking, decimal successfulFictitiousBookingRate)>>(await WebApiClient.Post(nameof(GetUseRateInformationsByVehicle), organisationIds, startDate.ToString(DateFormat), endDate.ToString(DateFormat)));
+            return JsonSerializer.Deserialize<Dictionary<int, (int allBooking, int successfulBooking, decimal successfulBookingRate, int fictitiousBooking, int successfulFictitiousBooking, decimal successfulFictitiousBookingRate)>>(await WebApiClient.Post(nameof(GetUseRateInformationsByVehicle), organisationIds, startDate.ToString(DateFormat), endDate.ToString(DateFormat)), new JsonSerializerOptions { IncludeFields = true });
         }
 
         public async Task<Dictionary<int, VehicleStatistics>> GetVehiclesStatisticsOfOrganisationsOverPeriod(List<Guid> organisationIds, DateTime startDate, DateTime endDate)
@@ -258,9 +258,8 @@ namespace Apollon.WebApi.Client.V1
 
         public void DeleteDataForCustomer(int customer, DateTime postStartDate, DateTime postEndDate)
         {
-            // The request task is discarded, so this returns before the call finishes and any
-            // failure from it is never observed by the caller.
-            _ = WebApiClient.Post(nameof(DeleteDataForCustomer), new KeyValuePair<DateTime, DateTime>(postStartDate, postEndDate), customer.ToString());
+            // The request is waited for, so a failure from it reaches the caller.
+            WebApiClient.Post(nameof(DeleteDataForCustomer), new KeyValuePair<DateTime, DateTime>(postStartDate, postEndDate), customer.ToString()).GetAwaiter().GetResult();
         }
 
         public async Task<DeleteData> GetDeleteData(int customer)
