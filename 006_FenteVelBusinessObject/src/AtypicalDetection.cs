@@ -223,7 +223,7 @@ namespace FenteVel.BusinessObject
                 EnableAdministrorEmails = this.enableAdminitratorEmails,
                 EnableManagerContractEmails = this.enableManagerContractEmails,
                 ManagerValidationEnabled = ManagerValidationEnabled,
-                Conditions = string.Join(",", this.conditions.Select(s => ((int)s).ToString()).ToArray()),
+                Conditions = string.Join(",", (this.conditions ?? Enumerable.Empty<AtypicalDetectionConditions>()).Select(s => ((int)s).ToString()).ToArray()),
                 LongerDurationTime = longerDurationTime,
                 StartTime = startTime,
                 EndTime = endTime,
