@@ -106,7 +106,7 @@ namespace FenteVel.BusinessObject
         public int? DestinationLocationId { get; set; }
 
         /// <summary>
-        /// Universal dates, SubscriberId and DestinationLocationId-independent objects are not
+        /// Universal dates and DestinationLocationId-independent objects are not
         /// written back; only the local start and end dates are mapped.
         /// </summary>
         public override BookingParameterEntity CreateEntity()
@@ -116,6 +116,7 @@ namespace FenteVel.BusinessObject
                 Id = Id,
                 TheoreticalStartDateLocal = TheoreticalStartDateLocal,
                 TheoreticalEndDateLocal = TheoreticalEndDateLocal,
+                SubscriberId = SubscriberId,
                 ContractId = ContractId,
                 ParkingId = ParkingId,
                 RateTypeId = RateTypeId,
