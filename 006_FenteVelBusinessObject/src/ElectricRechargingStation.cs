@@ -66,7 +66,7 @@ namespace FenteVel.BusinessObject
         /// and parkingId, which CreateEntity writes back.
         /// </summary>
         public ElectricRechargingStation(ElectricRechargingStationEntity entity, Location location, Parking parking = null)
-            : base(entity)
+            : this(entity)
         {
             this.Location = location;
             this.Parking = parking;
@@ -150,7 +150,7 @@ namespace FenteVel.BusinessObject
         {
             get { return this.parking; }
             // A null Parking clears parkingId to null, since the field is a nullable Guid.
-            set { if (this.Set(ref this.parking, value)) { this.parkingId = value == null ? default : value.Id; } }
+            set { if (this.Set(ref this.parking, value)) { this.parkingId = value?.Id; } }
         }
 
         /// <summary>
