@@ -16,8 +16,8 @@ namespace FenteVel.BusinessObject
         public InvoiceExport() { }
 
         /// <summary>
-        /// Absent pieces mostly become empty strings, but Formula, Type and GenerationDate read
-        /// invoice.Data without the null check the other columns use.
+        /// Absent pieces mostly become empty strings, and every column that reads invoice.Data
+        /// checks it for null first.
         /// </summary>
         public InvoiceExport(Invoice invoice)
         {
@@ -26,15 +26,15 @@ namespace FenteVel.BusinessObject
             Subscriber = invoice.Data != null && !string.IsNullOrEmpty(invoice.Data.Surname) && !string.IsNullOrEmpty(invoice.Data.FirstName) ? invoice.Data.Surname + " " + invoice.Data.FirstName : string.Empty;
             Email = invoice.ManagerEmail;
             Contract = invoice.Data != null && !string.IsNullOrEmpty(invoice.Data.ContractName) ? invoice.Data.ContractName : string.Empty;
-            Formula = invoice.Data.ContractGroup;
+            Formula = invoice.Data != null ? invoice.Data.ContractGroup : string.Empty;
             Organization = invoice.Contract != null && !string.IsNullOrEmpty(invoice.Contract.OrganizationName) ? invoice.Contract.OrganizationName : string.Empty;
             BookingCode = invoice.Booking != null && !string.IsNullOrEmpty(invoice.Booking.Code) ? invoice.Booking.Code : string.Empty;
             Vehicle = invoice.Booking?.Vehicle != null && !string.IsNullOrEmpty(invoice.Booking.Vehicle.RegistrationNumber) ? invoice.Booking.Vehicle.RegistrationNumber : string.Empty;
-            Type = invoice.Data.Type.GetDisplayName(typeof(ENvoice.BusinessObject.Resources.InvoiceResource));
+            Type = invoice.Data != null ? invoice.Data.Type.GetDisplayName(typeof(ENvoice.BusinessObject.Resources.InvoiceResource)) : string.Empty;
             InvoiceNumber = invoice.Data != null && !string.IsNullOrEmpty(invoice.Data.FullNumber) ? invoice.Data.FullNumber : string.Empty;
             // Short date pattern of the current UI culture, so the exported text depends on the
             // thread that builds the row.
-            GenerationDate = invoice.Data.CreatedDate.ToString("d", CultureInfo.CurrentUICulture);
+            GenerationDate = invoice.Data != null ? invoice.Data.CreatedDate.ToString("d", CultureInfo.CurrentUICulture) : string.Empty;
             // Amounts use the current culture's default number format, so decimal separators
             // follow the running thread.
             AmountHT = invoice.Data != null ? invoice.Data.TaxedAmount.ToString() : string.Empty;
