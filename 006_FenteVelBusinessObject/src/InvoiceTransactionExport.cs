@@ -21,16 +21,16 @@ namespace FenteVel.BusinessObject
             Subscriber = invoice.Data != null && !string.IsNullOrEmpty(invoice.Data.Surname) && !string.IsNullOrEmpty(invoice.Data.FirstName) ? invoice.Data.Surname + " " + invoice.Data.FirstName : string.Empty;
             Email = invoice.ManagerEmail;
             Contract = invoice.Data != null && !string.IsNullOrEmpty(invoice.Data.ContractName) ? invoice.Data.ContractName : string.Empty;
-            // Formula, Type and GenerationDate read invoice.Data without the null check the other
+            // Formula, Type and GenerationDate read invoice.Data with the null check the other
             // columns use.
-            Formula = invoice.Data.ContractGroup;
+            Formula = invoice.Data != null ? invoice.Data.ContractGroup : string.Empty;
             Organization = invoice.Contract != null && !string.IsNullOrEmpty(invoice.Contract.OrganizationName) ? invoice.Contract.OrganizationName : string.Empty;
             BookingCode = invoice.Booking != null && !string.IsNullOrEmpty(invoice.Booking.Code) ? invoice.Booking.Code : string.Empty;
             Vehicle = invoice.Booking?.Vehicle != null && !string.IsNullOrEmpty(invoice.Booking.Vehicle.RegistrationNumber) ? invoice.Booking.Vehicle.RegistrationNumber : string.Empty;
-            Type = invoice.Data.Type.GetDisplayName(typeof(ENvoice.BusinessObject.Resources.InvoiceResource));
+            Type = invoice.Data != null ? invoice.Data.Type.GetDisplayName(typeof(ENvoice.BusinessObject.Resources.InvoiceResource)) : string.Empty;
             InvoiceNumber = invoice.Data != null && !string.IsNullOrEmpty(invoice.Data.FullNumber) ? invoice.Data.FullNumber : string.Empty;
             // Short date pattern of the current UI culture.
-            GenerationDate = invoice.Data.CreatedDate.ToString("d", CultureInfo.CurrentUICulture);
+            GenerationDate = invoice.Data != null ? invoice.Data.CreatedDate.ToString("d", CultureInfo.CurrentUICulture) : string.Empty;
             // Amounts use the current culture's default number format.
             AmountHT = invoice.Data != null ? invoice.Data.TaxedAmount.ToString() : string.Empty;
             AmountTVA = invoice.Data != null ? invoice.Data.TaxTotal.ToString() : string.Empty;
