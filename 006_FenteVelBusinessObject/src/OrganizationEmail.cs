@@ -27,7 +27,7 @@ namespace FenteVel.BusinessObject
             Id = entity.Id;
             EmailSuffix = entity.EmailSuffix;
 
-            // OrganizationId is read here but not written back by CreateEntity.
+            // OrganizationId is read here and written back by CreateEntity.
             OrganizationId = entity.OrganizationId;
         }
         #endregion
@@ -40,7 +40,7 @@ namespace FenteVel.BusinessObject
         [Display(Name = "EmailSuffix_Display", ResourceType = typeof(OrganizationResource))]
         [Required(ErrorMessageResourceName = "EmailSuffix_Required", ErrorMessageResourceType = typeof(OrganizationResource))]
         [StringLength(200, ErrorMessageResourceName = "EmailSuffix_Length", ErrorMessageResourceType = typeof(OrganizationResource))]
-        [RegularExpression(@"[a-z0-9!#$%&'*+/=?^_`{|}~-]+(?:\.[a-z0-9!#$%&'*+/=?^_`{|}~-]+)*@(?:[a-z0-9](?:[a-z0-9-]*[a-z0-9])?\.)+[a-z0-9](?:[a-z0-9-]*[a-z0-9])?", ErrorMessageResourceName = "EmailSuffix_Format", ErrorMessageResourceType = typeof(OrganizationResource))]
+        [RegularExpression(@"(?i)@?(?:[a-z0-9](?:[a-z0-9-]*[a-z0-9])?\.)+[a-z0-9](?:[a-z0-9-]*[a-z0-9])?", ErrorMessageResourceName = "EmailSuffix_Format", ErrorMessageResourceType = typeof(OrganizationResource))]
         // Suffix of the email address
         public string EmailSuffix
         {
@@ -51,14 +51,15 @@ namespace FenteVel.BusinessObject
 
         #region methods
         /// <summary>
-        /// Only Id and EmailSuffix are copied to the record.
+        /// Id, EmailSuffix and OrganizationId are copied to the record.
         /// </summary>
         public override OrganizationEmailEntity CreateEntity()
         {
             return new OrganizationEmailEntity
             {
                 Id = Id,
-                EmailSuffix = EmailSuffix
+                EmailSuffix = EmailSuffix,
+                OrganizationId = OrganizationId
             };
         }
         #endregion
