@@ -28,7 +28,7 @@ namespace FenteVel.BusinessObject
             Id = entity.Id;
             Name = entity.Name;
 
-            // OrganizationId is read here but not written back by CreateEntity.
+            // OrganizationId is read here and written back by CreateEntity.
             OrganizationId = entity.OrganizationId;
         }
         #endregion
@@ -56,14 +56,15 @@ namespace FenteVel.BusinessObject
         #endregion
         #region methods
         /// <summary>
-        /// Only Id and Name are copied; OrganizationId is left at its default.
+        /// Id, Name and OrganizationId are copied.
         /// </summary>
         public override OrganizationRequiredDocumentationEntity CreateEntity()
         {
             return new OrganizationRequiredDocumentationEntity
             {
                 Id = Id,
-                Name = Name
+                Name = Name,
+                OrganizationId = OrganizationId
             };
         }
         #endregion
