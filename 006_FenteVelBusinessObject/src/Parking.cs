@@ -49,8 +49,8 @@ namespace FenteVel.BusinessObject
             AttachmentCenterEbis = entity.AttachmentCenterEbis;
         }
         /// <summary>
-        /// This overload sets only LocationBase, so locationId stays 0 and CreateEntity writes
-        /// LocationId 0.
+        /// This overload sets LocationBase and keeps the entity's location id, which CreateEntity
+        /// writes.
         /// </summary>
         public Parking(ParkingEntity entity, LocationBase location, Organization organization)
             : base(entity)
@@ -59,6 +59,7 @@ namespace FenteVel.BusinessObject
 
             Id = entity.Id;
             LocationBase = location;
+            locationId = entity.LocationId;
             Organization = organization;
 
             IsExternal = entity.IsExternal;
