@@ -388,10 +388,9 @@ namespace FenteVel.BusinessObject
             {
                 if (this.Set(ref defaultParking, value))
                 {
-                    // When the parking is set to null, this assigns default(Guid), so the nullable
-                    // field then holds Guid.Empty rather than null. The vehicle and area setters
-                    // below behave the same way.
-                    defaultParkingId = (value == null ? default(Guid) : value.Id);
+                    // When the parking is set to null, the nullable field is cleared to null, as
+                    // in the area setters below.
+                    defaultParkingId = (value == null ? (Guid?)null : value.Id);
                 }
             }
         }
@@ -486,7 +485,7 @@ namespace FenteVel.BusinessObject
             {
                 if (this.Set(ref firstArea, value))
                 {
-                    firstAreaId = (value == null ? default(Guid) : value.Id);
+                    firstAreaId = (value == null ? (Guid?)null : value.Id);
                 }
             }
         }
@@ -505,7 +504,7 @@ namespace FenteVel.BusinessObject
             {
                 if (this.Set(ref secondArea, value))
                 {
-                    secondAreaId = (value == null ? default(Guid) : value.Id);
+                    secondAreaId = (value == null ? (Guid?)null : value.Id);
                 }
             }
         }
@@ -703,7 +702,7 @@ namespace FenteVel.BusinessObject
 
         /// <summary>
         /// Builds a fresh entity from the current state. Vehicle, DefaultContract,
-        /// PrivacyModeDateTime, EnableAtypicalBookingEmails and the list properties are not
+        /// PrivacyModeDateTime and the list properties are not
         /// written. Email, PrincipalRole, SolutionType, ActivityCenter, Company and IsExternal come
         /// from members declared outside this class.
         /// </summary>
@@ -752,6 +751,7 @@ namespace FenteVel.BusinessObject
             entity.CarpoolingDetourTolerance = CarpoolingDetourTolerance;
             entity.LastDisablingMotive = LastDisablingMotive;
             entity.DefaultCultureUnitSystem = DefaultCultureUnitSystem;
+            entity.EnableAtypicalBookingEmails = EnableAtypicalBookingEmails;
             entity.SsoDefinitionId = SsoDefinitionId;
 
             return entity;
