@@ -61,6 +61,7 @@ namespace FenteVel.BusinessObject
             {
                 Id = Id,
                 DocumentationContent = DocumentationContent,
+                DocumentationContentExtension = DocumentationContentExtension,
                 OrganizationRequiredDocumentationId = OrganizationRequiredDocumentationId
             };
             // The extension is taken from the text after the last dot of the file name,
@@ -69,7 +70,7 @@ namespace FenteVel.BusinessObject
             if (!string.IsNullOrEmpty(DocumentationName))
             {
                 // A failed parse is ignored and leaves suffix at the enum default, which is still
-                // stored; without a name, the extension stays null.
+                // stored; without a name, the current extension is kept.
                 Enum.TryParse(DocumentationName.Split('.').Last(), true, out DocumentationSuffixes suffix);
                 entity.DocumentationContentExtension = suffix;
             }
