@@ -88,9 +88,11 @@ namespace FenteVel.BusinessObject
         {
             ValidationService = new RateTypeValidation();
 
-            // ContractPackageId and ModelId are not read from the entity here, so this constructor
-            // alone leaves them at their defaults.
+            // ContractPackageId and ModelId are read from the entity here as well, so CreateEntity
+            // keeps both links.
             Id = entity.Id;
+            contractPackageId = entity.ContractPackageId;
+            modelId = entity.ModelId;
             Name = entity.Name;
             Active = entity.Active;
             KilometerPackage = entity.KilometerPackage;
