@@ -23,6 +23,11 @@ public class SsoClaim : BaseBusinessObject<SsoClaimEntity>
     public SsoDefinition SsoDefinition { get; set; }
 
     /// <summary>
+    /// The entity this claim was built from, if any
+    /// </summary>
+    private readonly SsoClaimEntity sourceEntity;
+
+    /// <summary>
     /// Initializes a new instance of the <see cref="SsoClaim"/> class
     /// </summary>
     public SsoClaim()
@@ -34,8 +39,8 @@ public class SsoClaim : BaseBusinessObject<SsoClaimEntity>
     /// </summary>
     public SsoClaim(SsoClaimEntity entity, SsoDefinition ssoDefinition = null) : base(entity)
     {
-        // The definition is optional here, but CreateEntity reads its Id, so a claim built without
-        // one cannot be turned back into an entity.
+        // The definition is optional here; without one, CreateEntity uses the entity's definition id.
+        this.sourceEntity = entity;
         this.Type = entity.Type;
         this.Value = entity.Value;
         this.SsoDefinition = ssoDefinition;
@@ -50,7 +55,7 @@ public class SsoClaim : BaseBusinessObject<SsoClaimEntity>
         {
             Type = this.Type,
             Value = this.Value,
-            SsoDefinitionId = this.SsoDefinition.Id
+            SsoDefinitionId = this.SsoDefinition?.Id ?? this.sourceEntity.SsoDefinitionId
         };
     }
 }
