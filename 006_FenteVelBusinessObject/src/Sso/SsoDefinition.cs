@@ -111,10 +111,14 @@ public class SsoDefinition : BaseBusinessObject<SsoDefinitionEntity>
     /// </summary>
     public SsoDefinition(SsoDefinitionEntity entity, SsoOauth2 ssoOauth2, SsoSaml ssoSaml) : base(entity)
     {
-        // This constructor does not set the validation service or the login flags, so
-        // LoginHintEnabled and LoginButtonEnabled stay false whatever the entity holds.
+        // This constructor copies the scalar fields, including the login flags, and the given
+        // protocol settings; Claims stay null.
+        this.ValidationService = new SsoDefinitionValidation();
+
         this.Id = entity.Id;
         this.Name = entity.Name;
+        this.LoginHintEnabled = entity.LoginHintEnabled;
+        this.LoginButtonEnabled = entity.LoginButtonEnabled;
         this.OAuth2 = ssoOauth2;
         this.Saml = ssoSaml;
     }
