@@ -58,14 +58,16 @@ namespace FenteVel.BusinessObject
         #region Methods
 
         /// <summary>
-        /// Builds the entity from Id and Content only.
+        /// Builds the entity from Id, Content, OrganizationId and SiteId.
         /// </summary>
         public override SsoExclusionEntity CreateEntity()
         {
             return new SsoExclusionEntity
             {
                 Id = Id,
-                Content = Content
+                Content = Content,
+                OrganizationId = OrganizationId,
+                SiteId = SiteId
             };
         }
 
