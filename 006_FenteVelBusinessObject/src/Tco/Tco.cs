@@ -324,6 +324,7 @@ namespace FenteVel.BusinessObject.Tco
                 AdditionalFees = this.AdditionalFees ?? new PeriodicDecimal(),
                 YearlyFinanceCost = this.YearlyFinanceCost,
                 InsuranceCost = this.InsuranceCost ?? new PeriodicDecimal(),
+                YearlyInsuranceCost = this.YearlyInsuranceCost,
                 AverageFuelCost = this.AverageFuelCost,
                 AverageElectricityCost = this.AverageElectricityCost,
                 EstimatedUsageDistance = this.EstimatedUsageDistance ?? new PeriodicLength(),
