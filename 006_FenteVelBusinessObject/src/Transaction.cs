@@ -23,7 +23,7 @@ namespace FenteVel.BusinessObject
         }
 
         /// <summary>
-        /// Copies only id, description and pre-authorisation fields; the related objects stay null
+        /// Copies id, description, card id, expiration date and pre-authorisation fields; the related objects stay null
         /// until set, for example by the overload below.
         /// </summary>
         public Transaction(TransactionEntity entity) : base(entity)
@@ -33,6 +33,8 @@ namespace FenteVel.BusinessObject
             Description = entity.Description;
             AmountPreAuthorization = entity.AmountPreAuthorization;
             PreAuthorizationType = entity.PreAuthorizationType;
+            HermesCardId = entity.HermesCardId;
+            ExpirationDate = entity.ExpirationDate;
         }
 
         /// <summary>
