@@ -44,7 +44,7 @@ namespace FenteVel.BusinessObject.Validation.Booking
                 // price.
                 if (booking.Invoices != null)
                     this.AddError(propertyName, BookingSimulateParameterResource.Status_Invalid_Invoice);
-                if (booking.PaymentByDebitCard && (booking.Invoices?.FirstOrDefault(obj => obj.Data.Type == InvoiceTypeEnum.FPC_Ponctual_invoice_Ind_Ent).IsDued == false || booking.Price.HasValue))
+                if (booking.PaymentByDebitCard && (booking.Invoices?.FirstOrDefault(obj => obj.Data.Type == InvoiceTypeEnum.FPC_Ponctual_invoice_Ind_Ent)?.IsDued == false || booking.Price.HasValue))
                     this.AddError(propertyName, BookingSimulateParameterResource.Status_Invalid_Payment);
             }
             else if (!isService && oldStatus + 1 != newStatus && oldStatus != BookingStatus.NotConfirmed)
