@@ -66,9 +66,9 @@ namespace FenteVel.BusinessObject
             ProTravelledDistance = vehicleUseRateExportParameter.ProTravelledDistance.ToString();
             Status = vehicle.Active ? VehicleExportResource.Status_Active : VehicleExportResource.Status_Disable;
             // Shown only for inactive vehicles that have a date. The UTC value is converted to the
-            // parking's local time and formatted "G" in the UI culture. Here Location and its
-            // TimeZone are dereferenced without the null guards used above.
-            DisableDate = vehicle.DisableDate.HasValue && !vehicle.Active ? vehicle.Parking.Location.TimeZone.GetLocalTimeFromUtc(vehicle.DisableDate.Value).ToString("G", CultureInfo.CurrentUICulture) : string.Empty;
+            // parking's local time and formatted "G" in the UI culture. A parking without a
+            // location gives an empty date.
+            DisableDate = vehicle.DisableDate.HasValue && !vehicle.Active && vehicle.Parking.Location != null ? vehicle.Parking.Location.TimeZone.GetLocalTimeFromUtc(vehicle.DisableDate.Value).ToString("G", CultureInfo.CurrentUICulture) : string.Empty;
         }
 
         /// <summary>
