@@ -105,15 +105,17 @@ namespace FenteVel.Mobile.Common.Html
         private KeyValuePair<string, string>[] GetUrlParameters(string parameters)
         {
 
-            // Splits a query such as "subject=Hi&body=Text" into pairs. A part without '=' throws
-            // IndexOutOfRangeException, and anything after a second '=' is dropped.
+            // Splits a query such as "subject=Hi&body=Text" into pairs and unescapes each key and value.
+            // A part without '=' gets a null value, and anything after a second '=' is dropped.
             return parameters
                .Split(@"&")
                .Select(parameter =>
                {
                    var p = parameter.Split(@"=");
 
-                   return new KeyValuePair<string, string>(p[0], p[1]);
+                   return new KeyValuePair<string, string>(
+                       System.Uri.UnescapeDataString(p[0]),
+                       p.Length > 1 ? System.Uri.UnescapeDataString(p[1]) : null);
                })
                .ToArray();
         }
@@ -147,9 +149,9 @@ namespace FenteVel.Mobile.Common.Html
 
                 if (parts.Length > 1)
                 {
-                    // The whole query is unescaped before it is split, so an escaped '&' or '='
-                    // inside a value will also split it.
-                    var get = GetUrlParameters(System.Uri.UnescapeDataString(parts[1]));
+                    // The query is split first and each key and value is unescaped afterwards, so an
+                    // escaped '&' or '=' inside a value stays part of it.
+                    var get = GetUrlParameters(parts[1]);
 
                     // When a key is missing, FirstOrDefault returns a default pair, so subject or
                     // body stays null.
