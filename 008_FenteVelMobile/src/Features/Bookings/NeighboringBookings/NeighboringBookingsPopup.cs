@@ -79,8 +79,10 @@ namespace FenteVel.Mobile.Features.Bookings.NeighboringBookings
                 _neighboringBookingsPopupParameter.BookingStartDate, _neighboringBookingsPopupParameter.BookingEndDate,
                 _neighboringBookingsPopupParameter.BookingToExclude);
 
-            PreviousEventViewModel = new(previousPlanning.ToNeighboringEvent(NeighborType.Previous), _sendMailCommand);
-            NextEventViewModel = new(nextPlanning.ToNeighboringEvent(NeighborType.Next), _sendMailCommand);
+            PreviousEventViewModel = new(previousPlanning.ToNeighboringEvent(NeighborType.Previous), _sendMailCommand,
+                _neighboringBookingsPopupParameter.IsSubscriberInformationAccessAllowedByCurrentContract);
+            NextEventViewModel = new(nextPlanning.ToNeighboringEvent(NeighborType.Next), _sendMailCommand,
+                _neighboringBookingsPopupParameter.IsSubscriberInformationAccessAllowedByCurrentContract);
         }
 
         private Task SenMailAsync(NeighboringEventViewModel eventViewModel)
@@ -108,8 +110,10 @@ namespace FenteVel.Mobile.Features.Bookings.NeighboringBookings
 
     public class NeighboringEventViewModel : CellObservableBase
     {
-        public NeighboringEventViewModel(NeighboringEvent neighboringEvent, ICommand sendMailCommand)
+        public NeighboringEventViewModel(NeighboringEvent neighboringEvent, ICommand sendMailCommand,
+            bool isSubscriberInformationAccessAllowedByCurrentContract)
         {
+            _isSubscriberInformationAccessAllowedByCurrentContract = isSubscriberInformationAccessAllowedByCurrentContract;
             TapCommand = sendMailCommand;
             NeighborType = neighboringEvent.NeighborType;
             _neighboringEvent = neighboringEvent;
@@ -124,7 +128,7 @@ namespace FenteVel.Mobile.Features.Bookings.NeighboringBookings
         /// Holder details are shown only when access is allowed and the event is a professional
         /// booking that is not maintenance.
         /// </summary>
-        public bool IsSubscriberInformationVisible => _neighboringEvent is
+        public bool IsSubscriberInformationVisible => _isSubscriberInformationAccessAllowedByCurrentContract && _neighboringEvent is
         {
             IsSubscriberInformationAccessAllowed: true,
             IsProfessional: true,
@@ -169,13 +173,15 @@ namespace FenteVel.Mobile.Features.Bookings.NeighboringBookings
                 return BookingsResources.NeighboringBookings_MaintenanceBookingMessage;
             }
 
-            if (_neighboringEvent.IsSubscriberInformationAccessAllowed == false)
+            if (_neighboringEvent.IsSubscriberInformationAccessAllowed == false || _isSubscriberInformationAccessAllowedByCurrentContract == false)
             {
                 return BookingsResources.NeighboringBookings_SubscribersInformationAccessForbidden;
             }
 
             return null;
         }
+
+        private readonly bool _isSubscriberInformationAccessAllowedByCurrentContract;
 
         private readonly NeighboringEvent _neighboringEvent;
     }
