@@ -68,7 +68,7 @@ namespace FenteVel.Mobile.Features.Carpooling.CarpoolingAssistant
                 // Choosing oneself is stored as no assisted person, so later steps treat it as an
                 // ordinary own booking.
                 await NewCarpoolBookingManager.SetAssistedPerson(
-                    SelectedAssistedPerson.Id != _personManager.State.Value.Id ? SelectedAssistedPerson : null);
+                    SelectedAssistedPerson.Id != _personManager.State?.Value?.Id ? SelectedAssistedPerson : null);
                 await NavigationViewService.PushInModalAsync("CarpoolSearch");
             }
         }
