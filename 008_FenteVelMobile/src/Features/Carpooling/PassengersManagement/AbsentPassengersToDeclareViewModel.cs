@@ -32,13 +32,13 @@ namespace FenteVel.Mobile.Features.Carpooling.PassengersManagement
             get
             {
                 // Outbound and return use the journey labels, while round uses the short trip type
-                // label; unknown values throw when the property is read.
+                // label; other values have no description.
                 var description = Passenger.TripType switch
                 {
                     TripType.RoundTrip => CarpoolResources.RoundTripType,
                     TripType.Outbound => CarpoolResources.OutboundTrip,
                     TripType.Return => CarpoolResources.ReturnTrip,
-                    _ => throw new ArgumentOutOfRangeException()
+                    _ => string.Empty
                 };
 
                 return description;
