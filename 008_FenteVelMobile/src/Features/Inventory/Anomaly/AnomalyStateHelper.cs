@@ -18,23 +18,26 @@ namespace FenteVel.Mobile.Features.Inventory.Anomaly{
                 case AnomalyState.New:
                     return InventoryResources.NewAnomalyState;
                 
+                case AnomalyState.InProgress:
+                    return InventoryResources.InProgressAnomalyState;
+
                 case AnomalyState.Treated:
                     return InventoryResources.TreatedAnomalyState;
 
                 default:
-                    // Only New and Treated have text, so InProgress or any other value throws
+                    // Only New, InProgress and Treated have text, so any other value throws
                     // here.
                     throw new ArgumentOutOfRangeException(nameof(anomalyState), anomalyState, null);
             }
         }
         
         /// <summary>
-        /// This enumerates every state, so a state without text, such as InProgress, makes it throw
+        /// This enumerates every state, so a state without text makes it throw
         /// before a match is found. For unknown text it returns null.
         /// </summary>
         public static AnomalyState? GetAnomalyStateFromString(string anomalyStateString)
         {
-            return EnumExtensions.GetValues<AnomalyState>().FirstOrDefault(e => GetAnomalyStateAsString(e) == anomalyStateString);
+            return EnumExtensions.GetValues<AnomalyState>().Select(e => (AnomalyState?)e).FirstOrDefault(e => GetAnomalyStateAsString(e.Value) == anomalyStateString);
         }
         
         /// <summary>
