@@ -165,7 +165,7 @@ public abstract partial class InventoryPageViewModelBase : PageViewModelBase
 
 		// The page closes when the booking disappears outside a key cabinet flow or is replaced by
 		// a different booking; otherwise the new data is just applied.
-		if ((!IsKeyCabinet && updatedBooking is null) || (Booking is not null && Booking.Id != updatedBooking.Id))
+		if ((!IsKeyCabinet && updatedBooking is null) || (Booking is not null && updatedBooking is not null && Booking.Id != updatedBooking.Id))
 		{
 			// Fired and forgotten because the event handler is synchronous.
 			NavigationViewService.PopModalAsync().SafeFireAndForget();
