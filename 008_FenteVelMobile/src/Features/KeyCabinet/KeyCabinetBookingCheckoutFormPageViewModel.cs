@@ -138,8 +138,8 @@ namespace FenteVel.Mobile.Features.KeyCabinet
         {
             var popupParameter = new PopupParameter(string.Empty,
                                                     InventoryResources.QuitInventoryPopupDescription,
-                                                    primaryButtonText: InventoryResources.BackToInventoryButton,
-                                                    secondaryButtonText: InventoryResources.QuitButton);
+                                                    primaryButtonText: InventoryResources.QuitButton,
+                                                    secondaryButtonText: InventoryResources.BackToInventoryButton);
 
             // A true result cancels the new inventory, discarding the cabinet closing, and returns
             // to BookingAccess.

@@ -138,7 +138,7 @@ public abstract partial class InventoryPageViewModelBase : PageViewModelBase
 
 		// Closing asks for confirmation first; declining leaves the inventory untouched.
 		if (!await DialogViewService.ShowPopupAsync<PopupParameter, bool>("Default",
-				    new PopupParameter(string.Empty, description, Resources.InventoryResources.BackToInventoryButton, Resources.InventoryResources.QuitButton)))
+				    new PopupParameter(string.Empty, description, Resources.InventoryResources.QuitButton, Resources.InventoryResources.BackToInventoryButton)))
 		{
 			return;
 		}
