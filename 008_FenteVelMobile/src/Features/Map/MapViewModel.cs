@@ -165,6 +165,10 @@ public class MapViewModel : ViewModelBase
                 PinObservables!.Add(locationPinViewModel);
                 SelectedPinObservable = locationPinViewModel;
             }
+            else
+            {
+                SelectedPinObservable = PinObservables!.First(p => p.Id.Equals(location.Id.ToString()));
+            }
 
             focusedGeographicalLocation = location.FenteVelLocation.Location.GetGeographicalLocation();
         }
