@@ -155,7 +155,7 @@ namespace FenteVel.Mobile.Features.MyCarpoolingPreferences
 			_personManager.EditProperty(person.AcceptedAutomaticallyCarpoolersRequest,
 				AcceptsAutomaticallyCarpoolersRequest, nameof(Person.AcceptedAutomaticallyCarpoolersRequest));
 			_personManager.EditProperty(person.CarpoolingDetourTolerance,
-				SelectedCarpoolingDetourTolerance.CarpoolingDetourTolerance, nameof(Person.CarpoolingDetourTolerance));
+				SelectedCarpoolingDetourTolerance?.CarpoolingDetourTolerance ?? person.CarpoolingDetourTolerance, nameof(Person.CarpoolingDetourTolerance));
 
 			// Edition is submitted before it ends, and the page closes only once both are done.
 			await _personManager.SubmitEditionAsync();
