@@ -162,9 +162,8 @@ public class DefaultParkingSelectionPopupViewModel : PopupViewModelBase
 
     Contracts = contracts;
 
-    // When no active contract matches the saved default, SelectedContract stays null and the
-    // parkings are never loaded.
-    SelectedContract = Contracts?.FirstOrDefault(c => c.Id == currentPerson.DefaultContract.Id);
+    // When no active contract matches the saved default, the first active contract is taken.
+    SelectedContract = Contracts?.FirstOrDefault(c => c.Id == currentPerson.DefaultContract?.Id) ?? Contracts?.FirstOrDefault();
   }
 
   /// <inheritdoc />
