@@ -195,7 +195,7 @@ public class MyContractsPageViewModel : DaldeZo.Library.Mobile.ViewModel.PageVie
   /// <summary>
   /// La liste des autres contrats.
   /// </summary>
-  public ObservableCollection<ContractBase> OtherContracts => _allContracts is not null ? new ObservableCollection<ContractBase>(_allContracts.Select(kvp => kvp.Value).Where(c => c.Id != DefaultContract.Id).ToList()) : null;
+  public ObservableCollection<ContractBase> OtherContracts => _allContracts is not null ? new ObservableCollection<ContractBase>(_allContracts.Select(kvp => kvp.Value).Where(c => c is not null && c.Id != DefaultContract?.Id).ToList()) : null;
 
   /// <summary>
   /// La liste des missions de l'organisation du contrat sélectionné.
