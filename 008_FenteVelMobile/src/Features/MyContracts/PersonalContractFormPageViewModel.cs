@@ -93,7 +93,8 @@ namespace FenteVel.Mobile.Features.MyContracts
 				// Only the country code is tracked by the editor; the Country object is set first, so
 				// the change the editor raises reads the new country back.
 				_invoiceCountry = value;
-				if (_contractEditor.SetAndEditProperty(this, ref _invoiceCountryCode, value?.Code))
+				if (_contractEditor?.SetAndEditProperty(this, ref _invoiceCountryCode, value?.Code)
+					?? SetProperty(ref _invoiceCountryCode, value?.Code))
 				{
 					SetProperty(ref _invoiceCountry, value);
 
