@@ -314,11 +314,14 @@ namespace FenteVel.Mobile.Features.MyPersonalData
                 IsTwoFactorEnabled = twoFactorAuthentication.IsTwoFactorEnabled;
             }
 
-            // The result is read without a null check, so a null site parameter throws here.
+            // Without a site parameter the flag keeps its previous value.
             SiteParameter? siteParameter = await _siteApiService.GetSiteParameterFromCustomerUrl(_configuration.GetFenteVelFrontUrl());
 
             // Account deletion is offered only where the site allows registration.
-            CanDeleteAccount = siteParameter.RegistrationEnabled;
+            if (siteParameter is not null)
+            {
+                CanDeleteAccount = siteParameter.RegistrationEnabled;
+            }
         }
 
         /// <summary>
