@@ -206,6 +206,7 @@ namespace FenteVel.Mobile.Features.NewBooking.ConfirmBooking
                 {
                     OnPropertyChanged(nameof(IsReasonTypeVisible));
                     OnPropertyChanged(nameof(IsReasonVisible));
+                    OnPropertyChanged(nameof(IsNextEnabled));
                 }
             }
         }
