@@ -245,7 +245,7 @@ public class LocationSelectionPageViewModel : NewBookingPageViewModelBase
             }
 
             this.NewBookingManager.SetContract(this.CurrentDefaultContractForBooking!);
-            await this.NewBookingManager.SetEstimatedDistanceAsync(this.DepartureLocation.FenteVelLocation!, this.IntermediateLocation?.FenteVelLocation);
+            await this.NewBookingManager.SetEstimatedDistanceAsync(this.DepartureLocation.FenteVelLocation!, this.CanAddBookingDestination ? this.IntermediateLocation?.FenteVelLocation : null);
             await this.NavigationViewService.NewPushInModalAsync("NewBookingForm");
         }
     }
