@@ -321,16 +321,20 @@ public class NewBookingFormPageViewModel : NewBookingPageViewModelBase
 		_minimumDateTime = NewBookingManager.BookingCreateParameter.NotBefore;
 		_maximumDateTime = NewBookingManager.BookingCreateParameter.NotAfter;
 		AssistedDriver = NewBookingManager.AssistedDriver;
+		var storedContract = NewBookingManager.Contract;
+		var storedRateType = NewBookingManager.RateType;
+		var storedSeats = NewBookingManager.BookingCreateParameter.Seats;
+		var storedTrunkCapacity = NewBookingManager.BookingCreateParameter.TrunkCapacity;
 
 		InitializeContracts();
 
-		SelectedContract = NewBookingManager.Contract ?? _contracts.FirstOrDefault();
+		SelectedContract = storedContract ?? _contracts.FirstOrDefault();
 		// Selecting the contract has already chosen its first rate; this line only replaces it
-		// with a rate held by the manager.
-		SelectedRateType = NewBookingManager.RateType ?? _ratesTypes.FirstOrDefault();
+		// with the rate held by the manager when that rate belongs to the selected contract.
+		SelectedRateType = _ratesTypes?.FirstOrDefault(r => r.Id == storedRateType?.Id) ?? _ratesTypes?.FirstOrDefault();
 		EstimatedKilometers = NewBookingManager.EstimatedDistance.HasValue ? (float)NewBookingManager.EstimatedDistance.Value.Kilometers : null;
-		Passengers = NewBookingManager.BookingCreateParameter.Seats ?? 0;
-		SelectedTrunkCapacity = NewBookingManager.BookingCreateParameter.TrunkCapacity.HasValue ? _trunkCapacities.FirstOrDefault(tc => tc.Value == (int)NewBookingManager.BookingCreateParameter.TrunkCapacity.Value) : _trunkCapacities.FirstOrDefault();
+		Passengers = storedSeats ?? 0;
+		SelectedTrunkCapacity = storedTrunkCapacity.HasValue ? _trunkCapacities.FirstOrDefault(tc => tc.Value == (int)storedTrunkCapacity.Value) : _trunkCapacities.FirstOrDefault();
 		SelectedRateCategory = NewBookingManager.RateCategory ?? RateCategories.FirstOrDefault();
 
 		return Task.CompletedTask;
