@@ -67,7 +67,7 @@ namespace FenteVel.Mobile.Features.NewBooking.VehiclePlanning
 
             // Each conflict is clipped to the window, and its midpoint becomes the marker. For
             // example, a conflict from 08:00 to 20:00 with a 10:00–18:00 window gives 14:00.
-            ExistingDates = Conflicts.Select(conflict =>
+            ExistingDates = Conflicts.Where(conflict => conflict.BookingPlanning.CalculatedDateBegin <= MaxDate && conflict.BookingPlanning.CalculatedDateEnd >= MinDate).Select(conflict =>
             {
                 long startDate = (conflict.BookingPlanning.CalculatedDateBegin > MinDate ? conflict.BookingPlanning.CalculatedDateBegin : MinDate).ToBinary();
                 long endDate = (conflict.BookingPlanning.CalculatedDateEnd < MaxDate ? conflict.BookingPlanning.CalculatedDateEnd : MaxDate).ToBinary();
