@@ -140,6 +140,7 @@ public class ConfirmBookingPageViewModel : OnDemandPathPageViewModelBase
             {
                 RaisePropertyChanged(nameof(IsReasonTypeVisible));
                 RaisePropertyChanged(nameof(IsReasonVisible));
+                RaisePropertyChanged(nameof(IsNextEnabled));
             }
         }
     }
