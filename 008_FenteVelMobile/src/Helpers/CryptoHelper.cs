@@ -30,8 +30,9 @@ public static class CryptoHelper
         ICryptoTransform decryptor = crypto.CreateDecryptor(crypto.Key, crypto.IV);
         using MemoryStream inStream = new MemoryStream(value);
         using CryptoStream inCryptoStream = new CryptoStream(inStream, decryptor, CryptoStreamMode.Read);
-        inCryptoStream.Read(value, 0, value.Length);
-        buffer = inStream.ToArray();
+        using MemoryStream outStream = new MemoryStream();
+        inCryptoStream.CopyTo(outStream);
+        buffer = outStream.ToArray();
 
         return buffer;
     }
