@@ -50,7 +50,10 @@ public class AssistantOldBookingsManager : OldBookingsManagerBase, IAssistantOld
         var bookings = InternalState?.Value;
 
         if (bookings is null)
+        {
             bookings = await GetPartialStateFromApiAsync(0);
+            InternalState = new State<PartialList<Booking>>(bookings);
+        }
             
         return new PartialList(bookings.TotalCount, bookings.Items.Select(r => (object) r).ToList());
     }
@@ -59,7 +62,7 @@ public class AssistantOldBookingsManager : OldBookingsManagerBase, IAssistantOld
     {
         // Skip equals the count already cached, so with ten cached the next call asks for items
         // ten to nineteen.
-        var cachedValues = InternalState.Value ?? new PartialList<Booking>(0, new List<Booking>());
+        var cachedValues = InternalState?.Value ?? new PartialList<Booking>(0, new List<Booking>());
         var newValues = await GetPartialStateFromApiAsync(cachedValues.Count);
 
         if (newValues is null)
@@ -67,6 +70,8 @@ public class AssistantOldBookingsManager : OldBookingsManagerBase, IAssistantOld
 
         // Appends to the cached list in place, so later reads of the state include the new page.
         cachedValues.AddRange(newValues);
+        if (InternalState?.Value is null)
+            InternalState = new State<PartialList<Booking>>(cachedValues);
 
         // Only the newly fetched page is returned, with the server's total count.
         return new PartialList(newValues.TotalCount, newValues.Items.Select(r => (object) r).ToList());
