@@ -90,13 +90,13 @@ namespace FenteVel.Mobile.Managers
         {
             // An end date already in the past does not call the server. It returns a parameter
             // that keeps the booking's current theoretical end date. A booking that is not ongoing
-            // gets a null task rather than a task holding null, so awaiting it throws.
+            // gets a completed task holding null.
             return _dateTimeProvider.Now > newEndDate
                 ? Task.FromResult(new BookingExtendParameter {
                     Booking = booking.Id, TheoreticalEndDate = booking.TheoreticalEndDateLocal
                 })
                 : booking?.Status != BookingStatus.InProgress
-                    ? null!
+                    ? Task.FromResult<BookingExtendParameter?>(null)
                     : _bookingApiService.GetCurrentBookingExtendCheckDateAsync(booking, newEndDate, newReturnDate);
         }
 
@@ -295,11 +295,11 @@ namespace FenteVel.Mobile.Managers
             return _currentBookingState.GetValueAsync(true);
         }
 
-        public Task<Booking?> UpdateBookingAsync(EditorManager<Booking> bookingEditor,
+        public async Task<Booking?> UpdateBookingAsync(EditorManager<Booking> bookingEditor,
             DateTime? editedReturnDate = default)
         {
             // Changes are applied before the try block, so an exception thrown here is not rolled
-            // back. The API task is returned without being awaited, so its own failures also skip
+            // back. The API task is awaited inside the try block, so its own failures run
             // CancelChanges.
             bookingEditor.ApplyChanges();
             try
@@ -314,9 +314,9 @@ namespace FenteVel.Mobile.Managers
                     EstimatedKilometers = newBooking.EstimatedKilometers
                 };
 
-                return _personManager.IsCurrentPersonReservationAssistant()
+                return await (_personManager.IsCurrentPersonReservationAssistant()
                     ? _bookingApiService.UpdateBookingForAssistantAsync(parameter)
-                    : _bookingApiService.UpdateCurrentBookingAsync(parameter);
+                    : _bookingApiService.UpdateCurrentBookingAsync(parameter));
             }
             catch
             {
