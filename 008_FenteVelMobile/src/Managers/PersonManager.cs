@@ -198,7 +198,7 @@ namespace FenteVel.Mobile.Managers
         public Task SubmitDefaultParkingAndContractAsync(Parking parking, ContractBase contract)
         {
             // Both edits are recorded before submitting so they are sent together in one edition.
-            EditProperty(State.Value.DefaultContract.Id, contract.Id, nameof(Person.DefaultContract));
+            EditProperty(State.Value.DefaultContract?.Id, contract.Id, nameof(Person.DefaultContract));
             EditProperty(State.Value.DefaultParking, parking, nameof(Person.DefaultParking));
             return SubmitEditionAsync();
         }
@@ -236,7 +236,7 @@ namespace FenteVel.Mobile.Managers
                         // Only the contract Id is stored as the edited value, as in
                         // SubmitDefaultParkingAndContractAsync, so the default contract is rebuilt
                         // as a Contract carrying just that Id.
-                        state.Value.DefaultContract = new Contract { Id = (Guid)value };
+                        state.Value.DefaultContract = value is Guid contractId ? new Contract { Id = contractId } : null;
                         break;
                     case "DefaultParking":
                         state.Value.DefaultParking = (Parking)value;
