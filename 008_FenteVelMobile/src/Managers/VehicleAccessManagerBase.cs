@@ -226,6 +226,7 @@ namespace FenteVel.Mobile.Managers
             BleDeviceService.PeripheralFailedToConnect += OnBleConnectionError;
             BleDeviceService.PeripheralReady += OnBlePeripheralReady;
             BleDeviceService.PeripheralDisconnected += OnBlePeripheralDisconnected;
+            BleDeviceService.OdeProtocolExceptionOccured -= OnOdeProtocolExceptionOccured;
             BleDeviceService.OdeProtocolExceptionOccured += OnOdeProtocolExceptionOccured;
 
             // Set before the scan starts, so a disconnect raised during the attempt keeps the
