@@ -158,6 +158,7 @@ public class VirtualKeyManager
         {
             // A 404 from the server means no pending messages, not a failure; any other status is
             // rethrown to the caller.
+            ChangeState(VkManagerState.Idle);
             if (ex.StatusCode != HttpStatusCode.NotFound)
                 throw;
 
@@ -219,6 +220,7 @@ public class VirtualKeyManager
         }
         catch (WebApiException ex)
         {
+            FinishUpdatingVehicle();
             if (ex.StatusCode != HttpStatusCode.NotFound)
                 throw;
 
@@ -229,6 +231,11 @@ public class VirtualKeyManager
         {
             ChangeState(VkManagerState.Idle);
             return await Task.FromResult(UpdateVehicleResult.NetworkError);
+        }
+        catch (Exception)
+        {
+            FinishUpdatingVehicle();
+            throw;
         }
     }
 
