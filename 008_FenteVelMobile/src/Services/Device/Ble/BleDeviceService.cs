@@ -419,8 +419,8 @@ namespace FenteVel.Mobile.Services.Device.Ble
             BookingStarted?.Invoke(peripheral.Name);
             break;
           case Communication.Response.NackEmobMessage:
-            // A nack on an e-mobility message still raises EmobMessageSent.
-            EmobMessageSent?.Invoke(peripheral.Name);
+            // A nack on an e-mobility message raises ErrorSendingEmobMessageOccured.
+            ErrorSendingEmobMessageOccured?.Invoke(peripheral.Name);
             break;
           case Communication.Response.ErrorKey:
             ErrorKeyOccured?.Invoke(peripheral.Name);
