@@ -223,7 +223,13 @@ public abstract class OdeProtocolBase : IProtocol
         byte[] encryptedRequestAndNonce =
             CryptoHelper.Aes128CBCEncrypt(plainRequestAndNonce, odeRequest.SessionKey, odeRequest.ComputeId);
         WriteToPeripheralAsync(peripheral, encryptedRequestAndNonce, WriteRequestCharacteristic,
-            CharacteristicWriteType.WithResponse);
+            CharacteristicWriteType.WithResponse).ContinueWith(t =>
+        {
+            BasicLogger.Log($"Write failed: {t.Exception?.GetBaseException().Message}");
+            var odeException = new OdeProtocolError(ProtocolVersion, OdeProtocolErrorType.Timeout);
+            var exc = new OdeProtocolException(BasicLogger.FormattedLogs, odeException);
+            peripheral.RaiseOdeException(odeRequest, exc);
+        }, TaskContinuationOptions.OnlyOnFaulted);
     }
 
     private void EnableNotificationOnCharacteristic(
