@@ -23,14 +23,17 @@ namespace FenteVel.Mobile.Android.Firebase
 
         public override void OnMessageReceived(RemoteMessage message)
         {
-            SendNotification(message.GetNotification());
+            if (message.GetNotification() is { } notification)
+            {
+                SendNotification(notification);
+            }
         }
 
         public override void OnNewToken(string token)
         {
             base.OnNewToken(token);
 
-            (Xamarin.Forms.Application.Current as App).SetToken(token);
+            (Xamarin.Forms.Application.Current as App)?.SetToken(token);
         }
 
         private void SendNotification(RemoteMessage.Notification notification)
