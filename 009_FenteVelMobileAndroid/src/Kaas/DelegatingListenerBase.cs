@@ -27,9 +27,9 @@ namespace FenteVel.Mobile.Android.Kaas
 
         public void OnFailure(Java.Lang.Throwable p0)
         {
-            // A failure without an inner exception becomes a SystemException with its message, or
-            // an empty message when the throwable is null.
-            _taskCompletionSource.TrySetException(p0?.InnerException ?? new System.SystemException(p0?.Message ?? string.Empty));
+            // A failure without an inner exception is passed on as the throwable itself; a null
+            // throwable becomes a SystemException with an empty message.
+            _taskCompletionSource.TrySetException(p0?.InnerException ?? p0 ?? new System.SystemException(p0?.Message ?? string.Empty));
         }
 
         public void OnSuccess(Object result)
