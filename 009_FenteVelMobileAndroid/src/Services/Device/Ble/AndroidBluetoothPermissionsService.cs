@@ -21,6 +21,8 @@ namespace FenteVel.Mobile.Android.Services.Device.Ble
 
 		public async Task<PermissionStatus> RequestBluetoothPermission()
 		{
+			if (Build.VERSION.SdkInt < BuildVersionCodes.S)
+				return PermissionStatus.Granted;
 			var status = await Permissions.RequestAsync<BLEPermission>();
 			return status.ToRenvatorPermissionStatus();
 		}
