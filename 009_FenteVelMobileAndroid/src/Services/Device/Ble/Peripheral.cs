@@ -88,10 +88,11 @@ namespace FenteVel.Mobile.Android.Services.Device.Ble
             {
                 // The descriptor is written only after the local subscription succeeded, and only
                 // when both platform values are present; otherwise nothing is written.
-                if (BluetoothGattDescriptor.EnableIndicationValue is not null && BluetoothGattDescriptor.DisableNotificationValue is not null)
+                var enableValue = (platformCharacteristic.Properties & GattProperty.Notify) != 0 ? BluetoothGattDescriptor.EnableNotificationValue : BluetoothGattDescriptor.EnableIndicationValue;
+                if (enableValue is not null && BluetoothGattDescriptor.DisableNotificationValue is not null)
                 {
                     var platformDescriptor = (BluetoothGattDescriptor) descriptor.PlatformDescriptor;
-                    platformDescriptor.SetValue(enabled ? BluetoothGattDescriptor.EnableIndicationValue.ToArray() : BluetoothGattDescriptor.DisableNotificationValue.ToArray());
+                    platformDescriptor.SetValue(enabled ? enableValue.ToArray() : BluetoothGattDescriptor.DisableNotificationValue.ToArray());
 
                     _gatt.WriteDescriptor(platformDescriptor);
                 }
@@ -181,7 +182,7 @@ namespace FenteVel.Mobile.Android.Services.Device.Ble
             if (status == (GattStatus)133 && _retryCount < 2)
             {
                 _retryCount++;
-                _gatt?.Disconnect();
+                _gatt?.Close();
                 Connect();
                 return;
             }
