@@ -169,7 +169,8 @@ public partial class CardCell: ViewCellBase
             cell.SecondaryContentView.Content = (View) newValue;
             // Every new secondary view gets a 15-unit top margin, replacing its own margin, so it
             // sits apart from the rows above it.
-            cell.SecondaryContent.Margin = new Thickness(0, 15, 0, 0);
+            if (newValue is View secondaryView)
+                secondaryView.Margin = new Thickness(0, 15, 0, 0);
         }
 
 		#endregion
