@@ -419,7 +419,17 @@ namespace FenteVel.Mobile.UI.Control
         {
             var circleButton = bindable as CircleButton;
 
-            // Each non-null command adds its own TapGestureRecognizer, and null adds none.
+            // Each non-null command adds its own TapGestureRecognizer in place of the one for the
+            // previous command, and null adds none.
+            if(oldValue is ICommand oldCommand)
+            {
+                for (var i = circleButton.GestureRecognizers.Count - 1; i >= 0; i--)
+                {
+                    if (circleButton.GestureRecognizers[i] is TapGestureRecognizer oldTap && oldTap.Command == oldCommand)
+                        circleButton.GestureRecognizers.RemoveAt(i);
+                }
+            }
+
             if(newValue is ICommand command)
             {
                 // Create a TapGestureRecognizer
