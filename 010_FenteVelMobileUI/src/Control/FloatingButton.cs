@@ -73,9 +73,9 @@ namespace FenteVel.Mobile.UI.Control
             set => SetValue(CommandProperty, value);
         }
 
-        public ICommand CommandParameter
+        public object CommandParameter
         {
-            get => (ICommand)GetValue(CommandParameterProperty);
+            get => GetValue(CommandParameterProperty);
             set => SetValue(CommandParameterProperty, value);
         }
 
@@ -226,6 +226,11 @@ namespace FenteVel.Mobile.UI.Control
             object oldValue, object newValue)
         {
             var control = (FloatingButton)bindable;
+
+            if (oldValue is ICommand oldCommand && control.GestureRecognizers.FirstOrDefault(g => g is TapGestureRecognizer t && t.Command == oldCommand) is TapGestureRecognizer oldRecognizer)
+            {
+                control.GestureRecognizers.Remove(oldRecognizer);
+            }
 
             // A null command adds nothing. The parameter is copied at this moment; later changes
             // go through UpdateCommandParameter.
