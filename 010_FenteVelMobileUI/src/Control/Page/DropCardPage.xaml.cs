@@ -27,7 +27,7 @@ namespace FenteVel.Mobile.UI.Control.Page
         void AnimateWhenEntryFocusChanged(bool focused)
         {
             // Saved only on focus, so unfocus restores the height the card had before collapsing.
-            if (focused) _initialCardHeight = this.DropCardContentContainer.Height;
+            if (focused && this.DropCardContentContainer.Height > 0) _initialCardHeight = this.DropCardContentContainer.Height;
             // This animates the grid row rather than the card, so the content row below takes the
             // freed space.
             var animation = new Animation(i => this.DropCardRow.Height = new GridLength(i), focused ? this.DropCardContentContainer.Height : 0, focused ? 0 : _initialCardHeight);
