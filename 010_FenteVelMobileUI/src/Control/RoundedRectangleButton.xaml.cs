@@ -73,6 +73,7 @@ namespace FenteVel.Mobile.UI.Control
             if (command != null)
             {
                 var tapGestureRecognizer = new TapGestureRecognizer { Command = command };
+                tapGestureRecognizer.SetBinding(TapGestureRecognizer.CommandParameterProperty, new Binding(nameof(CommandParameter), source: view));
                 view.GestureRecognizers.Add(tapGestureRecognizer);
             }
         }
