@@ -304,7 +304,7 @@ namespace FenteVel.Mobile.UI.Control.SegmentedControl
                 }
 
                 // This saves the offset so the next drag continues from here.
-                _selectedFrameXCoordinate = SelectedFrame.TranslationX;
+                _selectedFrameXCoordinate = selectedLabel.X;
                 _isBusy = false;
             }
         }
@@ -353,7 +353,7 @@ namespace FenteVel.Mobile.UI.Control.SegmentedControl
                         // Unlike the tap path, the command is not awaited here.
                         SelectedItemChangedCommand?.ExecuteIfPossible(getColumnIndex);
 
-                        _selectedFrameXCoordinate = SelectedFrame.TranslationX;
+                        _selectedFrameXCoordinate = selectedLabel.X;
                         break;
                     case GestureStatus.Canceled:
                         break;
