@@ -318,7 +318,7 @@ namespace FenteVel.Mobile.UI.Control.SegmentedControlView
         {
             var segmentedControl = (SegmentedControlView)bindable;
             var newViews = (IList<View>)newValue;
-            if (newViews != null && newViews.Count > 0)
+            if (newViews != null && segmentedControl.SelectedIndex >= 0 && segmentedControl.SelectedIndex < newViews.Count)
             {
                 segmentedControl.ContentView.Content = newViews[segmentedControl.SelectedIndex];
 
