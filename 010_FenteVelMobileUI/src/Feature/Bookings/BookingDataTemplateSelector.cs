@@ -20,8 +20,13 @@ namespace FenteVel.Mobile.UI.Feature.Bookings
                 return BookingDefaultTemplate;
             }
 
-            // Booking is dereferenced here without a null check, so a view model whose Booking is
-            // null throws before the Destination check below can apply.
+            // A view model whose Booking is null falls back to the default booking layout before
+            // Booking is dereferenced.
+            if (viewModel.Booking == null)
+            {
+                return BookingDefaultTemplate;
+            }
+
             var bookingType = viewModel.Booking.Type;
             
             // Maintenance and recurrent maintenance bookings use the maintenance layout even when
