@@ -118,10 +118,11 @@ namespace FenteVel.Mobile.UI.Feature.Home
             base.SetCardSafeArea();
 
             // The on-demand row sits at the safe area delta, so it is placed only in the two map
-            // states; SetCardSafeArea may run before the map views are created, and then
-            // AddOnDemandButtonIfNeeded would fail on the null map layout.
+            // states, and only once the map layout and the on-demand button exist: SetCardSafeArea
+            // may run before they are created.
             if (ViewState is HomeViewState homeViewState &&
-                (homeViewState == HomeViewState.MapParkings || homeViewState == HomeViewState.MapOnDemandVehicles))
+                (homeViewState == HomeViewState.MapParkings || homeViewState == HomeViewState.MapOnDemandVehicles) &&
+                _mapLayout != null && _onDemandBookingButton != null)
             {
                 AddOnDemandButtonIfNeeded();
             }
