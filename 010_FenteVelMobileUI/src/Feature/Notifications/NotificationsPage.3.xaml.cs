@@ -144,7 +144,7 @@ namespace FenteVel.Mobile.UI.Feature.Notifications
                 };
                 // When the row is expanded, the subject stops truncating. It is then limited to 3
                 // lines instead.
-                subjectTrigger.Setters.Add(new Setter { Property = Label.LineBreakModeProperty, Value = LineBreakMode.NoWrap });
+                subjectTrigger.Setters.Add(new Setter { Property = Label.LineBreakModeProperty, Value = LineBreakMode.WordWrap });
                 subjectTrigger.Setters.Add(new Setter { Property = Label.MaxLinesProperty, Value = 3 });
                 subjectLabel.Triggers.Add(subjectTrigger);
 
