@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Reflection;
 using FenteVel.Entities.Attributes;
 
@@ -11,6 +12,7 @@ namespace FenteVel.WebApi.Client.Shared
 	/// </summary>
 	public static class OnBeforeSerialize
 	{
+		[ThreadStatic] private static HashSet<object> _visited;
 		/// <summary>
 		/// The returned function changes the object in place and then returns that same instance.
 		/// </summary>
@@ -19,6 +21,7 @@ namespace FenteVel.WebApi.Client.Shared
 			return (data) =>
 			{
 				(data as object).SetProperties(true);
+				_visited = null;
 				return data;
 			};
 		}
@@ -31,6 +34,8 @@ namespace FenteVel.WebApi.Client.Shared
 		private static void SetProperties(this object data, bool firstLevel = false)
 		{
 			if (data == null) return;
+			if (firstLevel || _visited == null) _visited = new HashSet<object>(ReferenceEqualityComparer.Instance);
+			if (!_visited.Add(data)) return;
 			var dataType = data.GetType();
 			// Items of an ICollection are walked, but the collection's own properties are not
 			// inspected.
