@@ -323,7 +323,7 @@ namespace FenteVel.WebApi.Client.V1
             // The start and end dates go as a KeyValuePair body, with Key as start and Value as
             // end. The customer goes in the route. The method returns void, so the caller gets no
             // response body.
-            this.WebApiClient.Post("DeleteDataForCustomer", new KeyValuePair<DateTime, DateTime>(postStartDate, postEndDate), cancellationToken, customer.ToString());
+            this.WebApiClient.Post("DeleteDataForCustomer", new KeyValuePair<DateTime, DateTime>(postStartDate, postEndDate), cancellationToken, customer.ToString()).GetAwaiter().GetResult();
         }
 
         /// <summary>Get information for display the Delete Data for Customer window.</summary> 
