@@ -240,9 +240,9 @@ namespace FenteVel.WebApi.Client.V1
         
         public async Task<List<VehicleBookingGeolocation>> ListGeolocationByBookingInProgressOrConfirmed(Boolean? isCarpooling = null, CancellationToken? cancellationToken = null)
         {
-            // isCarpooling is dereferenced with .Value, so the Boolean is always sent as "True" or
-            // "False".
-            return JsonSerializerExtended.Deserialize<List<VehicleBookingGeolocation>>(await WebApiClient.Get("ListGeolocationByBookingInProgressOrConfirmed", cancellationToken, isCarpooling.Value.ToString()));
+            // When isCarpooling is null, Nullable.ToString() yields an empty string, and the empty
+            // segment is dropped, so the route is called without the filter.
+            return JsonSerializerExtended.Deserialize<List<VehicleBookingGeolocation>>(await WebApiClient.Get("ListGeolocationByBookingInProgressOrConfirmed", cancellationToken, isCarpooling.ToString()));
         }
 
         public async Task<List<VehicleBookingGeolocation>> ListGeolocationByListId(List<Guid> vehicleIds, CancellationToken? cancellationToken = null)
@@ -283,7 +283,7 @@ namespace FenteVel.WebApi.Client.V1
         
         public void Import(Byte[] fileToImport)
         {
-            WebApiClient.Post("Import", fileToImport);
+            WebApiClient.Post("Import", fileToImport).GetAwaiter().GetResult();
         }
 
         public async Task<KeyValuePair<Int32, List<FaultCode>>> SearchFaultCode(FaultCodeSearchParameter faultCodeSearchParameter)
