@@ -125,9 +125,9 @@ namespace TalraLor.BusinessObject
         /// <returns>The value as string.</returns>
         public virtual string GetStringValue()
         {
-            // Throws NullReferenceException when Value is null, which happens whenever the
+            // Returns null when Value is null, which happens whenever the
             // constructor received null or empty text.
-            return Value.ToString();
+            return Value?.ToString();
         }
 
         /// <summary>
