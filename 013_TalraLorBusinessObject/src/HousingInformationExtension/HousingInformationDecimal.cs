@@ -30,8 +30,8 @@ namespace TalraLor.BusinessObject.HousingInformationExtension
         }
         protected override void SetValue(string value)
         {
-            // Parsed with the current culture, unlike the output; null gives 0.
-            this.Value = Convert.ToDecimal(value);
+            // Parsed with the invariant culture, like the output; null gives 0.
+            this.Value = Convert.ToDecimal(value, CultureInfo.InvariantCulture);
         }
         #endregion
     }
