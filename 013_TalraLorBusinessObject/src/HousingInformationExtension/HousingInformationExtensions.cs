@@ -51,13 +51,13 @@ namespace TalraLor.BusinessObject.HousingInformationExtension
             }
 
             // The four request origin variants and all failure types map to shared keys,
-            // "Housing.RequestOriginServerTechnical" and "Housing.Failure". ToDictionary throws on
-            // a duplicate key, so two such entries, or two entries of one type, in the same input
-            // make this call throw.
+            // "Housing.RequestOriginServerTechnical" and "Housing.Failure". Entries sharing a key
+            // are grouped, and the value of the last such entry in the input is kept.
             return housingInformations
                     .Where(obj => logTypes.Contains(obj.Type) || failureTypes.Contains(obj.Type))
                     .Select(obj => obj.GetKeyValue())
-                    .ToDictionary(obj => obj.Item1, obj => obj.Item2);
+                    .GroupBy(obj => obj.Item1)
+                    .ToDictionary(group => group.Key, group => group.Last().Item2);
         }
 
         /// <summary>
@@ -140,7 +140,7 @@ namespace TalraLor.BusinessObject.HousingInformationExtension
             switch (housingInformation.Type)
             {
                 // Every request origin variant is logged under the ServerTechnical key, so at most
-                // one of them can appear in one input.
+                // one value of them is logged for one input.
                 case TalraLor.Entities.HousingInformationEntityType.RequestOriginSmsFunctional:
                     return ($"Housing.{TalraLor.Entities.HousingInformationEntityType.RequestOriginServerTechnical}", housingInformation.GetValue());
 
