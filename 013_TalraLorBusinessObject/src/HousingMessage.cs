@@ -30,7 +30,7 @@ namespace TalraLor.BusinessObject
         int housingId;
         Housing housing;
         /// <summary>
-        /// Nullable, but the Booking setter stores 0 rather than null when the booking is cleared.
+        /// Nullable; the Booking setter stores null when the booking is cleared.
         /// </summary>
         int? bookingId;
         Booking booking;
@@ -219,9 +219,9 @@ namespace TalraLor.BusinessObject
             {
                 if (NotifyObjectExpression.Set(this, ref booking, value))
                 {
-                    // Clearing the booking stores 0, not null. The id only changes when Set
+                    // Clearing the booking stores null. The id only changes when Set
                     // reports a change.
-                    bookingId = value == null ? 0 : value.Id;
+                    bookingId = value == null ? (int?)null : value.Id;
                 }
             }
         }
