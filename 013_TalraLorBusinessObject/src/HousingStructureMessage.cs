@@ -24,8 +24,8 @@ namespace TalraLor.BusinessObject
         HousingStructureDataType dataType;
         HousingInformationEntityType? housingInformationType;
         /// <summary>
-        /// Derived from HousingStructure by its setter, and the only link to the structure that
-        /// reaches the entity.
+        /// Derived from HousingStructure by its setter. The entity uses it only when no structure
+        /// is set.
         /// </summary>
         int housingStructureId;
         HousingStructure housingStructure;
@@ -62,8 +62,8 @@ namespace TalraLor.BusinessObject
             DataType = housingStructureMessageEntity.DataType;
             HousingInformationType = housingStructureMessageEntity.HousingInformationType;
             // Set last through the property, so housingStructureId comes from the passed
-            // structure's Id. If that structure is new and its Id is still 0, the stored link is
-            // 0.
+            // structure's Id. CreateEntity reads that structure's Id again, so a structure saved
+            // later gives its real Id.
             HousingStructure = housingStructure;
         }
 
@@ -143,8 +143,8 @@ namespace TalraLor.BusinessObject
             {
                 if (NotifyObjectExpression.Set(this, ref housingStructure, value))
                 {
-                    // The id is captured at assignment. A later change to the structure's Id is
-                    // not picked up.
+                    // The id is captured at assignment. CreateEntity reads the structure's current
+                    // Id when a structure is set.
                     housingStructureId = value == null ? 0 : value.Id;
                 }
             }
@@ -170,7 +170,7 @@ namespace TalraLor.BusinessObject
                 ParameterType = ParameterType,
                 DataType = DataType,
                 HousingInformationType = HousingInformationType,
-                HousingStructureId = housingStructureId
+                HousingStructureId = housingStructure != null ? housingStructure.Id : housingStructureId
             };
         }
     }
