@@ -95,8 +95,6 @@ namespace ENvoice.BusinessObject
         /// </summary>
         public BookingInfo()
         {
-            // Only the parameterless constructor installs validation; an instance built from an
-            // entity has a null ValidationService.
             ValidationService = new BookingInfoValidation();
         }
 
@@ -106,7 +104,7 @@ namespace ENvoice.BusinessObject
         /// <param name="entity">The booking info entity.</param>
         /// <param name="model">The model.</param>
         /// <param name="rate">The rate.</param>
-        public BookingInfo(BookingInfoEntity entity, Model model, Rate rate)
+        public BookingInfo(BookingInfoEntity entity, Model model, Rate rate) : this()
         {
             Id = entity.Id;
             Code = entity.Code;
@@ -171,7 +169,7 @@ namespace ENvoice.BusinessObject
         /// <summary>
         /// Gets or sets the theoretical end date of the booking.
         /// </summary>
-        [Display(Name = nameof(BookingInfoResource.TheoreticalStartDate_Display), ResourceType = typeof(BookingInfoResource))]
+        [Display(Name = nameof(BookingInfoResource.TheoreticalEndDate_Display), ResourceType = typeof(BookingInfoResource))]
         public DateTime TheoreticalEndDate { get => theoreticalEndDate; set => this.Set(ref theoreticalEndDate, value); }
 
         /// <summary>
