@@ -423,6 +423,7 @@ namespace ENvoice.BusinessObject
             FirstName = invoiceData.FirstName;
             Surname = invoiceData.Surname;
             Address = invoiceData.Address;
+            ComplementaryAddress = invoiceData.ComplementaryAddress;
             Country = invoiceData.Country;
             City = invoiceData.City;
             ZipCode = invoiceData.ZipCode;
@@ -440,7 +441,7 @@ namespace ENvoice.BusinessObject
         /// <param name="entity">The entity</param>
         public Invoice(InvoiceEntity entity, List<InvoiceDetail> details, Prefix prefix, Document document)
         {
-            // This constructor does not assign ValidationService.
+            ValidationService = new InvoiceValidation();
             Id = entity.Id;
             CustomerId = entity.CustomerId;
             Year = entity.Year;
@@ -457,9 +458,11 @@ namespace ENvoice.BusinessObject
             OrganizationName = entity.OrganizationName;
             ContractName = entity.ContractName;
             ContractGroup = entity.ContractGroup;
+            SocialReason = entity.SocialReason;
             FirstName = entity.FirstName;
             Surname = entity.Surname;
             Address = entity.Address;
+            ComplementaryAddress = entity.ComplementaryAddress;
             Country = entity.Country;
             City = entity.City;
             ZipCode = entity.ZipCode;
