@@ -226,11 +226,10 @@ namespace ENvoice.BusinessObject
         /// Initializes a new instance.
         /// </summary>
         /// <param name="entity">The entity</param>
-        public InvoiceDetail(InvoiceDetailEntity entity, BookingInfo bookingInfo)
+        public InvoiceDetail(InvoiceDetailEntity entity, BookingInfo bookingInfo) : this()
         {
-            // This constructor does not chain to this(), so ValidationService is left unassigned.
-            // SubscriptionInfo stays null here, so the entity created from it has no
-            // SubscriptionInfoId.
+            // SubscriptionInfo stays null here; its identifier is kept from the entity.
+            subscriptionInfoId = entity.SubscriptionInfoId;
             Id = entity.Id;
             InvoiceId = entity.InvoiceId;
             Name = entity.Name;
@@ -257,7 +256,7 @@ namespace ENvoice.BusinessObject
                 TaxRate = TaxRate,
                 MeasureUnit = MeasureUnit,
                 BookingInfoId = BookingInfo?.Id,
-                SubscriptionInfoId = SubscriptionInfo?.Id,
+                SubscriptionInfoId = SubscriptionInfo?.Id ?? (subscriptionInfoId != 0 ? subscriptionInfoId : null),
                 PaymentMethod = PaymentMethod
             };
     }
