@@ -69,6 +69,7 @@ namespace ENvoice.BusinessObject
         /// </summary>
         public Model(ModelEntity entity, List<ModelTranslation> modelTranslations)
         {
+            ValidationService = new ModelValidation();
             Id = entity.Id;
             ModelType = entity.ModelType;
             ModelTranslations = modelTranslations;
