@@ -27,8 +27,8 @@ namespace ENvoice.BusinessObject
         /// </summary>
         public SubscriptionInfo()
         {
-            // Only the parameterless constructor installs SubscriptionInfoValidation; the entity
-            // constructor does not set it.
+            // The parameterless constructor installs SubscriptionInfoValidation; the entity
+            // constructor chains to it.
             ValidationService = new SubscriptionInfoValidation();
         }
 
@@ -36,7 +36,7 @@ namespace ENvoice.BusinessObject
         /// Initializes a new instance of the <see cref="SubscriptionInfo"/> class.
         /// </summary>
         /// <param name="entity">The entity.</param>
-        public SubscriptionInfo(SubscriptionInfoEntity entity)
+        public SubscriptionInfo(SubscriptionInfoEntity entity) : this()
         {
             // Id is a plain auto-property and raises no notification; the other fields go through
             // notifying setters.
