@@ -126,12 +126,11 @@ namespace ENvoice.WebApi.Client.V5
         }
 
         /// <summary>
-        /// invoiceTime is accepted but not copied into the request, so this overload never sends
-        /// it; the longer overload does.
+        /// invoiceTime is copied into the request, as in the longer overload.
         /// </summary>
         public async Task<MobilityCost> ComputtalraLorCost(short pantheonCustomerId, DateTime theoreticalStartTime, DateTime theoreticalEndTime, DateTime startTime, DateTime endTime, int km, MobilityCostVehicleCategory category, bool isConnected, bool isMaintenance, DateTime? invoiceTime = null)
         {
-            MobilityCostComputingData param = new MobilityCostComputingData(pantheonCustomerId, theoreticalStartTime, theoreticalEndTime, startTime, endTime, km, category, isConnected, isMaintenance);
+            MobilityCostComputingData param = new MobilityCostComputingData(pantheonCustomerId, theoreticalStartTime, theoreticalEndTime, startTime, endTime, km, category, isConnected, isMaintenance) { InvoiceTime = invoiceTime };
             var serializableResult = await this.WebApiClient.Post("ComputtalraLorCost", param, new string[0]);
             return System.Text.Json.JsonSerializer.Deserialize<MobilityCost>(serializableResult);
         }
