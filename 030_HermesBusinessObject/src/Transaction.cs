@@ -179,7 +179,7 @@ namespace Hermes.BusinessObject
         }
 
         [Display(ResourceType = typeof(resources.TransactionResource), Name = "ReturnUrl_Display")]
-        [StringLength(100, ErrorMessageResourceName = "ReturnUrl_Length", ErrorMessageResourceType = typeof(resources.TransactionResource))]
+        [StringLength(255, ErrorMessageResourceName = "ReturnUrl_Length", ErrorMessageResourceType = typeof(resources.TransactionResource))]
         public String ReturnUrl
         {
             get => this.returnUrl;

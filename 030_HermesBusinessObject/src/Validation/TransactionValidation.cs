@@ -47,8 +47,7 @@ namespace Hermes.BusinessObject.Validation
         {
             ClearDictionary(clearDictionary);
 
-            // The 255-character limit here is looser than the 100-character attribute on
-            // Transaction.ReturnUrl.
+            // The same 255-character limit as the attribute on Transaction.ReturnUrl.
             ValidateStringLength(itemToValidate, 255, propertyName, Resources.TransactionResource.ReturnUrl_Length);
         }
 
