@@ -58,23 +58,25 @@ namespace DaldeZo.Library.Collection
         }
 
         /// <summary>
-        /// async void: callers cannot await it, and View stays empty until the filtered list
-        /// arrives.
+        /// async void: callers cannot await it, and View keeps its items until the filtered list
+        /// arrives and replaces them.
         /// </summary>
         public async void Refresh()
         {
+            var filtered = await RefreshList();
             View.Clear();
-            View.AddRange(await RefreshList());
+            View.AddRange(filtered);
         }
         #endregion
 
         #region Private methods
         private async Task<List<T>> RefreshList()
         {
+            var snapshot = new List<T>(list);
             return await Task.Run(() =>
             {
                 var regions = new List<T>();
-                foreach (T region in list)
+                foreach (T region in snapshot)
                 {
                     // Filter must be set before Refresh; it runs on a thread-pool thread.
                     if (Filter.Invoke(region))
