@@ -112,18 +112,20 @@ namespace DaldeZo.Library.EnumTranslation
 
             List<string> retStringList = new List<string>();
 
-            // Every defined member passes HasFlag against itself, so a zero member such as None is
-            // listed for any value, including combined ones.
+            // A zero member such as None is listed only for a zero value, and members made up of
+            // other defined members are left out in favour of those members.
+            var zeroValue = Enum.ToObject(enumType, 0);
             foreach (Enum item in Enum.GetValues(enumType))
             {
-                if (enumValue.HasFlag(item))
+                bool isZeroItem = item.Equals(zeroValue);
+                if (isZeroItem ? enumValue.Equals(zeroValue)
+                    : enumValue.HasFlag(item) && !Enum.GetValues(enumType).Cast<Enum>().Any(part => !part.Equals(zeroValue) && !part.Equals(item) && item.HasFlag(part)))
                 {
                     retStringList.Add(item.GetDisplayName(resourceType));
                 }
             }
 
-            // Only a value with no matching member reaches this, since the zero member is always
-            // included.
+            // Only a value with no matching member reaches this.
             if(!(retStringList.Count > 0)) throw new ArgumentException();
             
             if (retStringList.Count == 1) return retStringList.First();
