@@ -16,26 +16,26 @@ namespace DaldeZo.Library.File
             {
                 using (var stream = new MemoryStream(originalPictureContent))
                 {
-                    var originalPicture = System.Drawing.Image.FromStream(stream);
-
-                    // Decimal division keeps the fraction: 800x600 gives 1.333..., so a height of
-                    // 120 yields a width of 160.
-                    var aspectRatio = decimal.Divide(originalPicture.Width, originalPicture.Height);
-
-                    var thumbnail = originalPicture.GetThumbnailImage(
-                        Convert.ToInt32(thumbnailMaxHeight * aspectRatio),
-                        thumbnailMaxHeight,
-                        () => false,
-                        IntPtr.Zero
-                    );
-
-                    using (var ms = new MemoryStream())
+                    using (var originalPicture = System.Drawing.Image.FromStream(stream))
                     {
-                        // Saves the thumbnail in the source picture's format, so a PNG input gives
-                        // PNG bytes.
-                        thumbnail.Save(ms, originalPicture.RawFormat);
+                        // Decimal division keeps the fraction: 800x600 gives 1.333..., so a height of
+                        // 120 yields a width of 160.
+                        var aspectRatio = decimal.Divide(originalPicture.Width, originalPicture.Height);
 
-                        return ms.ToArray();
+                        using (var thumbnail = originalPicture.GetThumbnailImage(
+                            Convert.ToInt32(thumbnailMaxHeight * aspectRatio),
+                            thumbnailMaxHeight,
+                            () => false,
+                            IntPtr.Zero
+                        ))
+                        using (var ms = new MemoryStream())
+                        {
+                            // Saves the thumbnail in the source picture's format, so a PNG input gives
+                            // PNG bytes.
+                            thumbnail.Save(ms, originalPicture.RawFormat);
+
+                            return ms.ToArray();
+                        }
                     }
                 }
             }
