@@ -118,12 +118,17 @@ namespace DaldeZo.Library.File
             if (System.IO.File.GetAttributes(sourceName).HasFlag(FileAttributes.Directory))
             {
                 // The path passed in already ends with the folder's name.
-                CreateEntryFromDirectory(archive, sourceName, Path.Combine(entryName, fileName));
+                CreateEntryFromDirectory(archive, sourceName, JoinEntryPath(entryName, fileName));
             }
             else
             {
-                archive.CreateEntryFromFile(sourceName, Path.Combine(entryName, fileName), CompressionLevel.Fastest);
+                archive.CreateEntryFromFile(sourceName, JoinEntryPath(entryName, fileName), CompressionLevel.Fastest);
             }
+        }
+
+        private static string JoinEntryPath(string entryName, string name)
+        {
+            return string.IsNullOrEmpty(entryName) ? name : entryName.TrimEnd('/') + "/" + name;
         }
 
         /// <summary>
@@ -132,9 +137,9 @@ namespace DaldeZo.Library.File
         private static void CreateEntryFromDirectory(ZipArchive archive, string sourceDirName, string entryName = "")
         {
             string[] files = Directory.GetFiles(sourceDirName).Concat(Directory.GetDirectories(sourceDirName)).ToArray();
-            // entryName already ends with the folder name, so this entry repeats it: "a/b" becomes
-            // "a/b/b". Path.Combine uses the platform separator, which is a backslash on Windows.
-            archive.CreateEntry(Path.Combine(entryName, Path.GetFileName(sourceDirName)));
+            // entryName already ends with the folder name; the trailing slash marks the entry as
+            // a folder.
+            archive.CreateEntry(entryName.TrimEnd('/') + "/");
             foreach (var file in files)
             {
                 // Passes entryName on unchanged, so each child is placed under entryName joined
