@@ -37,9 +37,12 @@ namespace DaldeZo.Library.Logger
         /// </summary>
         public IDisposable Subscribe(ILogObserver observer)
         {
-            if (!observers.Contains(observer))
+            lock (observers)
             {
-                observers.Add(observer);
+                if (!observers.Contains(observer))
+                {
+                    observers.Add(observer);
+                }
             }
 
             return new LogUnsubscriber(observers, observer);
@@ -47,9 +50,12 @@ namespace DaldeZo.Library.Logger
 
         public void Unsubscribe(ILogObserver observer)
         {
-            if (observers.Contains(observer))
+            lock (observers)
             {
-                observers.Remove(observer);
+                if (observers.Contains(observer))
+                {
+                    observers.Remove(observer);
+                }
             }
         }
 
@@ -85,9 +91,15 @@ namespace DaldeZo.Library.Logger
                 if (!this.disposed)
                 {   
                     // Disposing twice, or after Unsubscribe, changes nothing.
-                    if (disposing && observer != null && observers.Contains(observer))
+                    if (disposing && observer != null)
                     {
-                        observers.Remove(observer);
+                        lock (observers)
+                        {
+                            if (observers.Contains(observer))
+                            {
+                                observers.Remove(observer);
+                            }
+                        }
                     }
 
                     disposed = true;
@@ -203,9 +215,15 @@ namespace DaldeZo.Library.Logger
         {
             if (observers.Count > 0)
             {
-                // Subscribing or unsubscribing while this loop runs changes the list and makes the
-                // enumeration throw.
-                foreach (var observer in observers)
+                // The loop runs over a copy, so subscribing or unsubscribing meanwhile does not
+                // affect this entry.
+                ILogObserver[] snapshot;
+                lock (observers)
+                {
+                    snapshot = observers.ToArray();
+                }
+
+                foreach (var observer in snapshot)
                 {
                     await observer.Receive(logInfo);
                 }
