@@ -32,7 +32,7 @@ namespace DaldeZo.Library.Mobile.Manager
 				
 			if (listState == null)
 				this.InternalState = this.CreateState<PartialList<TListData>>(null);
-			else if (listState.Items != null && listState.Items.Any())
+			else if (skip == 0 || (listState.Items != null && listState.Items.Any()))
 			{
 				if (skip == 0)
 					this.InternalState = this.CreateState(listState);
