@@ -24,6 +24,7 @@ namespace DaldeZo.Library.Mobile.NewState
 			// Reads through the cache, so the API is called only when the cached value is missing
 			// or older than the validity period.
 			var value = (await this.GetValueAsync().ConfigureAwait(false)).Value;
+			value ??= new PartialList<TValue>(0, new List<TValue>());
 			return new PartialList(value.TotalCount, value.Items.Select(r => (object) r).ToList());
 		}
 		
@@ -38,9 +39,10 @@ namespace DaldeZo.Library.Mobile.NewState
 			var newPartialValue = await this.GetPartialStateFromApiAsync(value.Count).ConfigureAwait(false);
 			if (newPartialValue != null)
 			{
-				// The merged list is not written back through SetInCacheAsync here; only listeners
+				// The merged list is written back through SetInCacheAsync, then listeners
 				// and the cache date are updated.
 				value.AddRange(newPartialValue);
+				await this.SetInCacheAsync(value).ConfigureAwait(false);
 				this.RaiseValueUpdated(StateChangeType.Set, value);
 				this.SetCacheDate(DateTime.UtcNow);
 			
