@@ -35,7 +35,7 @@ namespace DaldeZo.Library.Mobile.NewViewModel
         private bool _isBusy;
 
         /// <summary> the backend of <see cref="IsNotBusy"/> property. </summary>
-        private bool _isNotBusy;
+        private bool _isNotBusy = true;
 
         /// <summary> A lock object that ensure that busy popup page is opened or closed. </summary>
         private bool _lock;
