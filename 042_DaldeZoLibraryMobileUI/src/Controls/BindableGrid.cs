@@ -46,6 +46,17 @@ namespace DaldeZo.Library.Mobile.UI.Controls
             // rebound rather than recreated.
             if (ItemsViews is null || ItemsViews.GetLength(0) != numberOfColumns || ItemsViews.GetLength(1) != numberOfRows)
             {
+                if (ItemsViews is not null)
+                {
+                    foreach (View oldView in ItemsViews)
+                    {
+                        if (oldView is not null)
+                        {
+                            Children.Remove(oldView);
+                        }
+                    }
+                }
+
                 ItemsViews = new View[numberOfColumns, numberOfRows];
             }
 
