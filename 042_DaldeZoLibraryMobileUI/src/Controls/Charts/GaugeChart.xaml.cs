@@ -151,6 +151,10 @@ namespace DaldeZo.Library.Mobile.UI.Controls.Charts
                 CaptionLayout.Spacing = 0;
                 CaptionLayout.Margin = new Thickness(0, itemVerticalMargin, 0, itemVerticalMargin);
             }
+            else
+            {
+                CaptionLayout.IsVisible = false;
+            }
         }
 
         /// <summary>
