@@ -147,12 +147,15 @@ namespace DaldeZo.Library.Mobile.UI.Controls
                 return;
 
             // Held for the whole animation. Pans are ignored while it is set, and calls made in
-            // that time return without moving the frame.
+            // that time return; a selection changed meanwhile is applied once the slide ends.
+            var selectedItem = SelectedItem;
             _lock = true;
-            var selectedItemIndex = _internalItemsSource.IndexOf(SelectedItem);
+            var selectedItemIndex = _internalItemsSource.IndexOf(selectedItem);
             double xPosition = InternalGrid.ItemsViews[selectedItemIndex, 0].X;
             await InternalSelectionFrame.TranslateTo(xPosition, 0, 350, Easing.CubicInOut);
             _lock = false;
+            if (!Equals(SelectedItem, selectedItem))
+                UpdateSelectionFramePosition();
         }
 
         private void UpdateSelectionVisualStates(SegmentCellObservableBase selectedSegmentCell)
