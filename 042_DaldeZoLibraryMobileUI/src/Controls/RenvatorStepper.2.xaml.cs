@@ -213,10 +213,10 @@ namespace DaldeZo.Library.Mobile.UI.Controls
         /// <summary>
         /// Decimal places used to round Value. It starts at 4, which matches the default Increment
         /// of 1. Increment's changed callback does not run for its default value, so this
-        /// initializer covers that case. The field is static, so the most recent Increment set on
-        /// any stepper sets the rounding for every stepper.
+        /// initializer covers that case. Each stepper keeps its own digits, set from its own
+        /// Increment.
         /// </summary>
-        static int _digits = 4;
+        int _digits = 4;
 
         /// <summary>
         /// Each change recomputes the rounding digits as -log10(Increment) + 4, truncated and kept
@@ -231,7 +231,7 @@ namespace DaldeZo.Library.Mobile.UI.Controls
                 returnType: typeof(double),
                 declaringType: typeof(RenvatorStepper),
                 defaultValue: 1d,
-                propertyChanged: (b, o, n) => { _digits = (int)NumericExtensions.Clamp(-Math.Log10((double)n) + 4, 1, 15); });
+                propertyChanged: (b, o, n) => { ((RenvatorStepper)b)._digits = (int)NumericExtensions.Clamp(-Math.Log10((double)n) + 4, 1, 15); });
 
         /// <summary>
         /// -1 is the Xamarin.Forms value for the default line height.
@@ -360,7 +360,7 @@ namespace DaldeZo.Library.Mobile.UI.Controls
                                                                     // Increment 0.1 (5 digits), 0.1 + 0.2 =
                                                                     // 0.30000000000000004 is stored as 0.3. With a range
                                                                     // of 0..100, 100.4 is stored as 100.
-                                                                    return Math.Round((double)value, _digits).Clamp(stepper.Minimum, stepper.Maximum);
+                                                                    return Math.Round((double)value, stepper._digits).Clamp(stepper.Minimum, stepper.Maximum);
                                                                 });
 
         public static readonly BindableProperty VerticalTextAlignmentProperty =
