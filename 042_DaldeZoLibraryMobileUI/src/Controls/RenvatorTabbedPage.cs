@@ -230,6 +230,7 @@ namespace DaldeZo.Library.Mobile.UI.Controls
             }
 
             RenvatorTabbedPage tabbedPage = (RenvatorTabbedPage)bindable;
+            string selectedNavigationKey = tabbedPage.SelectedNavigationKey;
             List<object> pageViewModels = new List<object>();
 
             foreach (string navigationKey in navigationKeysArray)
@@ -249,6 +250,11 @@ namespace DaldeZo.Library.Mobile.UI.Controls
             }
 
             tabbedPage.PageViewModels = pageViewModels;
+
+            if (navigationKeysArray.Contains(selectedNavigationKey))
+            {
+                tabbedPage.SelectedNavigationKey = selectedNavigationKey;
+            }
             
             // A key bound before the tabs existed could not be matched then, so the selection is
             // applied again once the children are added.
