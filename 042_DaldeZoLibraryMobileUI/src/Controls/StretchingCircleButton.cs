@@ -231,6 +231,7 @@ namespace DaldeZo.Library.Mobile.UI.Controls
             // Blank text or the shrunk state hides the label at once, without animating.
             if (string.IsNullOrWhiteSpace(button.Text) || !button.IsStretched)
             {
+                button.ButtonLabel.Text = button.Text;
                 button.ButtonLabel.IsVisible = false;
                 return;
             }
