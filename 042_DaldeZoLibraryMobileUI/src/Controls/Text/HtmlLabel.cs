@@ -153,7 +153,16 @@ namespace DaldeZo.Library.Mobile.UI.Controls.Text
         void OnTextChanged(string newValue)
         {
             if (string.IsNullOrWhiteSpace(newValue)) { FormattedText = null; return; }
-            var spans = ParseHtml(newValue);
+            List<Span> spans;
+            try
+            {
+                spans = ParseHtml(newValue);
+            }
+            catch (XmlException)
+            {
+                // Markup that is not well-formed is shown as plain text.
+                spans = new List<Span> { new Span { Text = newValue } };
+            }
             var format = new FormattedString();
             foreach (var span in spans)
             {
