@@ -204,7 +204,12 @@ namespace DaldeZo.Library.Mobile.UI.Navigation
             if (!CanPopModal && !CanPop)
                 return Task.CompletedTask;
 
-            return MainThread.InvokeOnMainThreadAsync(() => Navigation.PopToRootAsync(animated));
+            return MainThread.InvokeOnMainThreadAsync(async () =>
+            {
+                while (Navigation.ModalStack.Count > 0)
+                    await Navigation.PopModalAsync(animated);
+                await Navigation.PopToRootAsync(animated);
+            });
         }
 
         public Task PushAsync(string navigationKey, bool animated = true, params object?[] parameters)
