@@ -94,11 +94,11 @@ namespace DaldeZo.Library.WebApi.Client
             return builder.ToString();
         }
 
-        private async void CreateApiException(HttpResponseMessage httpResponseMessage)
+        private void CreateApiException(HttpResponseMessage httpResponseMessage)
         {
             Errors = new Dictionary<string, string>();
             StatusCode = httpResponseMessage.StatusCode;
-            string content = await httpResponseMessage.Content.ReadAsStringAsync();
+            string content = httpResponseMessage.Content.ReadAsStringAsync().GetAwaiter().GetResult();
 
             try
             {
