@@ -28,6 +28,7 @@ namespace Pantheon.BusinessObject
             : base(entity)
         {
             ValidationService = new CustomerUrlValidation();
+            Id = entity.Id;
             UrlType = entity.UrlType;
             Url = entity.Url;
             IsDefault = entity.IsDefault;
