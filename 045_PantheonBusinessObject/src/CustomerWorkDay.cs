@@ -24,11 +24,12 @@ namespace Pantheon.BusinessObject
         }
 
         /// <summary>
-        /// No ValidationService is set on this path, unlike the parameterless constructor.
+        /// The same ValidationService is set on this path as in the parameterless constructor.
         /// </summary>
         public CustomerWorkDay(CustomerWorkDayEntity entity, Customer customer)
             : base(entity)
         {
+            ValidationService = new CustomerWorkDayValidation();
             Day = entity.Day;
             // DateTime holds only a time of day here: the date is pinned to 1/1/0001 and seconds
             // are dropped, e.g. 08:30:45 becomes 0001-01-01 08:30:00.
