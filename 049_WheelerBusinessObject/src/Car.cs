@@ -77,8 +77,8 @@ namespace Wheeler.BusinessObject
             MixedElectricConsumption = entity.MixedElectricConsumption;
             TankCapacityVolume = entity.TankCapacityVolume;
             EnvironmentalClass = entity.EnvironmentalClass;
-            // The getter estimates a value only when the stored one is 0 or less, so a car saved
-            // with an estimate gets that estimate stored as a real figure on its next save.
+            // The getter estimates a value only when the stored one is 0 or less; the raw stored
+            // value is what gets saved back.
             CarboneDioxide = entity.CarboneDioxide;
         }
 
@@ -384,8 +384,8 @@ namespace Wheeler.BusinessObject
         /// <returns>CarEntity.</returns>
         public override CarEntity CreateEntity()
         {
-            // CarboneDioxide is written through its getter, so an estimated value is persisted as
-            // if it had been entered.
+            // CarboneDioxide is written from its backing field, so an estimated value is not
+            // persisted.
             return new CarEntity
             {
                 PlaceNumber = PlaceNumber,
@@ -402,7 +402,7 @@ namespace Wheeler.BusinessObject
                 MixedElectricConsumption = MixedElectricConsumption,
                 TankCapacityVolume = TankCapacityVolume,
                 EnvironmentalClass = EnvironmentalClass,
-                CarboneDioxide = CarboneDioxide,
+                CarboneDioxide = carboneDioxide,
                 CreatedDate = CreatedDate,
                 UpdatedDate = UpdatedDate
             };
