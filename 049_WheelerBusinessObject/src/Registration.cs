@@ -54,6 +54,7 @@ namespace Wheeler.BusinessObject
             VehicleCreationType = entity.VehicleCreationType;
             ConfigurationOnBoardDeviceTrouble = entity.ConfigurationOnBoardDeviceTrouble;
             ListVehicleOption = listVehicleOption;
+            vehicleId = entity.VehicleId;
 
             // Vehicle is set before the picture step because SetPictureIfNecessary reads it.
             Vehicle = vehicle;
