@@ -17,7 +17,7 @@ namespace Wheeler.BusinessObject.Validation
         {
             this.Clear();
 
-            // PlaceNumber is not checked here; ValidatePlaceNumber runs only when called directly.
+            this.ValidatePlaceNumber(itemToValidate.PlaceNumber, nameof(itemToValidate.PlaceNumber), false);
             this.ValidateEnvironmentalClass(itemToValidate.EnvironmentalClass, nameof(itemToValidate.EnvironmentalClass), false);
 
             return this.IsValid;
