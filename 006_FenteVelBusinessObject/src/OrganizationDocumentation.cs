@@ -35,7 +35,7 @@ namespace FenteVel.BusinessObject
             FileType = entity.FileType;
             Name = entity.Name;
 
-            // OrganizationId is read here but never written by CreateEntity.
+            // OrganizationId is read here and written back by CreateEntity.
             OrganizationId = entity.OrganizationId;
         }
         #endregion
@@ -85,8 +85,7 @@ namespace FenteVel.BusinessObject
 
         #region methods
         /// <summary>
-        /// The record carries the same Content array reference, not a copy; OrganizationId is left
-        /// at its default.
+        /// The record carries the same Content array reference, not a copy, and the OrganizationId.
         /// </summary>
         public override OrganizationDocumentationEntity CreateEntity()
         {
@@ -95,7 +94,8 @@ namespace FenteVel.BusinessObject
                 Id = Id,
                 FileType = FileType,
                 Content = Content,
-                Name = Name
+                Name = Name,
+                OrganizationId = OrganizationId
             };
         }
         #endregion
