@@ -28,7 +28,7 @@ namespace FenteVel.BusinessObject
             Id = entity.Id;
             Reason = entity.Reason;
 
-            // OrganizationId is read here but not written back by CreateEntity.
+            // OrganizationId is read here and written back by CreateEntity.
             OrganizationId = entity.OrganizationId;
         }
         #endregion
@@ -56,7 +56,7 @@ namespace FenteVel.BusinessObject
 
         #region methods
         /// <summary>
-        /// Only Id and Reason are copied; OrganizationId is left at its default.
+        /// Id, Reason and OrganizationId are copied.
         /// </summary>
         public override OrganizationReasonEntity CreateEntity()
         {
@@ -64,6 +64,7 @@ namespace FenteVel.BusinessObject
             {
                 Id = Id,
                 Reason = Reason,
+                OrganizationId = OrganizationId,
             };
         }
         #endregion
