@@ -30,8 +30,7 @@ namespace FenteVel.BusinessObject
             Id = entity.Id;
             ActivityCenter = entity.ActivityCenter;
 
-            // OrganizationId is read from the entity but CreateEntity does not write it back, so
-            // the owning organisation must be set on the record elsewhere.
+            // OrganizationId is read from the entity and written back by CreateEntity.
             OrganizationId = entity.OrganizationId;
         }
         #endregion
@@ -54,8 +53,7 @@ namespace FenteVel.BusinessObject
 
         #region methods
         /// <summary>
-        /// Builds a new record from Id and ActivityCenter only; OrganizationId is left at its
-        /// default.
+        /// Builds a new record from Id, ActivityCenter and OrganizationId.
         /// </summary>
         public override OrganizationActivityCenterEntity CreateEntity()
         {
@@ -63,6 +61,7 @@ namespace FenteVel.BusinessObject
             {
                 Id = Id,
                 ActivityCenter = ActivityCenter,
+                OrganizationId = OrganizationId,
             };
         }
         #endregion
