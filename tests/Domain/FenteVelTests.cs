@@ -13,6 +13,7 @@ using FenteVel.BusinessObject.Resources.Bookings;
 using FenteVel.BusinessObject.Resources.Carpooling;
 using FenteVel.BusinessObject.Resources.Contracts;
 using FenteVel.BusinessObject.Resources.Persons;
+using FenteVel.BusinessObject.Resources.Sites;
 using FenteVel.BusinessObject.Validation;
 using FenteVel.Entities;
 using Xunit;
@@ -40,6 +41,8 @@ namespace FenteVel.Tests.Domain
                 "Comment", AnomalyResource.Comment_Length),
             "Contract" => (g => Run(new ContractValidation(), new ContractEntity { Name = g ? "Pro" : "", ContractPackageId = Guid.NewGuid(), OrganizationId = Guid.NewGuid(), ManagerEmail = "boss@fv.test" }),
                 "Name", ContractResource.Name_Required),
+            _ when bo.StartsWith("EmailSuffix ") => (g => { var e = new OrganizationEmail { EmailSuffix = g ? bo.Substring(12) : "fentevel" }; e.ValidateOnPropertyChanged(e, null); return e.ValidationService.ModelState; },
+                "EmailSuffix", OrganizationResource.EmailSuffix_Format),
             _ => throw new ArgumentException(bo)
         };
 
@@ -52,6 +55,7 @@ namespace FenteVel.Tests.Domain
         [Theory]
         [InlineData("Login"), InlineData("Register"), InlineData("Person"), InlineData("BookingCreateParameter")]
         [InlineData("BookingUpdateParameter"), InlineData("Passenger"), InlineData("Anomaly"), InlineData("Contract")]
+        [InlineData("EmailSuffix fentevel.test"), InlineData("EmailSuffix @FenteVel.test")]
         public void Good_object_passes_and_bad_field_is_reported_with_its_message(string bo)
         {
             var (run, key, message) = Case(bo);
@@ -74,6 +78,35 @@ namespace FenteVel.Tests.Domain
             Assert.Null(back.TreatedDate);
             entity.State = AnomalyState.Treated;
             Assert.NotNull(new Anomaly(entity, null).CreateEntity().TreatedDate);
+        }
+
+        [Theory]
+        [InlineData("Transaction"), InlineData("Person"), InlineData("RateType")]
+        public void Loaded_object_saved_back_keeps_its_stored_values(string bo)
+        {
+            var id = Guid.NewGuid();
+            var date = new DateTime(2027, 3, 31);
+            (object Expected, object Saved) c = bo switch
+            {
+                "Transaction" => (((int?)5, (DateTime?)date), Of(new Transaction(new TransactionEntity { HermesCardId = 5, ExpirationDate = date }).CreateEntity(), e => (e.HermesCardId, e.ExpirationDate))),
+                // A cleared default parking or area is saved as no id, not as an empty one.
+                "Person" => ((true, (Guid?)null, (Guid?)null), Of(new Person(new PersonEntity { EnableAtypicalBookingEmails = true }, null, null, new Parking { Id = id }, null, new Parking { Id = id }) { DefaultParking = null, FirstArea = null }.CreateEntity(), e => (e.EnableAtypicalBookingEmails, e.DefaultParkingId, e.FirstAreaId))),
+                _ => ((id, 4), Of(new RateType(new RateTypeEntity { ContractPackageId = id, ModelId = 4 }).CreateEntity(), e => (e.ContractPackageId, e.ModelId))),
+            };
+
+            Assert.Equal(c.Expected, c.Saved);
+        }
+
+        private static object Of<T, TR>(T entity, Func<T, TR> read) => read(entity);
+
+        [Fact]
+        public void Invoice_without_data_exports_empty_formula_type_and_date()
+        {
+            var row = new InvoiceExport(new Invoice());
+            var transactionRow = new InvoiceTransactionExport(new Invoice());
+
+            Assert.Equal(("", "", ""), (row.Formula, row.Type, row.GenerationDate));
+            Assert.Equal(("", "", ""), (transactionRow.Formula, transactionRow.Type, transactionRow.GenerationDate));
         }
 
         [Fact]
