@@ -10,6 +10,7 @@ using Dialer = TalraLor.WebService.WebApi.Client.V1.DialerClient;
 using Invoice = ENvoice.WebApi.Client.V5.Admin.InvoiceClient;
 using Location = LORMEVEX.WebApi.Client.V1.LocationClient;
 using Payment = Hermes.WebApi.Client.V5.PaymentManagementClient;
+using Statistics = Apollon.WebApi.Client.V1.StatisticsClient;
 
 namespace FenteVel.Tests.Clients
 {
@@ -25,6 +26,8 @@ namespace FenteVel.Tests.Clients
         {
             ["003"] = (async u => { var kpi = (await new Athena(u, "l", "p").KPIbyClient(new BaseFilters { StartDate = new DateTime(2024, 1, 2) }))[0]; return $"{kpi.ClientName} {kpi.NumberVehicles}"; },
                 "[{\"ClientName\":\"C1\",\"NumberVehicles\":4}]", "POST /V1/Athena/KPIbyClient", Basic, "\"StartDate\":\"2024-01-02T00:00:00\"", "C1 4"),
+            ["003 use rate"] = (async u => { var rate = (await new Statistics(u, "l", "p").GetUseRateInformationsByVehicle(new List<Guid>(), new DateTime(2024, 1, 2), new DateTime(2024, 1, 3)))[7]; return FormattableString.Invariant($"{rate.allBooking} {rate.successfulBookingRate}"); },
+                "{\"7\":{\"Item1\":4,\"Item2\":3,\"Item3\":0.75,\"Item4\":0,\"Item5\":0,\"Item6\":0}}", "POST /V1/e-Colibri/GetUseRateInformationsByVehicle/2024-01-02T00:00:00/2024-01-03T00:00:00", Basic, "[]", "4 0.75"),
             ["015"] = (async u => { var dialer = await new Dialer(u, "l", "p").CreateOrUpdate("M1", "0612"); return $"{dialer.Id} {dialer.Number}"; },
                 "{\"Id\":3,\"Name\":\"M1\",\"Number\":\"0612\"}", "POST /V1/Dialer/CreateOrUpdate/M1/0612", Basic, "null", "3 0612"),
             ["017"] = (async u => (await new Invoice(u, "l", "p").Get(3, true)).FullNumber,
@@ -41,6 +44,7 @@ namespace FenteVel.Tests.Clients
 
         [Theory]
         [InlineData("003")]
+        [InlineData("003 use rate")]
         [InlineData("015")]
         [InlineData("017")]
         [InlineData("019")]
