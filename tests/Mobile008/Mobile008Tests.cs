@@ -5,16 +5,22 @@ using System.Reflection;
 using System.Text.Json;
 using System.Threading.Tasks;
 using DaldeZo.Library.Mobile.Device;
+using DaldeZo.Library.Mobile.ErrorHandler;
+using DaldeZo.Library.Mobile.Manager;
 using DaldeZo.Library.Mobile.Model.Collections;
 using DaldeZo.Library.WebApi.Client;
 using FenteVel.BusinessObject;
 using FenteVel.BusinessObject.Account;
 using FenteVel.BusinessObject.Account.Resources;
 using FenteVel.BusinessObject.Validation.Account;
+using FenteVel.Mobile.Helpers;
 using FenteVel.Mobile.Managers;
 using FenteVel.Mobile.Managers.Files;
+using FenteVel.Mobile.Managers.VirtualKey;
 using FenteVel.Mobile.Services.Api;
+using FenteVel.Mobile.Services.Device.Ble;
 using FenteVel.Mobile.States;
+using FenteVel.Mobile.Utilities;
 using FenteVel.Tests.Clients;
 using FenteVel.WebApi.Client.V1;
 using Microsoft.Extensions.Configuration;
@@ -111,6 +117,71 @@ namespace FenteVel.Tests.Mobile008
             Assert.Equal(new[] { "b2" }, (await nextBookings.RetrieveNextItems()).Items.Cast<Booking>().Select(b => b.Code));
             Assert.Equal(new[] { 0, 2 }, skips);
             Assert.Equal(new[] { "b0", "b1", "b2" }, (await nextBookings.GetValueAsync()).Value.Select(b => b.Code));
+        }
+
+        [Fact]
+        public async Task Assisted_bookings_next_page_follows_the_cached_first_page()
+        {
+            // Twelve bookings on the server, served ten at a time from the given skip.
+            var skips = new List<int>();
+            var bookingApi = Fake<IBookingApiService>.Of((m, a) =>
+            {
+                if (m.Name != nameof(IBookingApiService.ListNextBookingForCurrentBookingAssistantAsync)) return null;
+                int skip = (int)a[0];
+                skips.Add(skip);
+                return Task.FromResult(new PartialList<Booking>(12, Enumerable.Range(skip, Math.Min((int)a[1], 12 - skip)).Select(i => new Booking { Code = $"b{i}" }).ToList()));
+            });
+
+            var afterFirst = new AssistantOldBookingsManager(new MemoryStorageDeviceService(), bookingApi, Fake<ISignalRApiService>.Of());
+            Assert.Equal(10, (await afterFirst.RetrieveItems()).Items.Count);
+            Assert.Equal(new[] { "b10", "b11" }, (await afterFirst.RetrieveNextItems()).Items.Cast<Booking>().Select(b => b.Code));
+
+            // Nothing cached: the first next page is page zero, and it is kept for the one after.
+            var fromEmpty = new AssistantOldBookingsManager(new MemoryStorageDeviceService(), bookingApi, Fake<ISignalRApiService>.Of());
+            Assert.Equal(10, (await fromEmpty.RetrieveNextItems()).Items.Count);
+            Assert.Equal(2, (await fromEmpty.RetrieveNextItems()).Items.Count);
+            Assert.Equal(new[] { 0, 10, 0, 10 }, skips);
+        }
+
+        [Fact]
+        public async Task A_refused_update_puts_the_edited_booking_back_and_the_first_default_contract_is_saved()
+        {
+            var bookingApi = Fake<IBookingApiService>.Of((m, a) => m.Name == nameof(IBookingApiService.UpdateCurrentBookingAsync)
+                ? Task.FromException<Booking>(new WebApiException(System.Net.HttpStatusCode.BadRequest)) : null);
+            var bookings = new BookingsManager(Fake<ISignalRApiService>.Of(), bookingApi, Fake<IPersonManager>.Of(), new MemoryStorageDeviceService(),
+                                               Fake<IDateTimeProvider>.Of(), null, null, null);
+            var booking = new Booking { EstimatedKilometers = 40 };
+            var editor = new EditorManager<Booking>(booking);
+            editor.EditProperty(90, nameof(Booking.EstimatedKilometers));
+            await Assert.ThrowsAsync<WebApiException>(() => bookings.UpdateBookingAsync(editor));
+            Assert.Equal(40, booking.EstimatedKilometers);
+
+            // A person with no default contract yet picks one with a default parking.
+            var memory = new MemoryStorageDeviceService();
+            memory.SetPerson(new State<Person>(new Person { FirstName = "Erin" }));
+            var personApi = Fake<IPersonApiService>.Of((m, a) => m.Name == nameof(IPersonApiService.CreateOrUpdateCurrentPersonAsync) ? Task.FromResult((Person)a[0]) : null);
+            var persons = new PersonManager(personApi, Fake<IVehicleApiService>.Of(), Fake<IPersonBadgeApiService>.Of(), Fake<IContractApiService>.Of(), memory);
+            var contractId = Guid.NewGuid();
+            await persons.SubmitDefaultParkingAndContractAsync(new Parking(), new Contract { Id = contractId });
+            Assert.Equal(contractId, persons.State.Value.DefaultContract.Id);
+        }
+
+        [Fact]
+        public async Task A_server_error_leaves_the_virtual_key_manager_free_for_the_next_update()
+        {
+            var odeApi = Fake<IOdeApiService>.Of((m, a) => m.Name switch
+            {
+                nameof(IOdeApiService.GetOdeMessagesForBooking) => Task.FromException<TalraLor.BusinessObject.HousingVirtualKeyMessage>(new WebApiException(System.Net.HttpStatusCode.InternalServerError)),
+                nameof(IOdeApiService.GetOdeMessagesForVehicle) => Task.FromException<List<TalraLor.BusinessObject.HousingVirtualKeyMessage>>(new WebApiException(System.Net.HttpStatusCode.InternalServerError)),
+                _ => null
+            });
+            var manager = new VirtualKeyManager(odeApi, Fake<IBleDeviceService>.Of(), Fake<IErrorHandler>.Of());
+
+            for (int attempt = 0; attempt < 2; attempt++)
+            {
+                await Assert.ThrowsAsync<WebApiException>(() => manager.UpdateVehicleForBooking("B000010", "KIM-BOX"));
+                await Assert.ThrowsAsync<WebApiException>(() => manager.UpdateVehicle("KIM-BOX", Guid.NewGuid(), null));
+            }
         }
     }
 }
