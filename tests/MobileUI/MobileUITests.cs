@@ -7,6 +7,7 @@ using DaldeZo.Library.Mobile.DependencyInjection;
 using DaldeZo.Library.Mobile.Navigation;
 using DaldeZo.Library.Mobile.NewViewModel;
 using DaldeZo.Library.Mobile.UI.Controls;
+using DaldeZo.Library.Mobile.UI.Controls.Text;
 using DaldeZo.Library.Mobile.UI.Navigation;
 using DaldeZo.Library.Mobile.UI.NewViews;
 using Microsoft.Extensions.DependencyInjection;
@@ -97,6 +98,28 @@ namespace FenteVel.Tests.MobileUI
             await navigation.PushAsync("B");
             await navigation.NewPushAsync("C", fromRoot: true);
             Assert.Equal(new[] { typeof(PageA), typeof(PageC) }, root.Navigation.NavigationStack.Select(p => p.GetType()));
+        }
+
+        [Fact]
+        public void HtmlLabelShowsMarkupThatIsNotWellFormedAsItsText()
+        {
+            TestPlatform.Init();
+            var label = new HtmlLabel { Text = "Line one<br>Line two" };
+            Assert.Equal("Line one<br>Line two", label.FormattedText.ToString());
+        }
+
+        [Fact]
+        public void StepperRoundsWithItsOwnIncrementAndGridDropsTheCellsOfAnOldShape()
+        {
+            TestPlatform.Init();
+            var fine = new RenvatorStepper { Increment = 0.001 };
+            _ = new RenvatorStepper { Increment = 100 };
+            fine.Value = 0.0012;
+            Assert.Equal(0.0012, fine.Value);
+
+            var grid = new BindableGrid { ItemsSource = new object[,] { { 1, 2, 3 }, { 4, 5, 6 } } };
+            grid.ItemsSource = new object[,] { { 1, 2 }, { 3, 4 } };
+            Assert.Equal(new[] { "1", "2", "3", "4" }, grid.Children.Cast<Label>().Select(l => l.Text));
         }
 
         [Fact]
