@@ -65,6 +65,24 @@ namespace FenteVel.Tests.MobileUI010
             Assert.True(failures.Count == 0, string.Join(Environment.NewLine, failures.Distinct()));
         }
 
+        [Fact]
+        public void FloatingButtonTakesAnyParameterAndRunsOnlyItsLatestCommand()
+        {
+            MobileUI.TestPlatform.Init();
+            Application.Current = new Application { Resources = { ["DisabledColor"] = Color.Gray } };
+            object first = null, second = null;
+            var button = new FenteVel.Mobile.UI.Control.FloatingButton();
+            button.SetValue(FenteVel.Mobile.UI.Control.FloatingButton.CommandParameterProperty, "B000007");
+            button.Command = new Command(p => first = p);
+            button.Command = new Command(p => second = p);
+
+            button.GestureRecognizers.OfType<TapGestureRecognizer>().Single().SendTapped(button);
+
+            Assert.Null(first);
+            Assert.Equal("B000007", second);
+            Assert.Equal<object>("B000007", button.CommandParameter);
+        }
+
         private void BuildEveryView()
         {
             // The page bases bind two-way to view-model properties that views only read (public getter, protected setter),
