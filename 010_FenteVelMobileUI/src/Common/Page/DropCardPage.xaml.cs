@@ -29,10 +29,10 @@ namespace FenteVel.Mobile.UI.Common.Page
 
         private void AnimateWhenEntryFocusChanged(bool focused)
         {
-            if (focused)
+            if (focused && DropCardContentView.Height > 0)
             {
-                // Height is recorded only when focus arrives, so unfocus restores the last
-                // measured size; before any focus it is zero.
+                // Height is recorded only when focus arrives while the card shows, so unfocus
+                // restores the last measured size; before any focus it is zero.
                 _initialCardHeight = DropCardContentView.Height;
             }
 
