@@ -682,7 +682,7 @@ namespace FenteVel.WebApi.Client.V1
         /// </summary>
         public void Import(byte[] fileToImport)
         {
-            WebApiClient.Post(nameof(Import), fileToImport);
+            WebApiClient.Post(nameof(Import), fileToImport).GetAwaiter().GetResult();
         }
 
         public async Task<bool> BookingPaymentOnError(Guid bookingId, CancellationToken? cancellationToken = null)
