@@ -23,7 +23,7 @@ namespace TalraLor.BusinessObject.HousingInformationExtension
         #region Override Methods Protected
         public override string GetStringValue()
         {
-            return this.Value.ToString();
+            return this.Value?.ToString();
         }
         protected override void SetValue(string value)
         {
