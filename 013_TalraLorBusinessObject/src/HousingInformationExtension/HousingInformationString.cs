@@ -4,7 +4,7 @@ using System;
 namespace TalraLor.BusinessObject.HousingInformationExtension
 {
     /// <summary>
-    /// Stores the text as is. GetStringValue throws if the value is null.
+    /// Stores the text as is. GetStringValue returns null if the value is null.
     /// </summary>
     public class HousingInformationString : HousingInformation
     {
@@ -14,7 +14,7 @@ namespace TalraLor.BusinessObject.HousingInformationExtension
 
         public override string GetStringValue()
         {
-            return Value.ToString();
+            return Value?.ToString();
         }
 
         protected override void SetValue(string value)
