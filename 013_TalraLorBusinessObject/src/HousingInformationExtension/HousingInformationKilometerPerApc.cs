@@ -14,7 +14,7 @@ namespace TalraLor.BusinessObject.HousingInformationExtension
 
         public override string GetStringValue()
         {
-            return Value.ToString();
+            return Value?.ToString();
         }
 
         protected override void SetValue(string value)
