@@ -33,8 +33,6 @@ namespace ENvoice.BusinessObject
 
         public Rate()
         {
-            // Only the parameterless constructor sets RateValidation; the entity constructor
-            // leaves ValidationService unset.
             ValidationService = new RateValidation();
         }
 
@@ -42,7 +40,7 @@ namespace ENvoice.BusinessObject
         /// The model is passed in separately, because the entity holds only a model id; modelId is
         /// taken from model.Id, not from the entity.
         /// </summary>
-        public Rate(RateEntity entity, Model model)
+        public Rate(RateEntity entity, Model model) : this()
         {
             this.Id = entity.Id;
             this.CustomerId = entity.CustomerId;
