@@ -33,8 +33,6 @@ namespace ENvoice.BusinessObject
         /// </summary>
         public Template()
         {
-            // Only the parameterless constructor installs TemplateValidation; the entity
-            // constructor does not set it.
             ValidationService = new TemplateValidation();
         }
 
@@ -42,7 +40,7 @@ namespace ENvoice.BusinessObject
         /// Initializes a new instance of the <see cref="Template"/> class.
         /// </summary>
         /// <param name="entity">The entity.</param>
-        public Template(TemplateEntity entity)
+        public Template(TemplateEntity entity) : this()
         {
             Id = entity.Id;
             Name = entity.Name;
