@@ -22,11 +22,7 @@ namespace ENvoice.BusinessObject
             ValidationService = new ModelTranslationValidation();
         }
 
-        /// <summary>
-        /// Unlike the parameterless constructor, this one does not assign ValidationService, so an
-        /// object loaded from an entity does not get a ModelTranslationValidation instance here.
-        /// </summary>
-        public ModelTranslation(ModelTranslationEntity entity)
+        public ModelTranslation(ModelTranslationEntity entity) : this()
         {
             this.ModelId = entity.ModelId;
             this.Culture = entity.Culture;
