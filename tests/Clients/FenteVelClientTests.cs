@@ -46,5 +46,18 @@ namespace FenteVel.Tests.Clients
             Assert.Equal("Unknown notification", exception.Errors["Id"]);
             Assert.Equal($"DELETE /{NotificationRoute.RoutePrefix}/{NotificationRoute.Delete}/{Id}", server.Seen[0].Method + " " + server.Seen[0].Url);
         }
+
+        [Fact]
+        public async Task Vehicle_geolocations_without_filter_are_read_and_a_refused_import_reaches_the_caller()
+        {
+            using var server = new Loopback((200, "[]"), (400, "{\"File\":\"Bad file\"}"));
+            var vehicles = new VehicleClient(server.Uri, "tok", DateTime.Now.AddHours(1));
+
+            Assert.Empty(await vehicles.ListGeolocationByBookingInProgressOrConfirmed());
+            var exception = await Assert.ThrowsAsync<WebApiException>(() => Task.Run(() => vehicles.Import(new byte[] { 1 })));
+
+            Assert.Equal("Bad file", exception.Errors["File"]);
+            Assert.Equal($"GET /{VehicleRoute.RoutePrefix}/{VehicleRoute.ListGeolocationByBookingInProgressOrConfirmed}", server.Seen[0].Method + " " + server.Seen[0].Url);
+        }
     }
 }
