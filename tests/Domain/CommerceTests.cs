@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using DaldeZo.Library.EnumTranslation;
@@ -32,6 +33,17 @@ namespace FenteVel.Tests.Domain
                 SolutionType = SolutionType.TalraLor | SolutionType.Bike }).CreateEntity();
             Assert.Equal(((short)5, "2,5,7", (string)null, SolutionType.TalraLor | SolutionType.Bike),
                 (customer.Id, customer.PreRegistrationIndexColumnsIgnored, customer.PreRegistrationImportAutoFolder, customer.SolutionType));
+        }
+
+        [Fact]
+        public void Invoice_and_detail_loaded_from_entities_save_their_stored_fields()
+        {
+            var invoice = new Invoice(new InvoiceEntity { Id = 2, SocialReason = "Acme", Address = "1 rue", ComplementaryAddress = "Bat B" },
+                new List<InvoiceDetail>(), new Prefix(), null).CreateEntity();
+            Assert.Equal(("Acme", "1 rue", "Bat B"), (invoice.SocialReason, invoice.Address, invoice.ComplementaryAddress));
+
+            var detail = new InvoiceDetail(new InvoiceDetailEntity { Id = 4, InvoiceId = 2, SubscriptionInfoId = 6 }, null).CreateEntity();
+            Assert.Equal((4, (int?)6), (detail.Id, detail.SubscriptionInfoId));
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Threading.Tasks;
@@ -27,6 +28,35 @@ namespace FenteVel.Tests.Domain
             Assert.Equal(2.35222m, geolocation.Longitude);
             Assert.Equal(new DateTime(2024, 1, 5, 8, 30, 0), geolocation.GeolocationDate);
             Assert.Null(new HousingInformation(HousingInformationEntityType.Geolocation, "4885661;235222", DateTime.UtcNow).ToGeolocation());
+        }
+
+        [Fact]
+        public void Housing_information_reads_invariant_decimals_and_gives_no_text_for_no_value()
+        {
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Assert.Equal(12.5m, new HousingInformationDecimal(HousingInformationEntityType.Geolocation, "12.5", DateTime.UtcNow).Value);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
+            Assert.Null(new HousingInformation(HousingInformationEntityType.Geolocation, "", DateTime.UtcNow).GetStringValue());
+        }
+
+        [Fact]
+        public void Housing_messages_save_a_cleared_booking_as_none_and_the_structure_id_given_on_save()
+        {
+            var message = new HousingMessage { Booking = new Booking { Id = 5 } };
+            message.Booking = null;
+            Assert.Null(message.CreateEntity().BookingId);
+
+            var structure = new HousingStructure();
+            var structureMessage = new HousingStructureMessage { HousingStructure = structure };
+            structure.Id = 12;
+            Assert.Equal(12, structureMessage.CreateEntity().HousingStructureId);
         }
 
         [Fact]
