@@ -47,6 +47,20 @@ namespace FenteVel.Tests.Domain
         }
 
         [Fact]
+        public void Stored_objects_save_back_their_keys_and_raw_values_and_a_car_needs_a_seat()
+        {
+            var registration = new Registration(new RegistrationEntity { Id = 2, Number = "AB-123-CD", VehicleId = 7 }, null, null).CreateEntity();
+            Assert.Equal((2, 7), (registration.Id, registration.VehicleId));
+            Assert.Equal(6, new CustomerUrl(new CustomerUrlEntity { Id = 6, Url = "https://a.test" }, null, null).CreateEntity().Id);
+
+            var car = new Car(new CarEntity { PlaceNumber = 0, FuelType = CarFuelType.Gasoline, CarboneDioxide = 0 });
+            Assert.Equal(107, car.CarboneDioxide);
+            Assert.Equal(0, car.CreateEntity().CarboneDioxide);
+            Assert.False(car.ValidationService.Validate(car.CreateEntity()));
+            Assert.True(car.ValidationService.ModelState.ContainsKey("PlaceNumber"));
+        }
+
+        [Fact]
         public void Invoice_and_vehicle_model_validation_report_the_bad_field()
         {
             var invoice = new InvoiceEntity { CustomerId = 1, Year = 2024, Month = 5, FullNumber = "F-1", ContractName = "K", ContractGroup = "G",
