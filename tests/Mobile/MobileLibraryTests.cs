@@ -136,5 +136,16 @@ namespace FenteVel.Tests.Mobile
             pages.Total = 4;
             await Assert.ThrowsAsync<InvalidCacheException>(() => pages.GetPartialStateAsync(3));
         }
+
+        [Fact]
+        public async Task List_manager_empties_its_list_when_the_first_page_comes_back_empty()
+        {
+            var pages = new Pages();
+            await pages.UpdateIfNeededAsync();
+            pages.Total = 0;
+            await pages.GetPartialStateAsync(0);
+            Assert.Empty(pages.StateList);
+            Assert.Equal(0, pages.TotalCount);
+        }
     }
 }
