@@ -183,5 +183,18 @@ namespace FenteVel.Tests.Mobile008
                 await Assert.ThrowsAsync<WebApiException>(() => manager.UpdateVehicle("KIM-BOX", Guid.NewGuid(), null));
             }
         }
+
+        [Fact]
+        public async Task Bookings_with_no_first_answer_read_empty_and_keep_the_next_page()
+        {
+            // The first read gets no list; the next page then brings two bookings.
+            var answers = new Queue<PartialList<Booking>>(new[] { null, new PartialList<Booking>(2, new List<Booking> { new Booking { Code = "b0" }, new Booking { Code = "b1" } }) });
+            var bookingApi = Fake<IBookingApiService>.Of((m, a) => m.Name == nameof(IBookingApiService.ListCurrentNextBookingAsync) ? Task.FromResult(answers.Dequeue()) : null);
+            var nextBookings = new NextBookingsState(bookingApi, new MemoryStorageDeviceService(), new CacheDatesDeviceService());
+
+            Assert.Empty((await nextBookings.RetrieveItems()).Items);
+            Assert.Equal(2, (await nextBookings.RetrieveNextItems()).Count);
+            Assert.Equal(new[] { "b0", "b1" }, (await nextBookings.GetValueAsync()).Value.Select(b => b.Code));
+        }
     }
 }
