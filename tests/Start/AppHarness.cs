@@ -42,10 +42,11 @@ namespace FenteVel.Tests.Start
                     }
                     // The activity counter is the process's (AppCommonActivityViewModel.Current): a command an
                     // earlier app left running would keep this one busy, and buttons bound to IsNotBusy disabled.
-                    // It starts as in a new process.
+                    // It starts as in a new process: its fields take a new instance's values.
+                    var fresh = Activator.CreateInstance(typeof(AppCommonActivityViewModel), true);
                     foreach (var field in typeof(AppCommonActivityViewModel).GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                     {
-                        field.SetValue(AppCommonActivityViewModel.Current, field.FieldType.IsValueType ? Activator.CreateInstance(field.FieldType) : null);
+                        field.SetValue(AppCommonActivityViewModel.Current, field.GetValue(fresh));
                     }
                     use(MainActivity.Start(configuration));
                 }
