@@ -172,5 +172,16 @@ namespace FenteVel.Tests.Jobs
             Validate(screen, typeof(BookingAccessPage));
             Assert.Contains(store.Anomalies, a => a.VehicleId == Vehicle && a.Comment == "Dent on the left door" && a.TypeAnomaly?.CurrentTitle == "Dent");
         });
+
+        [Fact]
+        public void ClosingTheInventoryGoesBackToItOrQuitsAsItsButtonsSay() => Run((screen, store) =>
+        {
+            screen.Do("tap close");
+            screen.Do("tap " + InventoryResources.BackToInventoryButton);
+            Assert.IsType<InventoryPage>(screen.TopPage);
+            screen.Do("tap close");
+            screen.Do("tap " + InventoryResources.QuitButton);
+            Assert.True(screen.Until(() => screen.TopPage is HomePage), screen.Render());
+        });
     }
 }
