@@ -45,14 +45,14 @@ namespace FenteVel.Tests.Jobs
         }
 
         [Fact]
-        public void J8_NextBookingsListTheComingBookingAndCountsPastRides() => Run(true, screen =>
+        public void NextBookingsListTheComingBookingAndCountsPastRides() => Run(true, screen =>
         {
             Assert.Contains("EF-456-GH", screen.Render());
             Assert.Equal(3, ((BookingsPageViewModel)screen.TopPage.BindingContext).NextBookingsViewModel.CompletedBookingsCount);
         });
 
         [Fact]
-        public void J11_NextBookingOpensItsDetail() => Run(true, screen =>
+        public void NextBookingOpensItsDetail() => Run(true, screen =>
         {
             var detail = screen.Do("tap EF-456-GH");
             Assert.IsType<NextBookingPage>(screen.TopPage);
@@ -65,7 +65,7 @@ namespace FenteVel.Tests.Jobs
         // J11: Leo's B000012 (in three days) comes after his B000011 on the same vehicle, a business booking; Acme lets names
         // show, so the neighbours popup (the duration) names him.
         [Fact]
-        public void J11_NeighbouringBookingNamesItsDriver() => AppHarness.RunWithServer(screen =>
+        public void NeighbouringBookingNamesItsDriver() => AppHarness.RunWithServer(screen =>
         {
             AppHarness.SignIn(screen, "leo@fentevel.test", "Leo#2024");
             screen.Do("tap " + HomeResources.Rides);
@@ -76,7 +76,7 @@ namespace FenteVel.Tests.Jobs
         });
 
         [Fact]
-        public void J13_CancellingFromTheDetailTakesTheBookingOffTheList() => Run(true, screen =>
+        public void CancellingFromTheDetailTakesTheBookingOffTheList() => Run(true, screen =>
         {
             screen.Do("tap EF-456-GH");
             screen.Do($"tap [{BookingsResources.CancelBooking}]");
@@ -86,7 +86,7 @@ namespace FenteVel.Tests.Jobs
         });
 
         [Fact]
-        public void J13_CancellingBySwipingItsCellTakesTheBookingOffTheList() => Run(true, screen =>
+        public void CancellingBySwipingItsCellTakesTheBookingOffTheList() => Run(true, screen =>
         {
             // The second cell's bin, under EF-456-GH; the list drops the booking once the server has cancelled it.
             screen.Do("tap Bin #2");
@@ -95,7 +95,7 @@ namespace FenteVel.Tests.Jobs
         });
 
         [Fact]
-        public void J12_ModifyingANextBookingsEndDateIsSaved() => Run(true, screen =>
+        public void ModifyingANextBookingsEndDateIsSaved() => Run(true, screen =>
         {
             screen.Do("tap EF-456-GH");
             screen.Do($"tap [{BookingsResources.Modify}]");
@@ -121,7 +121,7 @@ namespace FenteVel.Tests.Jobs
         });
 
         [Fact]
-        public void J10_EcoDrivingOpensOnlyForAPastRideWithAScore() => Run(false, screen =>
+        public void EcoDrivingOpensOnlyForAPastRideWithAScore() => Run(false, screen =>
         {
             screen.Do($"tap [{BookingsResources.PastRides}]");
             // B000002 has no score: its page offers no eco driving.
@@ -135,7 +135,7 @@ namespace FenteVel.Tests.Jobs
         });
 
         [Fact]
-        public void J42_AssistantCancelsTheBookingHeMadeForMiaFromTheList()
+        public void AssistantCancelsTheBookingHeMadeForMiaFromTheList()
         {
             var server = ServerHost.Create(new[] { "--Server:Port=0" });
             server.StartAsync().GetAwaiter().GetResult();
@@ -160,7 +160,7 @@ namespace FenteVel.Tests.Jobs
         }
 
         [Fact]
-        public void J9_PastRidesListPreviousBookingsAndOpenOne() => Run(false, screen =>
+        public void PastRidesListPreviousBookingsAndOpenOne() => Run(false, screen =>
         {
             Assert.Contains("AB-123-CD", screen.Do($"tap [{BookingsResources.PastRides}]"));
             Assert.IsType<PreviousBookingsPage>(screen.TopPage);

@@ -87,11 +87,11 @@ namespace FenteVel.Tests.Jobs
         });
 
         [Fact]
-        public void J24_AliceRequestsASeatInDavesCarpool()
+        public void AliceRequestsASeatInDavesCarpool()
             => Assert.Equal(PassengerStatus.PendingValidation, Run(Request("B000004", "alice@fentevel.test"), AliceRequestsDavesRide)?.Status);
 
         [Fact]
-        public void J24_HugoRequestsASeatForMia() => Assert.Equal(PassengerStatus.PendingValidation, Run(Request("B000004", "mia@fentevel.test"), As("Hugo", screen =>
+        public void HugoRequestsASeatForMia() => Assert.Equal(PassengerStatus.PendingValidation, Run(Request("B000004", "mia@fentevel.test"), As("Hugo", screen =>
         {
             screen.Do("tap " + HomeResources.Carpool);
             screen.Do("tap Hugo Bernard (Me)");
@@ -106,7 +106,7 @@ namespace FenteVel.Tests.Jobs
         }))?.Status);
 
         [Fact]
-        public void J25_MiaEditsThenCancelsHerRequest()
+        public void MiaEditsThenCancelsHerRequest()
         {
             var request = Run(Request("B000012", "mia@fentevel.test"), As("Mia", screen =>
             {
@@ -128,7 +128,7 @@ namespace FenteVel.Tests.Jobs
         }
 
         [Fact]
-        public void J26_DaveAcceptsAlicesRequest() => Assert.Equal(PassengerStatus.Accepted, Run(Request("B000004", "alice@fentevel.test"), AliceRequestsDavesRide, As("Dave", screen =>
+        public void DaveAcceptsAlicesRequest() => Assert.Equal(PassengerStatus.Accepted, Run(Request("B000004", "alice@fentevel.test"), AliceRequestsDavesRide, As("Dave", screen =>
         {
             screen.Do("tap " + HomeResources.Rides);
             screen.Do("tap EF-456-GH");
@@ -139,7 +139,7 @@ namespace FenteVel.Tests.Jobs
         }))?.Status);
 
         [Fact]
-        public void J26_DaveAddsAlice() => Assert.Equal(PassengerStatus.Accepted, Run(Request("B000004", "alice@fentevel.test"), As("Dave", screen =>
+        public void DaveAddsAlice() => Assert.Equal(PassengerStatus.Accepted, Run(Request("B000004", "alice@fentevel.test"), As("Dave", screen =>
         {
             screen.Do("tap " + HomeResources.Rides);
             screen.Do("tap EF-456-GH");
@@ -151,7 +151,7 @@ namespace FenteVel.Tests.Jobs
         }))?.Status);
 
         [Fact]
-        public void J26_LeoDeclaresMiaAbsentAtCheckOut() => Assert.True(Run(Request("B000011", "mia@fentevel.test"), As("Leo", screen =>
+        public void LeoDeclaresMiaAbsentAtCheckOut() => Assert.True(Run(Request("B000011", "mia@fentevel.test"), As("Leo", screen =>
         {
             screen.Do("tap " + BookingsResources.AccessToMyBooking);
             screen.Do("tap " + BookingsResources.StopBookingPopinTitle);
@@ -169,7 +169,7 @@ namespace FenteVel.Tests.Jobs
         })).IsAbsent);
 
         [Fact]
-        public void J27_CarpoolingPreferencesAreSaved()
+        public void CarpoolingPreferencesAreSaved()
         {
             var alice = Run(store => store.Accounts.Single(a => a.Person.Email == "alice@fentevel.test").Person, As("Alice", screen =>
             {

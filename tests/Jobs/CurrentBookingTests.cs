@@ -64,7 +64,7 @@ namespace FenteVel.Tests.Jobs
         }
 
         [Fact]
-        public void J17_OpenCloseExtendAndStopTheCurrentBooking() => Run((screen, store) =>
+        public void OpenCloseExtendAndStopTheCurrentBooking() => Run((screen, store) =>
         {
             var booking = store.Booking(Guid.Parse("0000000c-0000-4000-8000-000000000007"));
             Validate(screen, typeof(BookingAccessPage));
@@ -95,7 +95,7 @@ namespace FenteVel.Tests.Jobs
         });
 
         [Fact]
-        public void J17_TooFarToOpenLeavesNoWaitingPopup()
+        public void TooFarToOpenLeavesNoWaitingPopup()
         {
             var seed = File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "seed.json"));
             var path = Path.GetTempFileName();
@@ -122,7 +122,7 @@ namespace FenteVel.Tests.Jobs
         }
 
         [Fact]
-        public void J19_WarningLightIsSavedAndReadBackAtCheckOut() => Run((screen, store) =>
+        public void WarningLightIsSavedAndReadBackAtCheckOut() => Run((screen, store) =>
         {
             screen.Do($"tap [{InventoryResources.DeclareDashboardLightTitle}]");
             screen.Do("tap [BatteryLevelLight]");
@@ -141,7 +141,7 @@ namespace FenteVel.Tests.Jobs
         });
 
         [Fact]
-        public void J19_AbsentPassengersAreDeclaredAtCheckOut() => FleetTests.Run("leo", (screen, store) =>
+        public void AbsentPassengersAreDeclaredAtCheckOut() => FleetTests.Run("leo", (screen, store) =>
         {
             // Leo's carpool B000011 on CP-120-LG, with Mia accepted; the check-out needs the vehicle's own link.
             screen.Do("tap " + BookingsResources.AccessToMyBooking);
@@ -160,7 +160,7 @@ namespace FenteVel.Tests.Jobs
         });
 
         [Fact]
-        public void J19_DamageDeclaredAtCheckInIsSentWithTheInventory() => Run((screen, store) =>
+        public void DamageDeclaredAtCheckInIsSentWithTheInventory() => Run((screen, store) =>
         {
             screen.Do($"tap [{InventoryResources.DeclareDamageLabel}]");
             screen.Do("tap FrontLeftView");

@@ -62,7 +62,7 @@ namespace FenteVel.Tests.Jobs
         }
 
         [Fact]
-        public void J21_FleetManagerDeactivatesWithAReasonAndImmobilizes() => Run("fiona", (screen, store) =>
+        public void FleetManagerDeactivatesWithAReasonAndImmobilizes() => Run("fiona", (screen, store) =>
         {
             var vehicle = store.Vehicle(Guid.Parse("0000000a-0000-4000-8000-000000000003"));
             OpenVehicle(screen, "IJ-789-KL");
@@ -77,7 +77,7 @@ namespace FenteVel.Tests.Jobs
         });
 
         [Fact]
-        public void J20_FleetManagerTakesAnAnomalyInHand() => Run("fiona", (screen, store) =>
+        public void FleetManagerTakesAnAnomalyInHand() => Run("fiona", (screen, store) =>
         {
             OpenVehicle(screen, "AB-123-CD");
             screen.Do($"tap [{InventoryResources.Inventory}]");
@@ -97,7 +97,7 @@ namespace FenteVel.Tests.Jobs
         });
 
         [Fact]
-        public void J18_KeyCabinetCheckOutSendsTheFormAndShowsTheReturnPin() => Run("jade", (screen, store) =>
+        public void KeyCabinetCheckOutSendsTheFormAndShowsTheReturnPin() => Run("jade", (screen, store) =>
         {
             screen.Do("tap " + BookingsResources.AccessToMyBooking);
             CheckOut(screen);
@@ -113,7 +113,7 @@ namespace FenteVel.Tests.Jobs
         });
 
         [Fact]
-        public void J22_VirtualKeyCheckOutStopsTheBooking() => Run("kim", (screen, store) =>
+        public void VirtualKeyCheckOutStopsTheBooking() => Run("kim", (screen, store) =>
         {
             // Opening and closing goes through the vehicle's own Bluetooth link (the KaaS session), which
             // the check-out then needs.
@@ -127,7 +127,7 @@ namespace FenteVel.Tests.Jobs
         });
 
         [Fact]
-        public void J23_EFleetInventoryIsSent() => Run("gina", (screen, store) =>
+        public void EFleetInventoryIsSent() => Run("gina", (screen, store) =>
         {
             screen.Do("tap " + InventoryResources.Inventory);
             screen.Do($"tap [{InventoryResources.DeclareDamageLabel}]");

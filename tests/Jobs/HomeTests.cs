@@ -14,7 +14,7 @@ namespace FenteVel.Tests.Jobs
     public class HomeTests
     {
         [Fact]
-        public void J5_UserWithoutDefaultParkingSavesOneFromTheStartUpPopup()
+        public void UserWithoutDefaultParkingSavesOneFromTheStartUpPopup()
         {
             var server = ServerHost.Create(new[] { "--Server:Port=0" });
             server.StartAsync().GetAwaiter().GetResult();
@@ -42,7 +42,7 @@ namespace FenteVel.Tests.Jobs
         }
 
         [Fact]
-        public void J6_FleetManagerSwitchesToTheAdministrativeSegment() => AppHarness.RunWithServer(screen =>
+        public void FleetManagerSwitchesToTheAdministrativeSegment() => AppHarness.RunWithServer(screen =>
         {
             AppHarness.SignIn(screen, "fiona@fentevel.test", "Fiona#2024");
             var admin = screen.Do("tap " + HomeResources.Administrative);
@@ -52,7 +52,7 @@ namespace FenteVel.Tests.Jobs
         });
 
         [Fact]
-        public void J6_OnDemandSwitchChangesTheButtonsIcon() => AppHarness.RunWithServer(screen =>
+        public void OnDemandSwitchChangesTheButtonsIcon() => AppHarness.RunWithServer(screen =>
         {
             AppHarness.SignIn(screen, "alice@fentevel.test", "Alice#2024");
             // The button shows the on-demand icon, then the one that closes the on-demand map.

@@ -53,7 +53,7 @@ namespace FenteVel.Tests.Jobs
         }
 
         [Fact]
-        public void J14_NewBookingFromHomeIsCreatedAndListed()
+        public void NewBookingFromHomeIsCreatedAndListed()
         {
             var server = ServerHost.Create(new[] { "--Server:Port=0" });
             server.StartAsync().GetAwaiter().GetResult();
@@ -115,7 +115,7 @@ namespace FenteVel.Tests.Jobs
 
         // J14: City Hall asks for the department at each booking: Paul picks one on the confirm page and reads it back on the booking.
         [Fact]
-        public void J14_ActivityCentreAskedAtBookingIsReadBack() => AppHarness.RunWithServer(screen =>
+        public void ActivityCentreAskedAtBookingIsReadBack() => AppHarness.RunWithServer(screen =>
         {
             AppHarness.SignIn(screen, "paul@fentevel.test", "Paul#2024");
             screen.Do("tap " + HomeResources.NewBooking);
@@ -140,7 +140,7 @@ namespace FenteVel.Tests.Jobs
 
         // J14b: Hugo, a booking assistant, books for Mia; the confirm page names her.
         [Fact]
-        public void J14b_AssistantBooksForASubscriber() => AppHarness.RunWithServer(screen =>
+        public void AssistantBooksForASubscriber() => AppHarness.RunWithServer(screen =>
         {
             AppHarness.SignIn(screen, "hugo@fentevel.test", "Hugo#2024");
             screen.Do("tap " + HomeResources.NewBooking);
@@ -166,7 +166,7 @@ namespace FenteVel.Tests.Jobs
 
         // J15: Riverside Clinic asks for a licence scan and Oscar has none: he adds one from the missing-licence popup and goes on to the vehicles.
         [Fact]
-        public void J15_MissingLicenceIsAddedAndTheBookingGoesOn()
+        public void MissingLicenceIsAddedAndTheBookingGoesOn()
         {
             AppHarness.WithGalleryPhoto(() => AppHarness.RunWithServer(screen =>
             {

@@ -12,7 +12,7 @@ namespace FenteVel.Tests.Jobs
     public class OnDemandTests
     {
         [Fact]
-        public void J16_OnDemandVehicleIsBookedAndListed()
+        public void OnDemandVehicleIsBookedAndListed()
         {
             // The phone stands by Acme Lab; the setting is the device's, so it is put back afterwards.
             var location = DeviceSettings.Location;

@@ -33,7 +33,7 @@ namespace FenteVel.Tests.Jobs
         });
 
         [Fact]
-        public void J3_SamlDeepLinkSignsInAndReachesHome() => AppHarness.RunWithServer(new Dictionary<string, string>
+        public void SamlDeepLinkSignsInAndReachesHome() => AppHarness.RunWithServer(new Dictionary<string, string>
         {
             // The identity provider's link that opens the app; the stand-in's assertion is the person's e-mail.
             ["DeepLink"] = "fentevel://login?ssoDefinitionId=00000002-0000-4000-8000-000000000001&samlAssertion=carol@fentevel.test"
