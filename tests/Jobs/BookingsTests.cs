@@ -24,7 +24,7 @@ using Xunit;
 
 namespace FenteVel.Tests.Jobs
 {
-    // J8-J13: Alice's bookings, reached from Home; J42: the bookings an assistant made for others.
+    // Alice's bookings, reached from Home; the bookings an assistant made for others.
     [Collection("Injector")]
     public class BookingsTests
     {
@@ -62,7 +62,7 @@ namespace FenteVel.Tests.Jobs
             Assert.Contains($"{((NextBookingPageViewModel)screen.TopPage.BindingContext).Booking.ExpectedTheoreticalEndDateLocal:g}", detail);
         });
 
-        // J11: Leo's B000012 (in three days) comes after his B000011 on the same vehicle, a business booking; Acme lets names
+        // Leo's B000012 (in three days) comes after his B000011 on the same vehicle, a business booking; Acme lets names
         // show, so the neighbours popup (the duration) names him.
         [Fact]
         public void NeighbouringBookingNamesItsDriver() => AppHarness.RunWithServer(screen =>

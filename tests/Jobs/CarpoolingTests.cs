@@ -22,9 +22,9 @@ using Xunit;
 
 namespace FenteVel.Tests.Jobs
 {
-    // J24: Alice (or Hugo for Mia) finds Dave's carpool of the day after tomorrow (Acme HQ to Acme Lab, 08:00) and asks for a seat;
-    // J25: Mia edits and cancels her pending request on Leo's B000012; J26: Dave accepts Alice or adds her, Leo declares Mia absent;
-    // J27: Alice's carpooling preferences.
+    // Alice (or Hugo for Mia) finds Dave's carpool of the day after tomorrow (Acme HQ to Acme Lab, 08:00) and asks for a seat;
+    // Mia edits and cancels her pending request on Leo's B000012; Dave accepts Alice or adds her, Leo declares Mia absent;
+    // Alice's carpooling preferences.
     [Collection("Injector")]
     public class CarpoolingTests
     {

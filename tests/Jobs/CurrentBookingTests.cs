@@ -17,7 +17,7 @@ using Xunit;
 
 namespace FenteVel.Tests.Jobs
 {
-    // J17, J19: Alice's current booking B000007 (YZ-901-AB, lockable box, reached through the API as Bluetooth is off),
+    // Alice's current booking B000007 (YZ-901-AB, lockable box, reached through the API as Bluetooth is off),
     // and Leo's carpool.
     [Collection("Injector")]
     public class CurrentBookingTests

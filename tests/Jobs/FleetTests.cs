@@ -14,7 +14,7 @@ using Xunit;
 
 namespace FenteVel.Tests.Jobs
 {
-    // J18, J20-J23: the fleet manager Fiona, the key-cabinet driver Jade, Kim's virtual-key car and Gina's company car.
+    // The fleet manager Fiona, the key-cabinet driver Jade, Kim's virtual-key car and Gina's company car.
     [Collection("Injector")]
     public class FleetTests
     {

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace FenteVel.Tests.Jobs
 {
-    // J5, J6: Home and the start-up popups, with the seeded users.
+    // Home and the start-up popups, with the seeded users.
     [Collection("Injector")]
     public class HomeTests
     {

@@ -25,7 +25,7 @@ using Xunit;
 
 namespace FenteVel.Tests.Jobs
 {
-    // J14, J14b, J15: new bookings from Home, on the server and in the next bookings.
+    // New bookings from Home, on the server and in the next bookings.
     [Collection("Injector")]
     public class NewBookingTests
     {
@@ -113,7 +113,7 @@ namespace FenteVel.Tests.Jobs
             }
         }
 
-        // J14: City Hall asks for the department at each booking: Paul picks one on the confirm page and reads it back on the booking.
+        // City Hall asks for the department at each booking: Paul picks one on the confirm page and reads it back on the booking.
         [Fact]
         public void ActivityCentreAskedAtBookingIsReadBack() => AppHarness.RunWithServer(screen =>
         {
@@ -138,7 +138,7 @@ namespace FenteVel.Tests.Jobs
             Assert.Contains("Parks", screen.Do("tap MN-012-OP"));
         });
 
-        // J14b: Hugo, a booking assistant, books for Mia; the confirm page names her.
+        // Hugo, a booking assistant, books for Mia; the confirm page names her.
         [Fact]
         public void AssistantBooksForASubscriber() => AppHarness.RunWithServer(screen =>
         {
@@ -164,7 +164,7 @@ namespace FenteVel.Tests.Jobs
             Assert.True(screen.Until(() => screen.TopPage is ConfirmBookingSuccessPage));
         });
 
-        // J15: Riverside Clinic asks for a licence scan and Oscar has none: he adds one from the missing-licence popup and goes on to the vehicles.
+        // Riverside Clinic asks for a licence scan and Oscar has none: he adds one from the missing-licence popup and goes on to the vehicles.
         [Fact]
         public void MissingLicenceIsAddedAndTheBookingGoesOn()
         {

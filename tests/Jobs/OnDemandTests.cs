@@ -7,7 +7,7 @@ using Xunit;
 
 namespace FenteVel.Tests.Jobs
 {
-    // J16: by Acme Lab, Hugo leaves now in the on-demand vehicle the carousel offers; the booking is listed.
+    // By Acme Lab, Hugo leaves now in the on-demand vehicle the carousel offers; the booking is listed.
     [Collection("Injector")]
     public class OnDemandTests
     {
