@@ -25,7 +25,7 @@ using Xunit;
 
 namespace FenteVel.Tests.Jobs
 {
-    // J14, J14b, J15: new bookings from Home, on the server and in the next bookings.
+    // New bookings from Home, on the server and in the next bookings.
     [Collection("Injector")]
     public class NewBookingTests
     {
@@ -53,7 +53,7 @@ namespace FenteVel.Tests.Jobs
         }
 
         [Fact]
-        public void J14_NewBookingFromHomeIsCreatedAndListed()
+        public void NewBookingFromHomeIsCreatedAndListed()
         {
             var server = ServerHost.Create(new[] { "--Server:Port=0" });
             server.StartAsync().GetAwaiter().GetResult();
@@ -113,9 +113,9 @@ namespace FenteVel.Tests.Jobs
             }
         }
 
-        // J14: City Hall asks for the department at each booking: Paul picks one on the confirm page and reads it back on the booking.
+        // City Hall asks for the department at each booking: Paul picks one on the confirm page and reads it back on the booking.
         [Fact]
-        public void J14_ActivityCentreAskedAtBookingIsReadBack() => AppHarness.RunWithServer(screen =>
+        public void ActivityCentreAskedAtBookingIsReadBack() => AppHarness.RunWithServer(screen =>
         {
             AppHarness.SignIn(screen, "paul@fentevel.test", "Paul#2024");
             screen.Do("tap " + HomeResources.NewBooking);
@@ -138,9 +138,9 @@ namespace FenteVel.Tests.Jobs
             Assert.Contains("Parks", screen.Do("tap MN-012-OP"));
         });
 
-        // J14b: Hugo, a booking assistant, books for Mia; the confirm page names her.
+        // Hugo, a booking assistant, books for Mia; the confirm page names her.
         [Fact]
-        public void J14b_AssistantBooksForASubscriber() => AppHarness.RunWithServer(screen =>
+        public void AssistantBooksForASubscriber() => AppHarness.RunWithServer(screen =>
         {
             AppHarness.SignIn(screen, "hugo@fentevel.test", "Hugo#2024");
             screen.Do("tap " + HomeResources.NewBooking);
@@ -164,9 +164,9 @@ namespace FenteVel.Tests.Jobs
             Assert.True(screen.Until(() => screen.TopPage is ConfirmBookingSuccessPage));
         });
 
-        // J15: Riverside Clinic asks for a licence scan and Oscar has none: he adds one from the missing-licence popup and goes on to the vehicles.
+        // Riverside Clinic asks for a licence scan and Oscar has none: he adds one from the missing-licence popup and goes on to the vehicles.
         [Fact]
-        public void J15_MissingLicenceIsAddedAndTheBookingGoesOn()
+        public void MissingLicenceIsAddedAndTheBookingGoesOn()
         {
             AppHarness.WithGalleryPhoto(() => AppHarness.RunWithServer(screen =>
             {

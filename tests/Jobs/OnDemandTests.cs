@@ -7,12 +7,12 @@ using Xunit;
 
 namespace FenteVel.Tests.Jobs
 {
-    // J16: by Acme Lab, Hugo leaves now in the on-demand vehicle the carousel offers; the booking is listed.
+    // By Acme Lab, Hugo leaves now in the on-demand vehicle the carousel offers; the booking is listed.
     [Collection("Injector")]
     public class OnDemandTests
     {
         [Fact]
-        public void J16_OnDemandVehicleIsBookedAndListed()
+        public void OnDemandVehicleIsBookedAndListed()
         {
             // The phone stands by Acme Lab; the setting is the device's, so it is put back afterwards.
             var location = DeviceSettings.Location;
