@@ -1,8 +1,0 @@
-using Xamarin.Forms;
-
-namespace FenteVel.Mobile.UI.Feature.Bookings.CurrentBooking
-{
-    public partial class CurrentBookingView : Grid
-    {
-    }
-}
