@@ -488,7 +488,7 @@ namespace FenteVel.BusinessObject
 					return null;
 				}
 
-				return CarbonDioxide / (decimal)(2 * ((int)passengersOutbound + 1));
+				return CarbonDioxide / (decimal)(2 * (passengersOutbound + 1));
 			}
 		}
 
@@ -504,7 +504,7 @@ namespace FenteVel.BusinessObject
 					return null;
 				}
 
-				return CarbonDioxide / (decimal)(2 * ((int)passengersReturn + 1));
+				return CarbonDioxide / (decimal)(2 * (passengersReturn + 1));
 			}
 		}
 

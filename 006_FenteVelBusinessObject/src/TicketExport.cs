@@ -33,9 +33,9 @@ namespace FenteVel.BusinessObject
             // PersonPrincipalRole, the category fields, CreatedBy and UpdatedBy are not set by
             // this constructor and stay null unless the caller fills them.
             Number = entity.Number;
-            // State is cast to the enum and turned into its localized display name from
-            // TicketResource, so the export holds a label rather than a number.
-            State = ((TicketState)entity.State).GetDisplayName(typeof(TicketResource));
+            // State is turned into its localized display name from TicketResource, so the
+            // export holds a label rather than a number.
+            State = entity.State.GetDisplayName(typeof(TicketResource));
             // This checks the Person navigation property, not PersonId, so a ticket whose person
             // is not loaded exports an empty name. The name is last name first.
             PersonFullName = entity.Person != null ? entity.Person.LastName + " " + entity.Person.FirstName : string.Empty;
@@ -52,7 +52,7 @@ namespace FenteVel.BusinessObject
             UpdatedDate = entity.UpdatedDate.HasValue ? entity.UpdatedDate.Value.ToString("d", CultureInfo.CurrentUICulture) : string.Empty;
             AdminZohoDeskId = entity.ZohoDeskId;
             // Criticality is exported as its localized display name, the same way State is.
-            Criticality = ((TicketCriticality)entity.Criticality).GetDisplayName(typeof(TicketResource));
+            Criticality = entity.Criticality.GetDisplayName(typeof(TicketResource));
         }
 
         /// <summary>

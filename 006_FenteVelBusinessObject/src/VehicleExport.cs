@@ -384,9 +384,8 @@ namespace FenteVel.BusinessObject
 			// Booking mode only applies to vehicle sharing. If the SolutionType flags lack
 			// VehicleSharing, the cell is empty whatever mode is stored.
 			VehicleBookingMode = !entity.SolutionType.HasFlag(Pantheon.Entities.SolutionType.TalraLor) ? string.Empty : entity.VehicleBookingMode.GetDisplayName(typeof(VehicleResource));
-			// The stored value is cast to the enum and written by member name, not by a translated
-			// label.
-			HousingType = ((HousingTypeEntityEnum)entity.HousingType).ToString();
+			// The stored value is written by member name, not by a translated label.
+			HousingType = entity.HousingType.ToString();
 			OrganizationName = vehicleExportParameter.Organization?.Name;
 			ParentOrganizationName = vehicleExportParameter.ParentOrganization?.Name;
 			ParkingName = vehicleExportParameter.Location?.Name;

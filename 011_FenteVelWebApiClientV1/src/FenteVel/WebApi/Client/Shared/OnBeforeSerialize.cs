@@ -20,7 +20,7 @@ namespace FenteVel.WebApi.Client.Shared
 		{
 			return (data) =>
 			{
-				(data as object).SetProperties(true);
+				data.SetProperties(true);
 				_visited = null;
 				return data;
 			};
