@@ -54,7 +54,7 @@ namespace FenteVel.WebApi.Client.V1.Services
         /// URL-encoded here.
         /// </summary>
         public async Task<Parking> GetFromGeolocationAndName(short pantheonCustomerId, int latitude, int longitude, string name, CancellationToken? cancellationToken = default)
-            => JsonSerializerExtended.Deserialize<Parking>(await WebApiClient.Get("GetFromGeolocationAndName", cancellationToken, pantheonCustomerId.ToString().ToString(), latitude.ToString(), longitude.ToString(), name));
+            => JsonSerializerExtended.Deserialize<Parking>(await WebApiClient.Get("GetFromGeolocationAndName", cancellationToken, pantheonCustomerId.ToString(), latitude.ToString(), longitude.ToString(), name));
 
         /// <summary>
         /// The customer id is built into the route text itself rather than passed as a segment
