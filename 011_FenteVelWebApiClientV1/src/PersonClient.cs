@@ -246,8 +246,8 @@ namespace FenteVel.WebApi.Client.V1
         {
             // The file bytes form the request body, and the contract id goes in the route; the
             // reply maps string keys to string messages.
-            var by = await WebApiClient.Post("ImportPersonsToContract", fileToImport, cancellationToken, contractId.ToString());
-            return JsonSerializerExtended.Deserialize<Dictionary<string, string>>(by);
+            var data = await WebApiClient.Post("ImportPersonsToContract", fileToImport, cancellationToken, contractId.ToString());
+            return JsonSerializerExtended.Deserialize<Dictionary<string, string>>(data);
         }
 
         /// <inheritdoc />
