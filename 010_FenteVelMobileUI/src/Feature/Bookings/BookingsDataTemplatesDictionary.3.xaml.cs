@@ -10,7 +10,7 @@ namespace FenteVel.Mobile.UI.Feature.Bookings
 {
     public partial class BookingsDataTemplatesDictionary : ResourceDictionary
     {
-        private sealed partial class br
+        private sealed partial class MaintenanceDefaultTemplateLoader
         {
             /// <summary>
             /// Builds one booking row: a SwipeView wrapping a MaintenanceCell, with bin items

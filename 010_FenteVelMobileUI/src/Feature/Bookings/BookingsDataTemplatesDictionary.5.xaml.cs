@@ -15,7 +15,7 @@ namespace FenteVel.Mobile.UI.Feature.Bookings
 {
 	public partial class BookingsDataTemplatesDictionary : ResourceDictionary
 	{
-		private sealed partial class bs
+		private sealed partial class BookingDefaultTemplateLoader
 		{
 			internal object LoadDataTemplate()
 			{
@@ -113,7 +113,7 @@ namespace FenteVel.Mobile.UI.Feature.Bookings
 				serviceProvider.Add(typeof(IReferenceProvider), valueTargetProvider);
 				// The type resolver looks types up in this assembly, using the prefixes registered
 				// in CreateNamespaceResolver.
-				serviceProvider.Add(typeof(IXamlTypeResolver), new XamlTypeResolver(CreateNamespaceResolver(), typeof(bs).GetTypeInfo().Assembly));
+				serviceProvider.Add(typeof(IXamlTypeResolver), new XamlTypeResolver(CreateNamespaceResolver(), typeof(BookingDefaultTemplateLoader).GetTypeInfo().Assembly));
 				serviceProvider.Add(typeof(IXmlLineInfoProvider), new XmlLineInfoProvider(new XmlLineInfo(lineNumber, linePosition)));
 
 				var extension = new StaticResourceExtension { Key = key };

@@ -6,7 +6,7 @@ using Xamarin.Forms;
 
 namespace FenteVel.Mobile.UI.Feature.Bookings {
 	public partial class BookingsDataTemplatesDictionary : ResourceDictionary {
-		private sealed partial class bt {
+		private sealed partial class BookingWithDestinationTemplateLoader {
 			/// <summary>
 			/// Builds one row: a SwipeView wrapping a booking cell, with delete items revealed from
 			/// the right. Past bookings disable the whole row, so it cannot be swiped.

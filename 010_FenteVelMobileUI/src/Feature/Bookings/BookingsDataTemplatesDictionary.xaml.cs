@@ -49,25 +49,25 @@ namespace FenteVel.Mobile.UI.Feature.Bookings
             Add("AssistantBookingDataTemplateSelector", assistantBookingDataTemplateSelector);
         }
 
-        private object LoadMaintenanceDefaultTemplate() => new br { parentValues = new object[] { this } }.LoadDataTemplate();
+        private object LoadMaintenanceDefaultTemplate() => new MaintenanceDefaultTemplateLoader { parentValues = new object[] { this } }.LoadDataTemplate();
 
-        private object LoadBookingDefaultTemplate() => new bs { parentValues = new object[] { this } }.LoadDataTemplate();
+        private object LoadBookingDefaultTemplate() => new BookingDefaultTemplateLoader { parentValues = new object[] { this } }.LoadDataTemplate();
 
-        private object LoadBookingWithDestinationTemplate() => new bt { parentValues = new object[] { this } }.LoadDataTemplate();
+        private object LoadBookingWithDestinationTemplate() => new BookingWithDestinationTemplateLoader { parentValues = new object[] { this } }.LoadDataTemplate();
 
         private object LoadAssistantBookingWithDestinationTemplate() => GetDataView();
 
-        private sealed partial class br
+        private sealed partial class MaintenanceDefaultTemplateLoader
         {
             internal object[] parentValues;
         }
 
-        private sealed partial class bs
+        private sealed partial class BookingDefaultTemplateLoader
         {
             internal object[] parentValues;
         }
 
-        private sealed partial class bt
+        private sealed partial class BookingWithDestinationTemplateLoader
         {
             internal object[] parentValues;
         }
