@@ -125,7 +125,7 @@ namespace FenteVel.Mobile.UI.Feature.Notifications
       completeCollectionView.VerticalOptions = LayoutOptions.FillAndExpand;
 
       var itemTemplate = new DataTemplate();
-      var itemTemplateLoader = new m();
+      var itemTemplateLoader = new NotificationTemplateLoader();
       itemTemplateLoader.parentValues = new object[] { itemTemplate, completeCollectionView, pageLayout, this };
       itemTemplateLoader.root = this;
       ((IDataTemplate)itemTemplate).LoadTemplate = itemTemplateLoader.LoadDataTemplate;
@@ -151,7 +151,7 @@ namespace FenteVel.Mobile.UI.Feature.Notifications
     /// <summary>
     /// Builds one notification row; the parents feed its resource lookups.
     /// </summary>
-    private sealed partial class m
+    private sealed partial class NotificationTemplateLoader
     {
       internal object[] parentValues;
       internal NotificationsPage root;

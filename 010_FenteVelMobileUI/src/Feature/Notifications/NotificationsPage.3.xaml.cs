@@ -13,7 +13,7 @@ namespace FenteVel.Mobile.UI.Feature.Notifications
 {
     public partial class NotificationsPage
     {
-        private sealed partial class m
+        private sealed partial class NotificationTemplateLoader
         {
             internal object LoadDataTemplate()
             {
