@@ -71,7 +71,7 @@ namespace FenteVel.Mobile.UI.Feature.NewBooking.CarpoolingOptions
             passengersList.SetBinding(BindableLayout.ItemsSourceProperty, "PassengersEmails");
             passengersList.Spacing = 20;
 
-            var passengerTemplateLoader = new z();
+            var passengerTemplateLoader = new PassengerTemplateLoader();
             var passengersTemplate = new DataTemplate(passengerTemplateLoader.LoadDataTemplate);
             passengerTemplateLoader.parentValues = new object[]
             {
@@ -223,7 +223,7 @@ namespace FenteVel.Mobile.UI.Feature.NewBooking.CarpoolingOptions
         /// <summary>
         /// Builds one passenger row; the parents feed its resource lookups.
         /// </summary>
-        private sealed partial class z
+        private sealed partial class PassengerTemplateLoader
         {
             internal object[] parentValues;
             internal CarpoolingOptionsPageContent root;

@@ -7,7 +7,7 @@ using Xamarin.Forms;
 
 namespace FenteVel.Mobile.UI.Feature.NewBooking.CarpoolingOptions {
     public partial class CarpoolingOptionsPageContent : Xamarin.Forms.ContentView {
-        private sealed partial class z {
+        private sealed partial class PassengerTemplateLoader {
             /// <summary>
             /// Builds one passenger row: the e-mail entry with a delete button above, then the
             /// lookup spinner, the person's name and the error text below.
