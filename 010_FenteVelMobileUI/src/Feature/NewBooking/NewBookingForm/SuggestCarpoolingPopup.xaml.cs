@@ -19,13 +19,13 @@ namespace FenteVel.Mobile.UI.Feature.NewBooking.NewBookingForm
         /// </summary>
         private void InitializeComponent()
         {
-            var dolibarrLogoVectorimage = new DaldeZo.Library.Mobile.UI.Controls.VectorImage()
+            var gegeHelloImage = new DaldeZo.Library.Mobile.UI.Controls.VectorImage()
             {
                 Margin = new Thickness(1),
                 SvgSource = "resource://FenteVel.Mobile.Image.GeGeHello.svg?assembly=FenteVel.Mobile"
             };
 
-            var carbonValueImage = new DaldeZo.Library.Mobile.UI.Controls.VectorImage()
+            var carpoolingCarImage = new DaldeZo.Library.Mobile.UI.Controls.VectorImage()
             {
                 Margin = new Thickness(1),
                 SvgSource = "resource://FenteVel.Mobile.Image.CarpoolingCar.svg?assembly=FenteVel.Mobile"
@@ -39,8 +39,8 @@ namespace FenteVel.Mobile.UI.Feature.NewBooking.NewBookingForm
                 Orientation = StackOrientation.Horizontal,
                 Children =
                 {
-                    dolibarrLogoVectorimage,
-                    carbonValueImage
+                    gegeHelloImage,
+                    carpoolingCarImage
                 }
             };
 
