@@ -447,7 +447,7 @@ namespace FenteVel.Mobile.UI.Feature.Bookings
             };
             Add("HeaderScoreLabelStyle", headerScoreLabelStyle);
 
-            var lightSecondaryStartLinearGradient = new Style(typeof(CircleLabel))
+            var circleLabelStyle = new Style(typeof(CircleLabel))
             {
                 Setters =
                 {
@@ -468,9 +468,9 @@ namespace FenteVel.Mobile.UI.Feature.Bookings
                     }
                 }
             };
-            Add(lightSecondaryStartLinearGradient);
+            Add(circleLabelStyle);
             
-            var secondaryLinearGradientBrush = new Style(typeof(CircleIcon))
+            var circleIconStyle = new Style(typeof(CircleIcon))
             {
                 Setters =
                 {
@@ -491,7 +491,7 @@ namespace FenteVel.Mobile.UI.Feature.Bookings
                     }
                 }
             };
-            Add(secondaryLinearGradientBrush);
+            Add(circleIconStyle);
 
             //  segmentedControlViewStyle
             var segmentedControlViewStyle = new Style(typeof(SegmentedControl))
