@@ -124,7 +124,7 @@ namespace FenteVel.Mobile.Features.Carpooling.CarpoolSearch
     /// </summary>
     public class GroupedCarpoolBookingViewModel : List<CarpoolingBookingViewModel>
     {
-        public GroupedCarpoolBookingViewModel(string description, List<CarpoolingBookingViewModel> animals) : base(animals)
+        public GroupedCarpoolBookingViewModel(string description, List<CarpoolingBookingViewModel> rides) : base(rides)
         {
             Description = description;
         }
