@@ -26,7 +26,7 @@ namespace DaldeZo.Library.Mobile.Manager
 			CleanStateReaderManager();
 		
 			// The item is passed to the injector as the argument used to build the editor.
-			this.stateEditorManager = (StateEditorManagerBase<TListData>)Injector.GetInstance<TStateReaderManager>(item);
+			this.stateEditorManager = Injector.GetInstance<TStateReaderManager>(item);
 			this.stateEditorManager.StateUpdated += this.StateReaderManagerOnStateUpdated;
 			
 			return ((TStateReaderManager)this.stateEditorManager);

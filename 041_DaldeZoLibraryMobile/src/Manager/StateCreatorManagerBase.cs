@@ -35,7 +35,7 @@ namespace DaldeZo.Library.Mobile.Manager
 		public void SetParameter<TParameter>(TParameter newValue, [CallerMemberName] string parameterName = null)
 		{
 			if (parameterName != null)
-				this.NewStateParameters.Value[parameterName] = (object)newValue;
+				this.NewStateParameters.Value[parameterName] = newValue;
 		}
 		
 		public async Task<State<TStateValue>> SubmitCreationAsync()
