@@ -70,13 +70,13 @@ namespace Apollon.BusinessObject
                 {
                     statData.xBis = statData.xBis.Select(id => labels.Where(obj => obj.Key == Guid.Parse(id.ToString())).Select(obj => obj.Value).FirstOrDefault()).ToList<object>();
                 }
-                // Labels with no category are also rewritten here, so calling this more than once
-                // on a null-category set rewrites labels that were already replaced.
+                // Labels with no category are rewritten by every call, so they may hold ids of another
+                // category or text that an earlier call already put there.
                 if (statData.labels != null && (statData.labelsCategory == category || statData.labelsCategory == null))
                 {
-                    // TryParse makes a label that is not a Guid map to null instead of throwing,
-                    // which covers labels already turned into text.
-                    statData.labels = statData.labels.Select(id => labels.Where(obj => Guid.TryParse(id.ToString(), out Guid guidOutput) && obj.Key == guidOutput).FirstOrDefault()).Select(obj => obj.Value).ToList();
+                    // A label that is not a Guid (TryParse does not throw), or a Guid with no key here,
+                    // keeps its value.
+                    statData.labels = statData.labels.Select(id => labels.Where(obj => Guid.TryParse(id.ToString(), out Guid guidOutput) && obj.Key == guidOutput).Select(obj => obj.Value).DefaultIfEmpty(id).First()).ToList();
                 }
             }
         }

@@ -53,6 +53,18 @@ namespace FenteVel.Tests.Domain
         }
 
         [Fact]
+        public void Labels_without_category_keep_their_text_over_two_guid_replacements()
+        {
+            Guid car = Guid.NewGuid(), van = Guid.NewGuid(), site = Guid.NewGuid();
+            var statistics = new Statistics { data = new List<StatisticsData> { new() { labels = new List<string> { car.ToString(), van.ToString() } } } };
+
+            statistics.ReplaceGuidByLabels(new Dictionary<Guid, string> { [car] = "Car", [van] = "Van" }, "vehicle");
+            statistics.ReplaceGuidByLabels(new Dictionary<Guid, string> { [site] = "Lyon" }, "parking");
+
+            Assert.Equal(new[] { "Car", "Van" }, statistics.data.Single().labels);
+        }
+
+        [Fact]
         public void Every_resource_of_the_apollon_and_hermes_objects_resolves()
         {
             var designers = new[] { typeof(StateValidationResource), typeof(Hermes.BusinessObject.Resources.CardResource) }
