@@ -49,6 +49,7 @@ namespace FenteVel.BusinessObject
 
             Comment = entity.Comment;
             IsBlocking = entity.IsBlocking;
+            TreatedDate = entity.TreatedDate;
 
             TypeAnomaly = typeAnomaly;
         }
@@ -204,7 +205,7 @@ namespace FenteVel.BusinessObject
                 VehicleId = vehicleId,
                 PersonId = personId != null && personId != Guid.Empty ? personId : null,
                 InventoryId = inventoryId != null && inventoryId != Guid.Empty ? inventoryId : null,
-                TreatedDate = State == AnomalyState.New ? (DateTime?)null : DateTime.UtcNow
+                TreatedDate = State == AnomalyState.New ? (DateTime?)null : TreatedDate ?? DateTime.UtcNow
             };
 
             return anomalyEntity;

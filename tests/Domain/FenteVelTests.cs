@@ -80,6 +80,15 @@ namespace FenteVel.Tests.Domain
             Assert.NotNull(new Anomaly(entity, null).CreateEntity().TreatedDate);
         }
 
+        [Fact]
+        public void Treated_anomaly_saved_again_keeps_its_treated_date()
+        {
+            var treated = new DateTime(2024, 3, 1, 8, 0, 0, DateTimeKind.Utc);
+            var entity = new AnomalyEntity { Id = Guid.NewGuid(), State = AnomalyState.Treated, TreatedDate = treated };
+
+            Assert.Equal(treated, new Anomaly(entity, null) { Comment = "fixed" }.CreateEntity().TreatedDate);
+        }
+
         [Theory]
         [InlineData("Transaction"), InlineData("Person"), InlineData("RateType")]
         public void Loaded_object_saved_back_keeps_its_stored_values(string bo)
