@@ -41,6 +41,8 @@ namespace FenteVel.Tests.Domain
                 "Comment", AnomalyResource.Comment_Length),
             "Contract" => (g => Run(new ContractValidation(), new ContractEntity { Name = g ? "Pro" : "", ContractPackageId = Guid.NewGuid(), OrganizationId = Guid.NewGuid(), ManagerEmail = "boss@fv.test" }),
                 "Name", ContractResource.Name_Required),
+            "OrganizationRequiredDocumentation" => (g => Run(new OrganizationRequiredDocumentationValidation(), new OrganizationRequiredDocumentationEntity { Name = g ? "Driving licence (both sides)" : "Licence <b>" }),
+                "Name", OrganizationResource.RequiredDocumentation_Format),
             _ when bo.StartsWith("EmailSuffix ") => (g => { var e = new OrganizationEmail { EmailSuffix = g ? bo.Substring(12) : "fentevel" }; e.ValidateOnPropertyChanged(e, null); return e.ValidationService.ModelState; },
                 "EmailSuffix", OrganizationResource.EmailSuffix_Format),
             _ => throw new ArgumentException(bo)
@@ -55,7 +57,7 @@ namespace FenteVel.Tests.Domain
         [Theory]
         [InlineData("Login"), InlineData("Register"), InlineData("Person"), InlineData("BookingCreateParameter")]
         [InlineData("BookingUpdateParameter"), InlineData("Passenger"), InlineData("Anomaly"), InlineData("Contract")]
-        [InlineData("EmailSuffix fentevel.test"), InlineData("EmailSuffix @FenteVel.test")]
+        [InlineData("EmailSuffix fentevel.test"), InlineData("EmailSuffix @FenteVel.test"), InlineData("OrganizationRequiredDocumentation")]
         public void Good_object_passes_and_bad_field_is_reported_with_its_message(string bo)
         {
             var (run, key, message) = Case(bo);

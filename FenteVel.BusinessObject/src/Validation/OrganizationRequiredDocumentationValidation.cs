@@ -17,10 +17,11 @@ namespace FenteVel.BusinessObject.Validation
         private void ValidateName(string itemToValidate, string propertyName, bool clearDictionary = true)
         {
             base.ClearDictionary(clearDictionary);
-            // The format error is added only when the length check fails, so an over-long name
-            // gets both length and format errors.
+            // Same rule chain as reasons: required, at most 200 characters, then the
+            // organization-parameter pattern.
             if (base.ValidateStringRequired(itemToValidate, propertyName, OrganizationResource.RequiredDocumentation_Required) &&
-                !base.ValidateStringLength(itemToValidate, 200, propertyName, OrganizationResource.RequiredDocumentation_Length))
+                base.ValidateStringLength(itemToValidate, 200, propertyName, OrganizationResource.RequiredDocumentation_Length) &&
+                !itemToValidate.IsMatch(RegexEnum.OrganizationParameter, true))
             {
                 base.AddError(propertyName, OrganizationResource.RequiredDocumentation_Format);
             }

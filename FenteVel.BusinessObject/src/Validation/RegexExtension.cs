@@ -16,7 +16,8 @@ namespace FenteVel.BusinessObject.Validation
             { RegexEnum.Email, @"^[^@\s]+@[^@\s]+\.[^@\s]+$" },
             // The domain part of an address, with or without its leading '@'.
             { RegexEnum.EmailSuffix, @"^@?[a-z0-9]([a-z0-9-]*[a-z0-9])?(\.[a-z0-9]([a-z0-9-]*[a-z0-9])?)+$" },
-            // Reasons and activity centers: letters, digits, spaces and common punctuation only.
+            // Reasons, activity centers and required documentation: letters, digits, spaces and
+            // common punctuation only.
             { RegexEnum.OrganizationParameter, @"^[\p{L}\p{N} '’.,:()/&+_-]+$" },
             { RegexEnum.Passenger, @"^[^@\s]+@[^@\s]+\.[^@\s]+$" },
             { RegexEnum.PhoneNumber, @"^\+?[0-9 .-]{6,20}$" },
