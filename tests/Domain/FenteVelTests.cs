@@ -91,6 +91,17 @@ namespace FenteVel.Tests.Domain
             Assert.Equal(treated, new Anomaly(entity, null) { Comment = "fixed" }.CreateEntity().TreatedDate);
         }
 
+        [Fact]
+        public void Round_trip_passenger_clashes_with_a_stored_one_way_booking_of_the_same_email()
+        {
+            var validation = new PassengerValidation();
+            var roundTrip = new PassengerEntity { Email = "bob@fv.test", TripType = TripType.RoundTrip };
+
+            validation.ValidateSimilarEmailOrPerson(new Passenger(roundTrip), new List<PassengerEntity> { roundTrip, new() { Email = "bob@fv.test", TripType = TripType.Outbound } });
+
+            Assert.Equal(CarpoolingResource.EmailsNotDifferents_Error, validation.ModelState[string.Empty]);
+        }
+
         [Theory]
         [InlineData("Transaction"), InlineData("Person"), InlineData("RateType")]
         public void Loaded_object_saved_back_keeps_its_stored_values(string bo)

@@ -96,9 +96,9 @@ namespace FenteVel.BusinessObject.Validation
             if (passengerToValidate != null)
             {
                 // An empty email or a null PersonId never counts as a match, so guests without an
-                // email are not flagged against each other. A stored OutboundReturn booking
+                // email are not flagged against each other. A round trip, stored or checked,
                 // clashes with either leg.
-                if (othersPassengers.Where(p => ((passengerToValidate.Email != string.Empty && p.Email == passengerToValidate.Email) || (passengerToValidate.PersonId != null && p.PersonId == passengerToValidate.PersonId)) && (p.TripType == passengerToValidate.TripType || p.TripType == TripType.RoundTrip)).Count() > 1)
+                if (othersPassengers.Where(p => ((passengerToValidate.Email != string.Empty && p.Email == passengerToValidate.Email) || (passengerToValidate.PersonId != null && p.PersonId == passengerToValidate.PersonId)) && (p.TripType == passengerToValidate.TripType || p.TripType == TripType.RoundTrip || passengerToValidate.TripType == TripType.RoundTrip)).Count() > 1)
                     AddError(string.Empty, CarpoolingResource.EmailsNotDifferents_Error);
 
             }
