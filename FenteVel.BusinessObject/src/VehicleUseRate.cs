@@ -119,7 +119,7 @@ namespace FenteVel.BusinessObject
             {
                 return VehicleExportResource.EngineType_Electric_Display;
             }
-            else if (v.FuelType != CarFuelType.Diesel  && v.FuelType != CarFuelType.Gasoline)
+            else if (v.FuelType == CarFuelType.Diesel  || v.FuelType == CarFuelType.Gasoline)
             {
                 return VehicleExportResource.EngineType_Thermal_Display;
             }

@@ -14,6 +14,7 @@ using FenteVel.BusinessObject.Resources.Carpooling;
 using FenteVel.BusinessObject.Resources.Contracts;
 using FenteVel.BusinessObject.Resources.Persons;
 using FenteVel.BusinessObject.Resources.Sites;
+using FenteVel.BusinessObject.Resources.Vehicles;
 using FenteVel.BusinessObject.Validation;
 using FenteVel.Entities;
 using Xunit;
@@ -120,6 +121,14 @@ namespace FenteVel.Tests.Domain
         }
 
         private static object Of<T, TR>(T entity, Func<T, TR> read) => read(entity);
+
+        [Fact]
+        public void Diesel_vehicle_use_rate_row_is_labelled_thermal()
+        {
+            var vehicle = new VehicleBase { Parking = new Parking(), FuelType = Wheeler.Entities.CarFuelType.Diesel };
+
+            Assert.Equal(VehicleExportResource.EngineType_Thermal_Display, new VehicleUseRate(vehicle, new VehicleUseRateExportParameter(), null).EngineType);
+        }
 
         [Fact]
         public void Invoice_without_data_exports_empty_formula_type_and_date()
