@@ -14,6 +14,7 @@ using FenteVel.BusinessObject.Resources.Carpooling;
 using FenteVel.BusinessObject.Resources.Contracts;
 using FenteVel.BusinessObject.Resources.Persons;
 using FenteVel.BusinessObject.Resources.Sites;
+using FenteVel.BusinessObject.Resources.Vehicles;
 using FenteVel.BusinessObject.Validation;
 using FenteVel.Entities;
 using Xunit;
@@ -41,6 +42,8 @@ namespace FenteVel.Tests.Domain
                 "Comment", AnomalyResource.Comment_Length),
             "Contract" => (g => Run(new ContractValidation(), new ContractEntity { Name = g ? "Pro" : "", ContractPackageId = Guid.NewGuid(), OrganizationId = Guid.NewGuid(), ManagerEmail = "boss@fv.test" }),
                 "Name", ContractResource.Name_Required),
+            "OrganizationRequiredDocumentation" => (g => Run(new OrganizationRequiredDocumentationValidation(), new OrganizationRequiredDocumentationEntity { Name = g ? "Driving licence (both sides)" : "Licence <b>" }),
+                "Name", OrganizationResource.RequiredDocumentation_Format),
             _ when bo.StartsWith("EmailSuffix ") => (g => { var e = new OrganizationEmail { EmailSuffix = g ? bo.Substring(12) : "fentevel" }; e.ValidateOnPropertyChanged(e, null); return e.ValidationService.ModelState; },
                 "EmailSuffix", OrganizationResource.EmailSuffix_Format),
             _ => throw new ArgumentException(bo)
@@ -55,7 +58,7 @@ namespace FenteVel.Tests.Domain
         [Theory]
         [InlineData("Login"), InlineData("Register"), InlineData("Person"), InlineData("BookingCreateParameter")]
         [InlineData("BookingUpdateParameter"), InlineData("Passenger"), InlineData("Anomaly"), InlineData("Contract")]
-        [InlineData("EmailSuffix fentevel.test"), InlineData("EmailSuffix @FenteVel.test")]
+        [InlineData("EmailSuffix fentevel.test"), InlineData("EmailSuffix @FenteVel.test"), InlineData("OrganizationRequiredDocumentation")]
         public void Good_object_passes_and_bad_field_is_reported_with_its_message(string bo)
         {
             var (run, key, message) = Case(bo);
@@ -80,6 +83,26 @@ namespace FenteVel.Tests.Domain
             Assert.NotNull(new Anomaly(entity, null).CreateEntity().TreatedDate);
         }
 
+        [Fact]
+        public void Treated_anomaly_saved_again_keeps_its_treated_date()
+        {
+            var treated = new DateTime(2024, 3, 1, 8, 0, 0, DateTimeKind.Utc);
+            var entity = new AnomalyEntity { Id = Guid.NewGuid(), State = AnomalyState.Treated, TreatedDate = treated };
+
+            Assert.Equal(treated, new Anomaly(entity, null) { Comment = "fixed" }.CreateEntity().TreatedDate);
+        }
+
+        [Fact]
+        public void Round_trip_passenger_clashes_with_a_stored_one_way_booking_of_the_same_email()
+        {
+            var validation = new PassengerValidation();
+            var roundTrip = new PassengerEntity { Email = "bob@fv.test", TripType = TripType.RoundTrip };
+
+            validation.ValidateSimilarEmailOrPerson(new Passenger(roundTrip), new List<PassengerEntity> { roundTrip, new() { Email = "bob@fv.test", TripType = TripType.Outbound } });
+
+            Assert.Equal(CarpoolingResource.EmailsNotDifferents_Error, validation.ModelState[string.Empty]);
+        }
+
         [Theory]
         [InlineData("Transaction"), InlineData("Person"), InlineData("RateType")]
         public void Loaded_object_saved_back_keeps_its_stored_values(string bo)
@@ -98,6 +121,14 @@ namespace FenteVel.Tests.Domain
         }
 
         private static object Of<T, TR>(T entity, Func<T, TR> read) => read(entity);
+
+        [Fact]
+        public void Diesel_vehicle_use_rate_row_is_labelled_thermal()
+        {
+            var vehicle = new VehicleBase { Parking = new Parking(), FuelType = Wheeler.Entities.CarFuelType.Diesel };
+
+            Assert.Equal(VehicleExportResource.EngineType_Thermal_Display, new VehicleUseRate(vehicle, new VehicleUseRateExportParameter(), null).EngineType);
+        }
 
         [Fact]
         public void Invoice_without_data_exports_empty_formula_type_and_date()
