@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
+using System.Net.Http;
 using System.Reflection;
 using System.Threading.Tasks;
 using DaldeZo.Library.Mobile.Device;
@@ -9,10 +11,13 @@ using FenteVel.BusinessObject;
 using FenteVel.BusinessObject.BookingManagement;
 using FenteVel.Entities;
 using FenteVel.Mobile.Common.Html;
+using FenteVel.Mobile.Common.Logout;
+using FenteVel.Mobile.ErrorHandler;
 using FenteVel.Mobile.Features.NewBooking.NewBookingForm;
 using FenteVel.Mobile.Managers;
 using FenteVel.Mobile.Model;
 using FenteVel.Mobile.Services.Api;
+using DaldeZo.Library.WebApi.Client;
 using Xunit;
 using static FenteVel.Tests.Mobile008.Mobile008Tests;
 
@@ -77,6 +82,22 @@ namespace FenteVel.Tests.Mobile008
             Assert.Equal(expectedRate, viewModel.SelectedRateType?.Name);
             Assert.Equal(heldRate is null ? 0 : 300, viewModel.SelectedTrunkCapacity.Value);
             Assert.Same(viewModel.SelectedRateType, held["RateType"]);
+        }
+
+        // A logout prompt the user dismisses does not silence the next 401.
+        [Fact]
+        public async Task ErrorHandler_PromptsAgainAfterADismissedLogoutPopup()
+        {
+            // Each popup is closed without its button: it returns false.
+            int popups = 0;
+            var dialogs = Fake<IDialogViewService>.Of((m, a) => { popups++; return Task.FromResult(false); });
+            var handler = new ErrorHandler(dialogs, new LogoutViewModel(null, Fake<INavigationViewService>.Of(), dialogs));
+            var unauthorized = new WebApiException(new HttpResponseMessage(HttpStatusCode.Unauthorized));
+
+            await handler.HandleErrorAsync(unauthorized);
+            await handler.HandleErrorAsync(unauthorized);
+
+            Assert.Equal(2, popups);
         }
     }
 }

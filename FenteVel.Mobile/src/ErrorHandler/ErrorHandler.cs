@@ -28,7 +28,7 @@ public class ErrorHandler : IErrorHandler
     private readonly LogoutViewModel _logoutViewModel;
     /// <summary>
     /// Set by a 401 or 403 so that further auth failures add no more popups while a logout prompt
-    /// is open. It is cleared only when the popup returns true.
+    /// is open. It is cleared once the popup closes, whatever it returns.
     /// </summary>
     private bool _isLogoutPending;
 
@@ -178,12 +178,13 @@ public class ErrorHandler : IErrorHandler
             errorMessage = AppResources.GlobalErrorMessage;
         }
 
-        // The command runs only when the popup returns true; if it returns false, _isLogoutPending
-        // stays set.
+        // The command runs only when the popup returns true; either way _isLogoutPending is
+        // cleared, so a later 401 or 403 prompts again.
         if (await _dialogViewService.ShowPopupAsync<FenteVelPopupParameter, bool>("BottomMessage", new FenteVelPopupParameter(errorTitle, errorMessage, PopupType.Warning, errorActionText), true))
         {
             command?.Execute(null);
-            _isLogoutPending = false;
         }
+
+        _isLogoutPending = false;
     }
 }
