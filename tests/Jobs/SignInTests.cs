@@ -54,6 +54,16 @@ namespace FenteVel.Tests.Jobs
         });
 
         [Fact]
+        public void NextIsEnabledAfterTheEmailIsEditedInThePasswordStep() => AppHarness.RunWithServer(screen =>
+        {
+            screen.Do("tap " + WelcomeResources.Welcome_login_button);
+            screen.Do("type UserNameRenvatorEntry alice@fentevel.test");
+            // A mistyped address is refused, which leaves the page at the e-mail step with a valid address.
+            screen.Do("type UserNameRenvatorEntry alicex@fentevel.test");
+            Assert.DoesNotContain("[ArrowForward] (disabled)", screen.Do("tap " + AuthenticationResources.ConfirmationButton));
+        });
+
+        [Fact]
         public void MenuListsEntriesAndNavigatesAndOpensNews() => AppHarness.RunWithServer(screen =>
         {
             AppHarness.SignIn(screen, "alice@fentevel.test", "Alice#2024");

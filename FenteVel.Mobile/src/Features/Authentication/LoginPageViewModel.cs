@@ -308,10 +308,10 @@ namespace FenteVel.Mobile.Features.Authentication
         /// </summary>
         private void UsernameViewModelOnUsernameChanged(string obj)
         {
-            OnPropertyChanged(nameof(IsNextButtonEnabled));
-
             IsSsoDisabled = false;
             NextCommand = CommandFactory.CreateCommand(PreAuthenticateAsync, CommandMode.AsynchroneAndCanBeCalledNTimes);
+
+            OnPropertyChanged(nameof(IsNextButtonEnabled));
         }
 
         #endregion
