@@ -13,16 +13,22 @@ using FenteVel.Entities;
 using FenteVel.Mobile.Common.Html;
 using FenteVel.Mobile.Common.Logout;
 using FenteVel.Mobile.ErrorHandler;
+using FenteVel.Mobile.Features.Inventory;
 using FenteVel.Mobile.Features.NewBooking.NewBookingForm;
 using FenteVel.Mobile.Managers;
 using FenteVel.Mobile.Model;
 using FenteVel.Mobile.Services.Api;
+using DaldeZo.Library.Mobile.DependencyInjection;
 using DaldeZo.Library.WebApi.Client;
+using Microsoft.Extensions.Configuration;
+using TalraLor.Entities;
 using Xunit;
 using static FenteVel.Tests.Mobile008.Mobile008Tests;
 
 namespace FenteVel.Tests.Mobile008
 {
+    // Injector is static: the inventory page builds its opening view model through it.
+    [Collection("Injector")]
     public class ViewModelsTests
     {
         // Runs a view model's own method, not its command, which would show the app-wide busy popup.
@@ -98,6 +104,32 @@ namespace FenteVel.Tests.Mobile008
             await handler.HandleErrorAsync(unauthorized);
 
             Assert.Equal(2, popups);
+        }
+
+        // The doors lock while the check-out page shows: "open the vehicle first" is announced with its new value.
+        [Fact]
+        public async Task Inventory_AnnouncesOpenVehicleFirstWhenTheDoorsLock()
+        {
+            new FenteVel.Example.Bootstrapper(new ConfigurationBuilder().AddInMemoryCollection(new Dictionary<string, string> { ["FenteVel:WebApiUrl"] = "http://127.0.0.1:9" }).Build()).Run();
+            var doorLocked = new Queue<bool?>(new bool?[] { false, true });
+            var vehicleApi = Fake<IVehicleApiService>.Of((m, a) => m.Name == nameof(IVehicleApiService.GetVehicleIsDoorLocked) ? Task.FromResult(doorLocked.Dequeue()) : null);
+            var access = Injector.GetInstance<BookingVehicleAccessManager>(vehicleApi, new Booking { Vehicle = new Vehicle { HousingType = HousingTypeEntityEnum.Car_Lockable } });
+            var inventory = Fake<IInventoryManager>.Of((m, a) => m.Name switch
+            {
+                nameof(IInventoryManager.IsCheckInOrCheckOutInventory) => true,
+                "get_NewInventoryType" => InventoryType.CheckOut,
+                "get_BookingVehicleAccessManager" => access,
+                _ => null
+            });
+            var viewModel = new InventoryPageViewModel(Fake<INavigationViewService>.Of(), Fake<IDialogViewService>.Of(), inventory);
+            viewModel.GetType().GetMethod("RegisterToEvents", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(viewModel, null);
+            await access.RetrieveVehicleIsDoorLockedAsync();
+            var announced = new List<bool>();
+            viewModel.PropertyChanged += (_, e) => { if (e.PropertyName == nameof(viewModel.ShouldOpenVehicleFirst)) announced.Add(viewModel.ShouldOpenVehicleFirst); };
+
+            await access.RetrieveVehicleIsDoorLockedAsync();
+
+            Assert.Equal(new[] { true }, announced);
         }
     }
 }

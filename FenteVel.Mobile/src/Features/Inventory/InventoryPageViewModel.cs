@@ -571,6 +571,7 @@ namespace FenteVel.Mobile.Features.Inventory
         private void OnVehicleDoorStateChanged()
         {
             OpeningViewModelBase.IsButtonEnabled = OpeningViewModelBase.IsDoorLocked;
+            RaisePropertyChanged(nameof(ShouldOpenVehicleFirst));
         }
 
         private void OpeningViewModelBaseOnPropertyChanged(object sender, PropertyChangedEventArgs e)
