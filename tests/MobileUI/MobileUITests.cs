@@ -25,6 +25,7 @@ namespace FenteVel.Tests.MobileUI
         public class PageA : PageBase { }
         public class PageB : ContentPage { }
         public class PageC : ContentPage { }
+        public class Segment : SegmentCellObservableBase { public Segment(string text) : base(text, null) { } }
         public class ActivityPopup : PopupBase { public ActivityPopup() : base(null) { } }
         public class AskPopup : PopupBase { public AskPopup(string question) : base(question) { } }
         public class AskVm : PopupWithResultViewModelBase<string>
@@ -76,6 +77,25 @@ namespace FenteVel.Tests.MobileUI
             release.SetResult();
             await ((Vm)button.BindingContext).Go.ExecutionTask;
             Assert.False(spinner.IsRunning);
+        }
+
+        [Fact]
+        public void SegmentedControlStillFollowsAPanAfterASelectionThatIsNotInItsItems()
+        {
+            TestPlatform.Init();
+            var items = new[] { new Segment("A"), new Segment("B") };
+            var control = new RenvatorSegmentedControl { ItemTemplate = new DataTemplate(() => new Label()), ItemsSource = items };
+            var layout = (AbsoluteLayout)control.Content;
+            var frame = layout.Children.OfType<Frame>().Single();
+            var grid = layout.Children.OfType<BindableGrid>().Single();
+            frame.Layout(new Rectangle(0, 0, 100, 30));
+            grid.Layout(new Rectangle(0, 0, 200, 30));
+
+            // A like item from a reload, not the instance in the list.
+            control.SelectedItem = new Segment("B");
+            ((IPanGestureController)grid.GestureRecognizers.OfType<PanGestureRecognizer>().Single()).SendPan(grid, 60, 0, 1);
+
+            Assert.Equal(60, frame.TranslationX);
         }
 
         [Fact]

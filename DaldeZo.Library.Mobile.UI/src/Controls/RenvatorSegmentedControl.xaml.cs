@@ -140,10 +140,11 @@ namespace DaldeZo.Library.Mobile.UI.Controls
 
         private async void UpdateSelectionFramePosition()
         {
-            // Skips when nothing is selected, while a slide is already running, or before the grid
-            // has been measured. The size-changed handler calls this again once the grid has a
+            // Skips when nothing is selected, while a slide is already running, before the grid
+            // has been measured, or when the selected item is not one of the items (it has no
+            // segment to slide to). The size-changed handler calls this again once the grid has a
             // width.
-            if (SelectedItem == null || _lock || InternalGrid.Width <= 0)
+            if (SelectedItem == null || _lock || InternalGrid.Width <= 0 || !_internalItemsSource.Contains(SelectedItem))
                 return;
 
             // Held for the whole animation. Pans are ignored while it is set, and calls made in
