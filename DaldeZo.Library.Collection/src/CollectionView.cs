@@ -78,8 +78,8 @@ namespace DaldeZo.Library.Collection
                 var regions = new List<T>();
                 foreach (T region in snapshot)
                 {
-                    // Filter must be set before Refresh; it runs on a thread-pool thread.
-                    if (Filter.Invoke(region))
+                    // Without a Filter every item stays; the Filter runs on a thread-pool thread.
+                    if (Filter?.Invoke(region) ?? true)
                     {
                         regions.Add(region);
                     }

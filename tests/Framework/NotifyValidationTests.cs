@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
+using System.Threading.Tasks;
+using DaldeZo.Library.Collection;
 using DaldeZo.Library.DateFormat;
 using DaldeZo.Library.Notify;
 using DaldeZo.Library.Validation;
@@ -102,6 +104,20 @@ namespace FenteVel.Tests.Framework
         public void Sortable_date_is_iso_without_fraction()
         {
             Assert.Equal("2024-05-01T13:04:05", Format.ToSortableDateTime(new DateTime(2024, 5, 1, 13, 4, 5, 500)));
+        }
+
+        [Fact]
+        public async Task Collection_view_refreshed_before_any_filter_keeps_every_item()
+        {
+            var collection = new CollectionView<string>();
+            collection.SetSource(new[] { "a", "b" });
+            var refilled = new TaskCompletionSource();
+            collection.View.CollectionChanged += (s, e) => { if (collection.View.Count > 0) refilled.TrySetResult(); };
+
+            collection.Refresh();
+
+            await refilled.Task.WaitAsync(TimeSpan.FromSeconds(5));
+            Assert.Equal(new[] { "a", "b" }, collection.View);
         }
     }
 }
