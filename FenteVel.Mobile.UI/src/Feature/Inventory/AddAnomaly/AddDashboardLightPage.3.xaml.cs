@@ -19,7 +19,7 @@ namespace FenteVel.Mobile.UI.Feature.Inventory.AddAnomaly
         {
             SetBinding(TitleProperty, nameof(AddDashboardLightPageViewModel.Title));
 
-            var anomalyTypesView = new CollectionView();
+            var anomalyTypesView = new CollectionView { ItemTemplate = CreateDashboardLightTypeTemplate() };
             anomalyTypesView.SetBinding(ItemsView.ItemsSourceProperty, nameof(AddDashboardLightPageViewModel.AnomalyTypes));
 
             var selectedTitleLabel = new Label();
