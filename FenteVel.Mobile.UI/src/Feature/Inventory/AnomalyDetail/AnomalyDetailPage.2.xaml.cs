@@ -55,10 +55,6 @@ namespace FenteVel.Mobile.UI.Feature.Inventory.AnomalyDetail
 
             if( this.AnomalyPageViewModel != null )
             {
-                // The flag is forced to true just before it is tested, so the subscription and the
-                // segment enabling always take the editable path.
-                this.AnomalyPageViewModel.CanEditStatus = true;
-
                 if( AnomalyPageViewModel.CanEditStatus == true )
                 {
                     // OnAppearing runs on every return to the page, so this handler is added again
