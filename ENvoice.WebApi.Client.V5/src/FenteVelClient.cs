@@ -86,11 +86,7 @@ namespace ENvoice.WebApi.Client.V5
             return System.Text.Json.JsonSerializer.Deserialize<List<Rate>>(result);
         }
 
-        /// <summary>
-        /// async void: the caller cannot await this call or catch its failure, and an exception
-        /// thrown here is not returned through a task.
-        /// </summary>
-        public async void DeleteRate(int id)
+        public async Task DeleteRate(int id)
         {
             await this.WebApiClient.Delete("DeleteRate", new string[1] { id.ToString() });
         }

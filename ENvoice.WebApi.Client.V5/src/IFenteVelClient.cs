@@ -30,10 +30,7 @@ namespace ENvoice.WebApi.Client.V5
         Task<string> GetRateHistory(int id);
         Task<List<Rate>> ListRates();
         Task<List<Rate>> ListRates(List<int> ids);
-        /// <summary>
-        /// Returns void, so the caller cannot await the deletion or observe its failure.
-        /// </summary>
-        void DeleteRate(int id);
+        Task DeleteRate(int id);
 
         /// <summary>
         /// The dictionary maps a rate-type Guid to a list of ints, and the result holds only the

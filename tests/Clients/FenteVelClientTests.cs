@@ -59,5 +59,16 @@ namespace FenteVel.Tests.Clients
             Assert.Equal("Bad file", exception.Errors["File"]);
             Assert.Equal($"GET /{VehicleRoute.RoutePrefix}/{VehicleRoute.ListGeolocationByBookingInProgressOrConfirmed}", server.Seen[0].Method + " " + server.Seen[0].Url);
         }
+
+        [Fact]
+        public async Task A_refused_rate_delete_reaches_the_awaiting_caller()
+        {
+            using var server = new Loopback((400, "{\"Id\":\"Rate in use\"}"));
+
+            var exception = await Assert.ThrowsAsync<WebApiException>(() => Task.Run(() => new ENvoice.WebApi.Client.V5.FenteVelClient(server.Uri, "l", "p").DeleteRate(5)));
+
+            Assert.Equal("Rate in use", exception.Errors["Id"]);
+            Assert.Equal("DELETE /V5/e-Colibri/DeleteRate/5", server.Seen[0].Method + " " + server.Seen[0].Url);
+        }
     }
 }
