@@ -420,11 +420,7 @@ namespace ENvoice.WebApi.Client.V5
             return System.Text.Json.JsonSerializer.Deserialize<bool>(serializableResult);
         }
 
-        /// <summary>
-        /// async void like DeleteRate: the delete cannot be awaited, and its failure is not
-        /// returned through a task.
-        /// </summary>
-        public async void DeleteTemplate(int id)
+        public async Task DeleteTemplate(int id)
         {
             await this.WebApiClient.Delete("DeleteTemplate", new string[1] { id.ToString() });
         }

@@ -105,9 +105,6 @@ namespace ENvoice.WebApi.Client.V5
         /// </summary>
         Task<bool> SaveTemplatesForCustomer(short customerId, int invoiceTemplateId, int creditMemoTemplateId, int? subscriptionTemplateId);
         Task<bool> SaveTemplatesForCustomer(short customerId, Dictionary<InvoiceTypeEnum, int?> templateDictionary);
-        /// <summary>
-        /// Returns void like DeleteRate, so the call cannot be awaited.
-        /// </summary>
-        void DeleteTemplate(int id);
+        Task DeleteTemplate(int id);
     }
 }

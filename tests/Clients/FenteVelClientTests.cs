@@ -70,5 +70,16 @@ namespace FenteVel.Tests.Clients
             Assert.Equal("Rate in use", exception.Errors["Id"]);
             Assert.Equal("DELETE /V5/e-Colibri/DeleteRate/5", server.Seen[0].Method + " " + server.Seen[0].Url);
         }
+
+        [Fact]
+        public async Task A_failed_template_delete_reaches_the_awaiting_caller()
+        {
+            using var server = new Loopback((500, "{\"Id\":\"Template not deleted\"}"));
+
+            var exception = await Assert.ThrowsAsync<WebApiException>(() => Task.Run(() => new ENvoice.WebApi.Client.V5.FenteVelClient(server.Uri, "l", "p").DeleteTemplate(8)));
+
+            Assert.Equal(HttpStatusCode.InternalServerError, exception.StatusCode);
+            Assert.Equal("DELETE /V5/e-Colibri/DeleteTemplate/8", server.Seen[0].Method + " " + server.Seen[0].Url);
+        }
     }
 }
