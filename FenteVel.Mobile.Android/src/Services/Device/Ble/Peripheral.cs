@@ -135,13 +135,19 @@ namespace FenteVel.Mobile.Android.Services.Device.Ble
             TriggerDidUpdateValueForCharacteristic(new Characteristic(characteristic));
         }
 
+        /// <summary>
+        /// A failed read is not passed on as a value; the protocol's request timeout then reports it.
+        /// </summary>
         private void OnCharacteristicRead(BluetoothGattCharacteristic characteristic, GattStatus status)
         {
+            if (status != GattStatus.Success) { return; }
             TriggerDidUpdateValueForCharacteristic(new Characteristic(characteristic));
         }
 
         private void OnCharacteristicWrite(BluetoothGattCharacteristic characteristic, GattStatus status)
         {
+            // A failed write is likewise not passed on, so no response is read for it; the timeout reports it.
+            if (status != GattStatus.Success) { return; }
             TriggerDidWriteValueForCharacteristic(new Characteristic(characteristic));
         }
 
