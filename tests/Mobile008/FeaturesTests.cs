@@ -4,18 +4,38 @@ using System.Linq;
 using System.Reflection;
 using System.Resources;
 using System.Threading.Tasks;
+using DaldeZo.Library.Mobile.DependencyInjection;
 using DaldeZo.Library.Mobile.Device;
+using DaldeZo.Library.Mobile.ErrorHandler;
+using DaldeZo.Library.Mobile.Navigation;
+using DaldeZo.Library.WebApi.Client;
 using FenteVel.BusinessObject;
 using FenteVel.Entities;
 using FenteVel.Mobile.Features.Bookings;
 using FenteVel.Mobile.Helpers;
+using FenteVel.Mobile.Managers;
+using FenteVel.Mobile.Services;
+using FenteVel.Mobile.Services.Api;
+using FenteVel.Mobile.Services.Device;
+using FenteVel.Mobile.Services.Device.Ble;
+using FenteVel.Mobile.Utilities;
 using LORMEVEX.BusinessObject;
+using Microsoft.Extensions.DependencyInjection;
 using Xunit;
+using static FenteVel.Tests.Mobile008.Mobile008Tests;
 
 namespace FenteVel.Tests.Mobile008
 {
+    // The vehicle access managers read the analytics service from the Injector, which is static.
+    [Collection("Injector")]
     public class FeaturesTests
     {
+        private class Boot : BootstrapperBase, IFeatureBootstrapper
+        {
+            public Boot() : base(null) => Features = new IFeatureBootstrapper[] { this };
+            public void RegisterFeature(IServiceCollection services) => services.AddSingleton(Fake<IAnalyticsService>.Of());
+        }
+
         // Every strongly typed resource class of 008 finds each of its keys in the embedded .resx.
         [Fact]
         public void ResourceClasses_ResolveEveryKey()
@@ -86,6 +106,27 @@ namespace FenteVel.Tests.Mobile008
 
             Assert.Empty(storage.Values);
             Assert.Null(await storage.GetSsoDefinitionIdAsync());
+        }
+
+        // A start the web service refuses while Bluetooth is out of reach fails, so the vehicle is not opened after it.
+        [Fact]
+        public async Task StartBooking_RefusedByTheWebServiceFails()
+        {
+            new Boot().Run();
+            var refusal = new TaskCompletionSource();
+            var bookingApi = Fake<IBookingApiService>.Of((m, a) => m.Name == nameof(IBookingApiService.StartCurrentBookingAsync) ? refusal.Task : null);
+            var bookings = new BookingsManager(Fake<ISignalRApiService>.Of(), bookingApi, Fake<IPersonManager>.Of(), new MemoryStorageDeviceService(),
+                                               Fake<IDateTimeProvider>.Of(), null, null, null);
+            var tallatra = new SharedTallatraCarSharingManager(Fake<IKaasSdkService>.Of(), Fake<IQuanoNoApiService>.Of(), Fake<IAnalyticsService>.Of());
+            var manager = new BookingVehicleAccessManager(Fake<ISignalRApiService>.Of(), tallatra, Fake<IBleDeviceService>.Of(), Fake<IDialogViewService>.Of(),
+                                                          Fake<IErrorHandler>.Of(), Fake<IVehicleApiService>.Of(), bookings, bookingApi, Fake<IPreferencesDeviceService>.Of(),
+                                                          Fake<ICustomerManager>.Of(), Fake<IGeolocationDeviceService>.Of(),
+                                                          new Booking { Status = BookingStatus.Confirmed, Vehicle = new FenteVel.BusinessObject.Vehicle() });
+
+            var start = manager.StartBookingIfNeededAsync();
+            refusal.SetException(new WebApiException(System.Net.HttpStatusCode.BadRequest));
+
+            Assert.False(await start);
         }
 
         private class MemorySecureStorage : ISecureStorageDeviceService

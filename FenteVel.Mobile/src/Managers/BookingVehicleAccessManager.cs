@@ -128,11 +128,11 @@ namespace FenteVel.Mobile.Managers
                 var (isGpsActivated, geographicalLocation) = await GetGeolocationAsync();
                 if (isGpsActivated)
                 {
-                    // On failure the waiting popup is closed right away, so the user does not wait
-                    // for a success event that will never come.
+                    // On failure the waiting popup is closed right away and the wait fails, so the
+                    // user does not wait for a success event that will never come.
                     _bookingApiService.StartCurrentBookingAsync(Booking, geographicalLocation).SafeFireAndForget(async (e) => 
                     {
-                        await CloseMessageAsync(HubEvent.BookingStart);
+                        await CloseMessageAsync(HubEvent.BookingStart, false);
                     });
                 }
                 else

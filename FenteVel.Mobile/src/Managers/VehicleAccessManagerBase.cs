@@ -577,9 +577,9 @@ namespace FenteVel.Mobile.Managers
             return Task.CompletedTask;
         }
 
-        protected Task CloseMessageAsync(HubEvent messageKey)
+        protected Task CloseMessageAsync(HubEvent messageKey, bool isSuccess = true)
         {
-            return CloseMessageAsync(messageKey.ToString());
+            return CloseMessageAsync(messageKey.ToString(), true, isSuccess);
         }
         #endregion
 
