@@ -14,6 +14,7 @@ using FenteVel.Entities;
 using FenteVel.Mobile.Features.Bookings;
 using FenteVel.Mobile.Helpers;
 using FenteVel.Mobile.Managers;
+using FenteVel.Mobile.Managers.VirtualKey;
 using FenteVel.Mobile.Services;
 using FenteVel.Mobile.Services.Api;
 using FenteVel.Mobile.Services.Device;
@@ -26,14 +27,14 @@ using static FenteVel.Tests.Mobile008.Mobile008Tests;
 
 namespace FenteVel.Tests.Mobile008
 {
-    // The vehicle access managers read the analytics service from the Injector, which is static.
+    // The vehicle access managers and the Bluetooth protocol read their services from the Injector, which is static.
     [Collection("Injector")]
     public class FeaturesTests
     {
         private class Boot : BootstrapperBase, IFeatureBootstrapper
         {
             public Boot() : base(null) => Features = new IFeatureBootstrapper[] { this };
-            public void RegisterFeature(IServiceCollection services) => services.AddSingleton(Fake<IAnalyticsService>.Of());
+            public void RegisterFeature(IServiceCollection services) => services.AddSingleton(Fake<IAnalyticsService>.Of()).AddSingleton(Fake<IDeviceInfoService>.Of());
         }
 
         // Every strongly typed resource class of 008 finds each of its keys in the embedded .resx.
@@ -127,6 +128,37 @@ namespace FenteVel.Tests.Mobile008
             refusal.SetException(new WebApiException(System.Net.HttpStatusCode.BadRequest));
 
             Assert.False(await start);
+        }
+
+        // Without a key, the booking's messages are forwarded and the vehicle is then connected again with the booking code;
+        // a reconnection that finds no vehicle ends the update as FailedToReconnect.
+        [Fact]
+        public async Task VirtualKeyUpdate_ReconnectsWithTheBookingCode()
+        {
+            new Boot().Run();
+            var handlers = new Dictionary<string, Action<string>>();
+            var scans = new List<string>();
+            var sent = new TaskCompletionSource();
+            var ble = Fake<IBleDeviceService>.Of((m, a) =>
+            {
+                if (m.Name.StartsWith("add_") && a[0] is Action<string> handler) handlers[m.Name[4..]] = handler;
+                if (m.Name == nameof(IBleDeviceService.StartScanAndConnectAsync)) scans.Add((string)a[4]);
+                if (m.Name == nameof(IBleDeviceService.SendRequest)) sent.TrySetResult();
+                return m.Name == nameof(IBleDeviceService.CanConnectByBle) ? Task.FromResult(true) : null;
+            });
+            var odeApi = Fake<IOdeApiService>.Of((m, a) => m.Name == nameof(IOdeApiService.GetOdeMessagesForBooking)
+                ? Task.FromResult(new TalraLor.BusinessObject.HousingVirtualKeyMessage { VirtualKeyEncryptionKey = "key", Messages = new List<TalraLor.BusinessObject.HousingMessage> { new() { Id = 1 } } })
+                : null);
+            var manager = new VirtualKeyManager(odeApi, ble, Fake<IErrorHandler>.Of());
+
+            var update = manager.UpdateVehicleForBooking("B000010", "KIM-BOX");
+            handlers["PeripheralReady"]("KIM-BOX");
+            await sent.Task.WaitAsync(TimeSpan.FromSeconds(10));
+            handlers["EmobMessageSent"]("KIM-BOX");
+
+            Assert.Equal(new[] { "FFFFFF", "B000010" }, scans);
+            handlers["ScanTimeoutElapsed"]("KIM-BOX");
+            Assert.Equal(UpdateVehicleResult.FailedToReconnect, await update);
         }
 
         private class MemorySecureStorage : ISecureStorageDeviceService

@@ -324,16 +324,18 @@ public class VirtualKeyManager
 
     /// <summary>
     /// After all messages are forwarded without a vehicle key, the booking code is set on the BLE
-    /// service for the next connection, and the update is reported as Success.
+    /// service and the vehicle is connected again with it; the connection events then end the
+    /// update, as Success once the peripheral is ready.
     /// </summary>
     private async Task ReconnectVehicle()
     {
-        // Assigned before finishing, so a connection event raised meanwhile is handled as a
-        // reconnect.
+        // Assigned before disconnecting, so the disconnect is ignored and the connection events
+        // raised meanwhile are handled as a reconnect.
         _currentState = VkManagerState.ReconnectingVehicle;
         _bleDeviceService.SetBookingCode(_vehicleUpdate.BookingCode);
-        FinishUpdatingVehicle(UpdateVehicleResult.Success,
-            _vehicleUpdate.VehicleUpdateType == VehicleUpdateType.Single);
+        await _bleDeviceService.DisconnectPeripheralAsync(_vehicleUpdate.PeripheralName);
+        await _bleDeviceService.StartScanAndConnectAsync(_vehicleUpdate.PeripheralName, new OdeProtocol(), _vehicleUpdate.EncryptionKey, CancellationToken.None,
+            _vehicleUpdate.BookingCode);
     }
 
     /// <summary>
