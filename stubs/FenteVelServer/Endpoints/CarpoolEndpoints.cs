@@ -106,9 +106,12 @@ namespace FenteVelServer.Endpoints
             router.Get(prefix, BookingRoute.GetCurrentCarpoolingBookingCreateParameter, call =>
             {
                 var passenger = call.Has(0) ? Driver(store, call, call.Id(0)) : call.Me;
+                // The search starts on the slot one interval ahead: the app opens its calendar with
+                // this date selected and now as its minimum, so a date that the clock may pass while
+                // the user fills in the search would be refused there.
                 return new CarpoolingBookingCreateParameter
                 {
-                    StartDate = NotBefore,
+                    StartDate = RoundUp(Now.AddMinutes(TimeInterval)),
                     NotBefore = NotBefore,
                     ListParking = store.ParkingsOf(passenger),
                     StartParking = passenger.Person.DefaultParking?.Id ?? Guid.Empty,
